@@ -1,0 +1,78 @@
+using System;
+
+using System.IO;
+using System.Windows.Forms;
+
+namespace Norletra
+{
+    class Class_Config
+    {
+        #region variaveis
+
+        string caminhobanco;
+        string matriculadentista;
+
+        #endregion
+
+        #region interface
+        public Class_Config()
+        {
+
+        }
+
+        public void lerdados()
+        {
+            try
+            {
+                // The first line of the file is the data folder path and the second is the
+                // registration number. A missing line leaves its field null.
+                if (File.Exists(".\\belmerix.ini") == true)
+                {
+                    TextReader tr1 = new StreamReader(".\\belmerix.ini");
+
+                    this.caminhobanco = tr1.ReadLine();
+                    this.matriculadentista = tr1.ReadLine();
+
+
+                    tr1.Close();
+                }
+                else
+                {
+                    // When the file is missing it is created holding only the data folder line.
+                    // The fields stay unset on this run, and the registration number has to be
+                    // added to the file later.
+                    TextWriter tw2 = File.AppendText(Path.GetDirectoryName(Application.ExecutablePath) + "\\belmerix.ini");
+                    tw2.WriteLine(Path.GetDirectoryName(Application.ExecutablePath) + "\\dados");
+
+                 
+                    tw2.Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any read or write error shows this message and leaves the fields as they were.
+                MessageBox.Show("erro ao ler .INI");
+            }
+
+        }
+
+        #endregion
+        #region set/get
+
+        public string Caminhobanco
+        {
+            get { return caminhobanco; }
+            set { caminhobanco = value; }
+        }
+
+        public string Matriculadentista
+        {
+            get { return matriculadentista; }
+            set { matriculadentista = value; }
+        }
+
+        #endregion
+
+
+    }
+}
