@@ -1,4 +1,4 @@
-namespace CyControl.ServiceReference1 {
+namespace Norletra.DordedexSVOnline {
     using System.Diagnostics;
 
 
@@ -16,12 +16,12 @@ namespace CyControl.ServiceReference1 {
     public partial class baixarimagemOperadora_dadosRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="baixarimagemOperadora_dados", Namespace="http://service.example/", Order=0)]
-        public CyControl.ServiceReference1.baixarimagemOperadora_dadosRequestBody Body;
+        public Norletra.DordedexSVOnline.baixarimagemOperadora_dadosRequestBody Body;
         
         public baixarimagemOperadora_dadosRequest() {
         }
         
-        public baixarimagemOperadora_dadosRequest(CyControl.ServiceReference1.baixarimagemOperadora_dadosRequestBody Body) {
+        public baixarimagemOperadora_dadosRequest(Norletra.DordedexSVOnline.baixarimagemOperadora_dadosRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -66,12 +66,12 @@ namespace CyControl.ServiceReference1 {
     public partial class baixarimagemOperadora_dadosResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="baixarimagemOperadora_dadosResponse", Namespace="http://service.example/", Order=0)]
-        public CyControl.ServiceReference1.baixarimagemOperadora_dadosResponseBody Body;
+        public Norletra.DordedexSVOnline.baixarimagemOperadora_dadosResponseBody Body;
         
         public baixarimagemOperadora_dadosResponse() {
         }
         
-        public baixarimagemOperadora_dadosResponse(CyControl.ServiceReference1.baixarimagemOperadora_dadosResponseBody Body) {
+        public baixarimagemOperadora_dadosResponse(Norletra.DordedexSVOnline.baixarimagemOperadora_dadosResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -158,12 +158,12 @@ namespace CyControl.ServiceReference1 {
     public partial class baixarimagemParticular_dadosResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="baixarimagemParticular_dadosResponse", Namespace="http://service.example/", Order=0)]
-        public CyControl.ServiceReference1.baixarimagemParticular_dadosResponseBody Body;
+        public Norletra.DordedexSVOnline.baixarimagemParticular_dadosResponseBody Body;
         
         public baixarimagemParticular_dadosResponse() {
         }
         
-        public baixarimagemParticular_dadosResponse(CyControl.ServiceReference1.baixarimagemParticular_dadosResponseBody Body) {
+        public baixarimagemParticular_dadosResponse(Norletra.DordedexSVOnline.baixarimagemParticular_dadosResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -204,12 +204,12 @@ namespace CyControl.ServiceReference1 {
     public partial class baixarimagemParticular_dadosthumbResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="baixarimagemParticular_dadosthumbResponse", Namespace="http://service.example/", Order=0)]
-        public CyControl.ServiceReference1.baixarimagemParticular_dadosthumbResponseBody Body;
+        public Norletra.DordedexSVOnline.baixarimagemParticular_dadosthumbResponseBody Body;
         
         public baixarimagemParticular_dadosthumbResponse() {
         }
         
-        public baixarimagemParticular_dadosthumbResponse(CyControl.ServiceReference1.baixarimagemParticular_dadosthumbResponseBody Body) {
+        public baixarimagemParticular_dadosthumbResponse(Norletra.DordedexSVOnline.baixarimagemParticular_dadosthumbResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -267,42 +267,13 @@ namespace CyControl.ServiceReference1 {
     public partial class buscaonlineRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="buscaonline", Namespace="http://service.example/", Order=0)]
-        public CyControl.ServiceReference1.buscaonlineRequestBody Body;
+        public Norletra.DordedexSVOnline.buscaonlineRequestBody Body;
         
         public buscaonlineRequest() {
         }
         
-        public buscaonlineRequest(CyControl.ServiceReference1.buscaonlineRequestBody Body) {
+        public buscaonlineRequest(Norletra.DordedexSVOnline.buscaonlineRequestBody Body) {
             this.Body = Body;
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://service.example/")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class buscaonlineRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string dentista_email;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string dentista_senha;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string matricula;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string operadora;
-        
-        public buscaonlineRequestBody() {
-        }
-        
-        public buscaonlineRequestBody(string dentista_email, string dentista_senha, string matricula, string operadora) {
-            this.dentista_email = dentista_email;
-            this.dentista_senha = dentista_senha;
-            this.matricula = matricula;
-            this.operadora = operadora;
         }
     }
 
@@ -313,12 +284,12 @@ namespace CyControl.ServiceReference1 {
     public partial class buscaonlineResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="buscaonlineResponse", Namespace="http://service.example/", Order=0)]
-        public CyControl.ServiceReference1.buscaonlineResponseBody Body;
+        public Norletra.DordedexSVOnline.buscaonlineResponseBody Body;
         
         public buscaonlineResponse() {
         }
         
-        public buscaonlineResponse(CyControl.ServiceReference1.buscaonlineResponseBody Body) {
+        public buscaonlineResponse(Norletra.DordedexSVOnline.buscaonlineResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -347,12 +318,12 @@ namespace CyControl.ServiceReference1 {
     public partial class buscaonline_5Request {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="buscaonline_5", Namespace="http://service.example/", Order=0)]
-        public CyControl.ServiceReference1.buscaonline_5RequestBody Body;
+        public Norletra.DordedexSVOnline.buscaonline_5RequestBody Body;
         
         public buscaonline_5Request() {
         }
         
-        public buscaonline_5Request(CyControl.ServiceReference1.buscaonline_5RequestBody Body) {
+        public buscaonline_5Request(Norletra.DordedexSVOnline.buscaonline_5RequestBody Body) {
             this.Body = Body;
         }
     }
@@ -393,12 +364,12 @@ namespace CyControl.ServiceReference1 {
     public partial class buscaonline_5Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="buscaonline_5Response", Namespace="http://service.example/", Order=0)]
-        public CyControl.ServiceReference1.buscaonline_5ResponseBody Body;
+        public Norletra.DordedexSVOnline.buscaonline_5ResponseBody Body;
         
         public buscaonline_5Response() {
         }
         
-        public buscaonline_5Response(CyControl.ServiceReference1.buscaonline_5ResponseBody Body) {
+        public buscaonline_5Response(Norletra.DordedexSVOnline.buscaonline_5ResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -410,12 +381,12 @@ namespace CyControl.ServiceReference1 {
     public partial class buscaonline_5ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public System.Xml.XmlElement buscaonline_5Result;
+        public System.Xml.Linq.XElement buscaonline_5Result;
         
         public buscaonline_5ResponseBody() {
         }
         
-        public buscaonline_5ResponseBody(System.Xml.XmlElement buscaonline_5Result) {
+        public buscaonline_5ResponseBody(System.Xml.Linq.XElement buscaonline_5Result) {
             this.buscaonline_5Result = buscaonline_5Result;
         }
     }

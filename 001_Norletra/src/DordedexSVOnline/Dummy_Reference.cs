@@ -1,4 +1,4 @@
-namespace CyControl.ServiceReference1 {
+namespace Norletra.DordedexSVOnline {
     
     
     /// <summary>
@@ -11,12 +11,12 @@ namespace CyControl.ServiceReference1 {
     public class deletarimagemRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="deletarimagem", Namespace="http://imaging.example/", Order=0)]
-        public CyControl.ServiceReference1.deletarimagemRequestBody Body;
+        public Norletra.DordedexSVOnline.deletarimagemRequestBody Body;
         
         public deletarimagemRequest() {
         }
         
-        public deletarimagemRequest(CyControl.ServiceReference1.deletarimagemRequestBody Body) {
+        public deletarimagemRequest(Norletra.DordedexSVOnline.deletarimagemRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -63,12 +63,12 @@ namespace CyControl.ServiceReference1 {
     public class deletarimagemResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="deletarimagemResponse", Namespace="http://imaging.example/", Order=0)]
-        public CyControl.ServiceReference1.deletarimagemResponseBody Body;
+        public Norletra.DordedexSVOnline.deletarimagemResponseBody Body;
         
         public deletarimagemResponse() {
         }
         
-        public deletarimagemResponse(CyControl.ServiceReference1.deletarimagemResponseBody Body) {
+        public deletarimagemResponse(Norletra.DordedexSVOnline.deletarimagemResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -83,12 +83,12 @@ namespace CyControl.ServiceReference1 {
     public class deletarPacienteParticular_4Request {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="deletarPacienteParticular_4", Namespace="http://imaging.example/", Order=0)]
-        public CyControl.ServiceReference1.deletarPacienteParticular_4RequestBody Body;
+        public Norletra.DordedexSVOnline.deletarPacienteParticular_4RequestBody Body;
         
         public deletarPacienteParticular_4Request() {
         }
         
-        public deletarPacienteParticular_4Request(CyControl.ServiceReference1.deletarPacienteParticular_4RequestBody Body) {
+        public deletarPacienteParticular_4Request(Norletra.DordedexSVOnline.deletarPacienteParticular_4RequestBody Body) {
             this.Body = Body;
         }
     }
@@ -131,12 +131,12 @@ namespace CyControl.ServiceReference1 {
     public class deletarPacienteParticular_4Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="deletarPacienteParticular_4Response", Namespace="http://imaging.example/", Order=0)]
-        public CyControl.ServiceReference1.deletarPacienteParticular_4ResponseBody Body;
+        public Norletra.DordedexSVOnline.deletarPacienteParticular_4ResponseBody Body;
         
         public deletarPacienteParticular_4Response() {
         }
         
-        public deletarPacienteParticular_4Response(CyControl.ServiceReference1.deletarPacienteParticular_4ResponseBody Body) {
+        public deletarPacienteParticular_4Response(Norletra.DordedexSVOnline.deletarPacienteParticular_4ResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -235,12 +235,12 @@ namespace CyControl.ServiceReference1 {
     public class editarPacienteParticular_4Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="editarPacienteParticular_4Response", Namespace="http://imaging.example/", Order=0)]
-        public CyControl.ServiceReference1.editarPacienteParticular_4ResponseBody Body;
+        public Norletra.DordedexSVOnline.editarPacienteParticular_4ResponseBody Body;
         
         public editarPacienteParticular_4Response() {
         }
         
-        public editarPacienteParticular_4Response(CyControl.ServiceReference1.editarPacienteParticular_4ResponseBody Body) {
+        public editarPacienteParticular_4Response(Norletra.DordedexSVOnline.editarPacienteParticular_4ResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -407,12 +407,12 @@ namespace CyControl.ServiceReference1 {
     public class enviarimagem_3Request {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarimagem_3", Namespace="http://imaging.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarimagem_3RequestBody Body;
+        public Norletra.DordedexSVOnline.enviarimagem_3RequestBody Body;
         
         public enviarimagem_3Request() {
         }
         
-        public enviarimagem_3Request(CyControl.ServiceReference1.enviarimagem_3RequestBody Body) {
+        public enviarimagem_3Request(Norletra.DordedexSVOnline.enviarimagem_3RequestBody Body) {
             this.Body = Body;
         }
     }
@@ -495,12 +495,12 @@ namespace CyControl.ServiceReference1 {
     public class enviarimagemParticularRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarimagemParticular", Namespace="http://imaging.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarimagemParticularRequestBody Body;
+        public Norletra.DordedexSVOnline.enviarimagemParticularRequestBody Body;
         
         public enviarimagemParticularRequest() {
         }
         
-        public enviarimagemParticularRequest(CyControl.ServiceReference1.enviarimagemParticularRequestBody Body) {
+        public enviarimagemParticularRequest(Norletra.DordedexSVOnline.enviarimagemParticularRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -555,12 +555,12 @@ namespace CyControl.ServiceReference1 {
     public class enviarimagemParticularResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarimagemParticularResponse", Namespace="http://imaging.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarimagemParticularResponseBody Body;
+        public Norletra.DordedexSVOnline.enviarimagemParticularResponseBody Body;
         
         public enviarimagemParticularResponse() {
         }
         
-        public enviarimagemParticularResponse(CyControl.ServiceReference1.enviarimagemParticularResponseBody Body) {
+        public enviarimagemParticularResponse(Norletra.DordedexSVOnline.enviarimagemParticularResponseBody Body) {
             this.Body = Body;
         }
     }

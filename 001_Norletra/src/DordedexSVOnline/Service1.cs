@@ -1,4 +1,4 @@
-namespace CyControl.ServiceReference1 {
+namespace Norletra.DordedexSVOnline {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,12 +6,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarimagemPerfilParticularRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarimagemPerfilParticular", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarimagemPerfilParticularRequestBody Body;
+        public Norletra.DordedexSVOnline.enviarimagemPerfilParticularRequestBody Body;
 
         public enviarimagemPerfilParticularRequest() {
         }
 
-        public enviarimagemPerfilParticularRequest(CyControl.ServiceReference1.enviarimagemPerfilParticularRequestBody Body) {
+        public enviarimagemPerfilParticularRequest(Norletra.DordedexSVOnline.enviarimagemPerfilParticularRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -52,12 +52,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarimagemPerfilParticularResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarimagemPerfilParticularResponse", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarimagemPerfilParticularResponseBody Body;
+        public Norletra.DordedexSVOnline.enviarimagemPerfilParticularResponseBody Body;
 
         public enviarimagemPerfilParticularResponse() {
         }
 
-        public enviarimagemPerfilParticularResponse(CyControl.ServiceReference1.enviarimagemPerfilParticularResponseBody Body) {
+        public enviarimagemPerfilParticularResponse(Norletra.DordedexSVOnline.enviarimagemPerfilParticularResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -69,12 +69,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarObservacaoRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarObservacao", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarObservacaoRequestBody Body;
+        public Norletra.DordedexSVOnline.enviarObservacaoRequestBody Body;
 
         public enviarObservacaoRequest() {
         }
 
-        public enviarObservacaoRequest(CyControl.ServiceReference1.enviarObservacaoRequestBody Body) {
+        public enviarObservacaoRequest(Norletra.DordedexSVOnline.enviarObservacaoRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -123,12 +123,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarObservacaoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarObservacaoResponse", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarObservacaoResponseBody Body;
+        public Norletra.DordedexSVOnline.enviarObservacaoResponseBody Body;
 
         public enviarObservacaoResponse() {
         }
 
-        public enviarObservacaoResponse(CyControl.ServiceReference1.enviarObservacaoResponseBody Body) {
+        public enviarObservacaoResponse(Norletra.DordedexSVOnline.enviarObservacaoResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -157,12 +157,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarObservacaoParticularRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarObservacaoParticular", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarObservacaoParticularRequestBody Body;
+        public Norletra.DordedexSVOnline.enviarObservacaoParticularRequestBody Body;
 
         public enviarObservacaoParticularRequest() {
         }
 
-        public enviarObservacaoParticularRequest(CyControl.ServiceReference1.enviarObservacaoParticularRequestBody Body) {
+        public enviarObservacaoParticularRequest(Norletra.DordedexSVOnline.enviarObservacaoParticularRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -207,12 +207,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarProcedimentoRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarProcedimento", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarProcedimentoRequestBody Body;
+        public Norletra.DordedexSVOnline.enviarProcedimentoRequestBody Body;
 
         public enviarProcedimentoRequest() {
         }
 
-        public enviarProcedimentoRequest(CyControl.ServiceReference1.enviarProcedimentoRequestBody Body) {
+        public enviarProcedimentoRequest(Norletra.DordedexSVOnline.enviarProcedimentoRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -277,12 +277,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarProcedimentoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarProcedimentoResponse", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarProcedimentoResponseBody Body;
+        public Norletra.DordedexSVOnline.enviarProcedimentoResponseBody Body;
 
         public enviarProcedimentoResponse() {
         }
 
-        public enviarProcedimentoResponse(CyControl.ServiceReference1.enviarProcedimentoResponseBody Body) {
+        public enviarProcedimentoResponse(Norletra.DordedexSVOnline.enviarProcedimentoResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -294,12 +294,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarProcedimento_5Request {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarProcedimento_5", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarProcedimento_5RequestBody Body;
+        public Norletra.DordedexSVOnline.enviarProcedimento_5RequestBody Body;
 
         public enviarProcedimento_5Request() {
         }
 
-        public enviarProcedimento_5Request(CyControl.ServiceReference1.enviarProcedimento_5RequestBody Body) {
+        public enviarProcedimento_5Request(Norletra.DordedexSVOnline.enviarProcedimento_5RequestBody Body) {
             this.Body = Body;
         }
     }
@@ -368,12 +368,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarProcedimentoParticularRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarProcedimentoParticular", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarProcedimentoParticularRequestBody Body;
+        public Norletra.DordedexSVOnline.enviarProcedimentoParticularRequestBody Body;
 
         public enviarProcedimentoParticularRequest() {
         }
 
-        public enviarProcedimentoParticularRequest(CyControl.ServiceReference1.enviarProcedimentoParticularRequestBody Body) {
+        public enviarProcedimentoParticularRequest(Norletra.DordedexSVOnline.enviarProcedimentoParticularRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -434,12 +434,12 @@ namespace CyControl.ServiceReference1 {
     public partial class enviarProcedimentoParticularResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="enviarProcedimentoParticularResponse", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.enviarProcedimentoParticularResponseBody Body;
+        public Norletra.DordedexSVOnline.enviarProcedimentoParticularResponseBody Body;
 
         public enviarProcedimentoParticularResponse() {
         }
 
-        public enviarProcedimentoParticularResponse(CyControl.ServiceReference1.enviarProcedimentoParticularResponseBody Body) {
+        public enviarProcedimentoParticularResponse(Norletra.DordedexSVOnline.enviarProcedimentoParticularResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -451,12 +451,12 @@ namespace CyControl.ServiceReference1 {
     public partial class Listar_PacienteParticular_4Request {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Listar_PacienteParticular_4", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.Listar_PacienteParticular_4RequestBody Body;
+        public Norletra.DordedexSVOnline.Listar_PacienteParticular_4RequestBody Body;
 
         public Listar_PacienteParticular_4Request() {
         }
 
-        public Listar_PacienteParticular_4Request(CyControl.ServiceReference1.Listar_PacienteParticular_4RequestBody Body) {
+        public Listar_PacienteParticular_4Request(Norletra.DordedexSVOnline.Listar_PacienteParticular_4RequestBody Body) {
             this.Body = Body;
         }
     }
@@ -489,12 +489,12 @@ namespace CyControl.ServiceReference1 {
     public partial class Listar_PacienteParticular_4Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Listar_PacienteParticular_4Response", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.Listar_PacienteParticular_4ResponseBody Body;
+        public Norletra.DordedexSVOnline.Listar_PacienteParticular_4ResponseBody Body;
 
         public Listar_PacienteParticular_4Response() {
         }
 
-        public Listar_PacienteParticular_4Response(CyControl.ServiceReference1.Listar_PacienteParticular_4ResponseBody Body) {
+        public Listar_PacienteParticular_4Response(Norletra.DordedexSVOnline.Listar_PacienteParticular_4ResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -506,12 +506,12 @@ namespace CyControl.ServiceReference1 {
     public partial class Listar_PacienteParticular_4ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public System.Xml.XmlElement Listar_PacienteParticular_4Result;
+        public System.Xml.Linq.XElement Listar_PacienteParticular_4Result;
         
         public Listar_PacienteParticular_4ResponseBody() {
         }
         
-        public Listar_PacienteParticular_4ResponseBody(System.Xml.XmlElement Listar_PacienteParticular_4Result) {
+        public Listar_PacienteParticular_4ResponseBody(System.Xml.Linq.XElement Listar_PacienteParticular_4Result) {
             this.Listar_PacienteParticular_4Result = Listar_PacienteParticular_4Result;
         }
     }
@@ -523,12 +523,12 @@ namespace CyControl.ServiceReference1 {
     public partial class loginadminRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="loginadmin", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.loginadminRequestBody Body;
+        public Norletra.DordedexSVOnline.loginadminRequestBody Body;
 
         public loginadminRequest() {
         }
 
-        public loginadminRequest(CyControl.ServiceReference1.loginadminRequestBody Body) {
+        public loginadminRequest(Norletra.DordedexSVOnline.loginadminRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -561,12 +561,12 @@ namespace CyControl.ServiceReference1 {
     public partial class loginadminResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="loginadminResponse", Namespace="http://clinicservice.example/", Order=0)]
-        public CyControl.ServiceReference1.loginadminResponseBody Body;
+        public Norletra.DordedexSVOnline.loginadminResponseBody Body;
 
         public loginadminResponse() {
         }
 
-        public loginadminResponse(CyControl.ServiceReference1.loginadminResponseBody Body) {
+        public loginadminResponse(Norletra.DordedexSVOnline.loginadminResponseBody Body) {
             this.Body = Body;
         }
     }
