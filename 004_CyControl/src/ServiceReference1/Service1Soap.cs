@@ -1,3 +1,4 @@
+using Norletra.DordedexSVOnline;
 namespace CyControl.ServiceReference1 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://imagingservice.example/", ConfigurationName="ServiceReference1.Service1Soap")]

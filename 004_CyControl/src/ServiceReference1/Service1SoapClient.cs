@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using Norletra.DordedexSVOnline;
 namespace CyControl.ServiceReference1 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -47,7 +48,7 @@ namespace CyControl.ServiceReference1 {
             return base.Channel.baixarimagemOperadora_info(request);
         }
         
-        public System.Xml.XmlElement baixarimagemOperadora_info(string dentista_email, string dentista_senha, int idpaciente, string numerooperadora) {
+        public System.Xml.Linq.XElement baixarimagemOperadora_info(string dentista_email, string dentista_senha, int idpaciente, string numerooperadora) {
             baixarimagemOperadora_infoRequest inValue = new baixarimagemOperadora_infoRequest();
             inValue.Body = new baixarimagemOperadora_infoRequestBody();
             inValue.Body.dentista_email = dentista_email;
@@ -95,7 +96,7 @@ namespace CyControl.ServiceReference1 {
             return base.Channel.baixarimagemParticular_info(request);
         }
         
-        public System.Xml.XmlElement baixarimagemParticular_info(string dentista_email, string dentista_senha, int idpaciente, string fotosexistentes) {
+        public System.Xml.Linq.XElement baixarimagemParticular_info(string dentista_email, string dentista_senha, int idpaciente, string fotosexistentes) {
             baixarimagemParticular_infoRequest inValue = new baixarimagemParticular_infoRequest();
             inValue.Body = new baixarimagemParticular_infoRequestBody();
             inValue.Body.dentista_email = dentista_email;
@@ -127,7 +128,7 @@ namespace CyControl.ServiceReference1 {
             return base.Channel.buscaonline_5(request);
         }
         
-        public System.Xml.XmlElement buscaonline_5(string dentista_email, string dentista_senha, string busca, string operadora) {
+        public System.Xml.Linq.XElement buscaonline_5(string dentista_email, string dentista_senha, string busca, string operadora) {
             buscaonline_5Request inValue = new buscaonline_5Request();
             inValue.Body = new buscaonline_5RequestBody();
             inValue.Body.dentista_email = dentista_email;
@@ -193,7 +194,7 @@ namespace CyControl.ServiceReference1 {
             return base.Channel.cadastrarPaciente_5(request);
         }
         
-        public System.Xml.XmlElement cadastrarPaciente_5(string dentista_email, string dentista_senha, string nome, string cpf, string telefone, string celular, string matricula, string cep, string endereco, string email, string bairro, string datanasc, string observacao, string operadora) {
+        public System.Xml.Linq.XElement cadastrarPaciente_5(string dentista_email, string dentista_senha, string nome, string cpf, string telefone, string celular, string matricula, string cep, string endereco, string email, string bairro, string datanasc, string observacao, string operadora) {
             cadastrarPaciente_5Request inValue = new cadastrarPaciente_5Request();
             inValue.Body = new cadastrarPaciente_5RequestBody();
             inValue.Body.dentista_email = dentista_email;
@@ -561,7 +562,7 @@ namespace CyControl.ServiceReference1 {
             return base.Channel.Listar_PacienteParticular_4(request);
         }
         
-        public System.Xml.XmlElement Listar_PacienteParticular_4(string dentista_email, string dentista_senha) {
+        public System.Xml.Linq.XElement Listar_PacienteParticular_4(string dentista_email, string dentista_senha) {
             Listar_PacienteParticular_4Request inValue = new Listar_PacienteParticular_4Request();
             inValue.Body = new Listar_PacienteParticular_4RequestBody();
             inValue.Body.dentista_email = dentista_email;
@@ -646,7 +647,7 @@ namespace CyControl.ServiceReference1 {
             return base.Channel.pesquisarPaciente_5(request);
         }
         
-        public System.Xml.XmlElement pesquisarPaciente_5(string dentista_email, string dentista_senha, string matricula, string operadora) {
+        public System.Xml.Linq.XElement pesquisarPaciente_5(string dentista_email, string dentista_senha, string matricula, string operadora) {
             pesquisarPaciente_5Request inValue = new pesquisarPaciente_5Request();
             inValue.Body = new pesquisarPaciente_5RequestBody();
             inValue.Body.dentista_email = dentista_email;
@@ -662,7 +663,7 @@ namespace CyControl.ServiceReference1 {
             return base.Channel.procedimentos_guia(request);
         }
         
-        public System.Xml.XmlElement procedimentos_guia(string dentista_email, string dentista_senha, string matricula, int idpaciente, string operadora) {
+        public System.Xml.Linq.XElement procedimentos_guia(string dentista_email, string dentista_senha, string matricula, int idpaciente, string operadora) {
             procedimentos_guiaRequest inValue = new procedimentos_guiaRequest();
             inValue.Body = new procedimentos_guiaRequestBody();
             inValue.Body.dentista_email = dentista_email;
@@ -718,7 +719,7 @@ namespace CyControl.ServiceReference1 {
             return base.Channel.TussOperadoraDentista_5(request);
         }
         
-        public System.Xml.XmlElement TussOperadoraDentista_5(string dentista_email, string dentista_senha) {
+        public System.Xml.Linq.XElement TussOperadoraDentista_5(string dentista_email, string dentista_senha) {
             TussOperadoraDentista_5Request inValue = new TussOperadoraDentista_5Request();
             inValue.Body = new TussOperadoraDentista_5RequestBody();
             inValue.Body.dentista_email = dentista_email;
