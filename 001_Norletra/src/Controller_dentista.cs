@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Net.NetworkInformation;
-using Microsoft.WindowsAPICodePack.Shell;
 using System.Security.AccessControl;
 using System.Reflection;
 using System.Media;

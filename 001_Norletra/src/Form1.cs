@@ -1,7 +1,6 @@
 using HidSharp;
 using Norletra.DordedexSVOnline;
 using Microsoft.Win32;
-using Microsoft.WindowsAPICodePack.Taskbar;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

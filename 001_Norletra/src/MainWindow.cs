@@ -1,0 +1,10 @@
+namespace Norletra
+{
+    /// <summary>
+    /// The WPF surface hosted in the capture window's ElementHost; the camera preview renders into
+    /// its window handle.
+    /// </summary>
+    class MainWindow : System.Windows.Controls.UserControl
+    {
+    }
+}
