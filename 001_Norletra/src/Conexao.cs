@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
@@ -18,6 +19,7 @@ namespace Norletra
         public string Sql { get { return sql; } set { sql = value; } }
         private OleDbConnection olecon;
         private string sql;
+        private List<object> parametros = new List<object>();
         public Conexao() { OleDbConnection olecon = new OleDbConnection(conString); this.olecon = olecon; }
         /// <summary>
         /// Leaves the connection open on success; fechabanco must be called to close it.
@@ -32,6 +34,16 @@ namespace Norletra
             catch (Exception x) { throw x;/*Erro ao abrir o banco de dados.*/ }
         }
         public void fechabanco() { olecon.Close(); }
+        /// <summary>
+        /// Value for the next ? placeholder of Sql, in order; the next rodarquery, rodarqueryscalar
+        /// or rodarqueryschema passes the values with its command and then clears them.
+        /// </summary>
+        public void adicionarparametro(object valor) { parametros.Add(valor); }
+        private void anexarparametros(OleDbCommand oleCommand)
+        {
+            foreach (object valor in parametros) { oleCommand.Parameters.AddWithValue("?", valor ?? DBNull.Value); }
+            parametros.Clear();
+        }
         public DataTable rodarquery()
         {
             try
@@ -40,6 +52,7 @@ namespace Norletra
                 // connection stays open between calls.
                 if (olecon.State != System.Data.ConnectionState.Open) { olecon.Open(); }
                 OleDbCommand oleCommand = new OleDbCommand(sql, olecon);
+                anexarparametros(oleCommand);
                 OleDbDataReader oleReader = oleCommand.ExecuteReader();
                 DataTable dataTable = new DataTable();
                 // Load must finish before finally closes the connection, because the reader
@@ -72,6 +85,7 @@ namespace Norletra
             {
                 if (olecon.State != System.Data.ConnectionState.Open) { olecon.Open(); }
                 OleDbCommand oleCommand = new OleDbCommand(sql, olecon);
+                anexarparametros(oleCommand);
                 OleDbDataReader oleReader = oleCommand.ExecuteReader();
                 // Only the column layout is read, so the query's rows are never fetched.
                 DataTable schema = oleReader.GetSchemaTable();
@@ -91,6 +105,7 @@ namespace Norletra
             try
             {
                 OleDbCommand oleCommand = new OleDbCommand(sql, olecon);
+                anexarparametros(oleCommand);
                 olecon.Open();
                 oleCommand.ExecuteNonQuery();
                 // Must run on the same still-open connection as the insert, because @@IDENTITY

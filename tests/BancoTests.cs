@@ -1,0 +1,59 @@
+using System.Data;
+using Norletra;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Norletra's local database, created afresh from the shipped script (dados/Lorvinixbd.sql).
+    /// </summary>
+    public class BancoTests
+    {
+        [Fact]
+        public void AnOperatorStoredAtLoginReadsBackWithItsProfileAndExternalValidation()
+        {
+            BancoTeste.novobanco();
+            Model_Operadora particular = new Model_Operadora { Sql = "SELECT * FROM OPERADORA WHERE idoperadora=100" };
+            particular.selecionar();
+            particular.setardadosoperadora();
+            Assert.Equal("PARTICULAR", particular.Nome_operadora);
+
+            // The columns Form1.verificarbanco adds to operadora on the first start.
+            Model_Operadora operadora = new Model_Operadora { Sql = "ALTER TABLE OPERADORA ADD tipoperfil int" };
+            operadora.selecionar();
+            operadora.Sql = "ALTER TABLE OPERADORA ADD validacaoservidorexterno int";
+            operadora.selecionar();
+            // Model_Dentista's insert of an operator named in the login reply.
+            operadora.Sql = "INSERT INTO OPERADORA(numero_operadora,nome_operadora,tipoperfil,Validacaoservidorexterno)" +
+                "VALUES('5123','UNIODONTO D''OESTE',2,0);";
+            int id = operadora.inseriroperadora();
+            operadora.setardadosvalidacaoexterna(true);
+
+            Model_Operadora lida = new Model_Operadora { Sql = "SELECT * FROM OPERADORA WHERE numero_operadora='5123'" };
+            lida.selecionar();
+            lida.setardadosoperadora();
+            Assert.NotEqual(100, id);
+            Assert.Equal(id, lida.Idoperadora);
+            Assert.Equal("UNIODONTO D'OESTE", lida.Nome_operadora);
+            Assert.Equal(2, lida.Tipoperfil);
+            Assert.True(lida.Validacaoservidorexterno);
+        }
+
+        [Fact]
+        public void NewSqlPassesItsValuesAsParametersToTheNextQueryOnly()
+        {
+            BancoTeste.novobanco();
+            Conexao conexao = new Conexao { Sql = "INSERT INTO operadora(numero_operadora,nome_operadora) VALUES(?,?)" };
+            conexao.adicionarparametro("7788");
+            conexao.adicionarparametro("ODONTO D'ÁVILA");
+            int id = conexao.rodarqueryscalar();
+
+            conexao.Sql = "SELECT numero_operadora,nome_operadora FROM operadora WHERE idoperadora=?";
+            conexao.adicionarparametro(id);
+            DataTable lida = conexao.rodarquery();
+
+            Assert.Equal("7788", lida.Rows[0]["numero_operadora"]);
+            Assert.Equal("ODONTO D'ÁVILA", lida.Rows[0]["nome_operadora"]);
+        }
+    }
+}
