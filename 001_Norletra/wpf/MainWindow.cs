@@ -4,7 +4,7 @@ namespace Norletra
     /// The WPF surface hosted in the capture window's ElementHost; the camera preview renders into
     /// its window handle.
     /// </summary>
-    class MainWindow : System.Windows.Controls.UserControl
+    public class MainWindow : System.Windows.Controls.UserControl
     {
     }
 }

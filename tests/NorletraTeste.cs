@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using Norletra;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// What Norletra's tests share: the program's folder (the test host's, see BancoTeste), a
+    /// database as the program's first start leaves it, a dentist logged in against the
+    /// web-service stand-in (stubs/WebService, accounts in its dados.txt) and the message boxes
+    /// the code shows.
+    /// </summary>
+    internal static class NorletraTeste
+    {
+        public static string pasta = Path.GetDirectoryName(Application.ExecutablePath);
+
+        /// <summary>
+        /// A database created afresh from the shipped script and upgraded by Form1.verificarbanco,
+        /// as at the program's first start, and no patient photo folders.
+        /// </summary>
+        public static void bancoatualizado()
+        {
+            BancoTeste.novobanco();
+            if (Directory.Exists(Path.Combine(pasta, "imagens")))
+            {
+                Directory.Delete(Path.Combine(pasta, "imagens"), true);
+            }
+            Assert.Empty(Mensagens.durante(verificarbanco));
+        }
+
+        /// <summary>
+        /// Form1's own check, without the rest of its constructor (login and profile dialogs).
+        /// </summary>
+        public static void verificarbanco()
+        {
+            Form1 form = (Form1)FormatterServices.GetUninitializedObject(typeof(Form1));
+            typeof(Form1).GetMethod("verificarbanco", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+        }
+
+        /// <summary>
+        /// A dentist controller holding the dentist logged in through Model_Dentista (first login:
+        /// its DENTISTA row is written).
+        /// </summary>
+        public static Controller_dentista dentista(string email = "ana@clinica.example", string senha = "ana123")
+        {
+            Model_Dentista dentista = new Model_Dentista();
+            Assert.True(dentista.login(email, senha), dentista.Mensagemerro);
+            return new Controller_dentista { Objdentista = dentista };
+        }
+
+        /// <summary>
+        /// The operadora row with this id, read as Model_Operadora.setardadosoperadora reads it.
+        /// </summary>
+        public static Model_Operadora operadora(int idoperadora)
+        {
+            Model_Operadora operadora = new Model_Operadora { Sql = "SELECT * FROM operadora WHERE idoperadora=" + idoperadora };
+            operadora.selecionar();
+            operadora.setardadosoperadora();
+            return operadora;
+        }
+    }
+
+    /// <summary>
+    /// Answers the message boxes that the code shows on this thread while an action runs, and
+    /// keeps their texts (Mono's message box is a form holding its text in msgbox_text).
+    /// </summary>
+    internal static class Mensagens
+    {
+        public static List<string> durante(Action acao, DialogResult resposta = DialogResult.OK)
+        {
+            List<string> textos = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    textos.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caixa));
+                    caixa.DialogResult = resposta;
+                }
+            };
+            timer.Start();
+            try
+            {
+                acao();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return textos;
+        }
+    }
+}
