@@ -1,6 +1,7 @@
-// Stand-in for the online web service's storage: the accounts, admin password and published
-// version come from the data file (dados.txt, format in README.md); photos, observations and
-// procedures sent by the program are kept in memory while the stand-in runs.
+// Stand-in for the online web service's storage: the accounts, admin password, published
+// version and the operators' own patients come from the data file (dados.txt, format in
+// README.md); patients, photos, observations and procedures sent by the program are kept in
+// memory while the stand-in runs.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -24,6 +25,27 @@ namespace WebServiceStandIn
         public string Nome;
         public bool Autorizado;
         public List<Operadora> Operadoras = new List<Operadora>();
+        // Operator web-service passwords last validated by logindentistaoperadoraperfil, by
+        // operator number: the service logs in to the operator with them.
+        public Dictionary<string, string> Senhasoperadora = new Dictionary<string, string>();
+    }
+
+    public class Paciente
+    {
+        public int Idpaciente;        // the online id
+        public Dentista Dentista;     // who registered it; null for an operator's patient from the data file
+        public string Operadora;      // operator number; null for a dentist's particular patient
+        public string Matricula;      // card number at the operator
+        public string Nome;
+        public string Cpf;
+        public string Telefone;
+        public string Celular;
+        public string Cep;
+        public string Endereco;
+        public string Email;
+        public string Bairro;
+        public string Nascimento;
+        public string Observacao;
     }
 
     public class Foto
@@ -57,14 +79,17 @@ namespace WebServiceStandIn
         public string Versao = "";
         public string Atualizacao = "";
         public List<Dentista> Dentistas = new List<Dentista>();
+        public Dictionary<int, Paciente> Pacientes = new Dictionary<int, Paciente>();
         public Dictionary<int, Foto> Fotos = new Dictionary<int, Foto>();
         public Dictionary<int, Procedimento> Procedimentos = new Dictionary<int, Procedimento>();
+        private int ultimopaciente = 0;
         private int ultimafoto = 0;
         private int ultimoprocedimento = 0;
 
         /// <summary>
         /// Reads the data file: "chave = valor" lines, "#" comments, and one "[dentista]" section
-        /// per account whose lines (email, senha, nome, autorizado, up to three operadora) follow it.
+        /// per account whose lines (email, senha, nome, autorizado, up to three operadora, each
+        /// followed by its paciente lines) follow it.
         /// </summary>
         public static Dados carregar(string arquivo)
         {
@@ -111,6 +136,17 @@ namespace WebServiceStandIn
                             throw new FormatException(arquivo + ":" + numero + ": operadora = nome | numero | tipoperfil | senha (até três)");
                         dentista.Operadoras.Add(new Operadora() { Nome = partes[0], Numero = partes[1], Tipoperfil = partes[2], Senhaservidorexterno = partes[3] });
                         break;
+                    case "paciente":
+                        string[] campos = valor.Split('|').Select(p => p.Trim()).ToArray();
+                        if (dentista.Operadoras.Count == 0 || campos.Length < 2 || campos.Length > 5 || campos[0].Length == 0 || campos[1].Length == 0)
+                            throw new FormatException(arquivo + ":" + numero + ": paciente = matricula | nome [| nascimento [| cpf [| telefone]]] (após uma operadora)");
+                        Paciente paciente = dados.novopaciente(null, dentista.Operadoras.Last().Numero);
+                        paciente.Matricula = campos[0];
+                        paciente.Nome = campos[1];
+                        paciente.Nascimento = campos.Length > 2 ? campos[2] : "";
+                        paciente.Cpf = campos.Length > 3 ? campos[3] : "";
+                        paciente.Telefone = campos.Length > 4 ? campos[4] : "";
+                        break;
                     default: throw new FormatException(arquivo + ":" + numero + ": chave desconhecida '" + chave + "'");
                 }
             }
@@ -134,12 +170,48 @@ namespace WebServiceStandIn
         }
 
         /// <summary>
-        /// A patient is reachable when it has an online id. The patient operations, when added,
-        /// make this check that the id is one of the dentist's own patients.
+        /// A patient is the dentist's when it is one of the dentist's particular patients or a
+        /// patient of one of the dentist's operators.
         /// </summary>
         public bool pacienteacessivel(Dentista dentista, int idpaciente)
         {
-            return idpaciente > 0;
+            Paciente paciente;
+            if (!Pacientes.TryGetValue(idpaciente, out paciente))
+                return false;
+            return paciente.Operadora == null ? paciente.Dentista == dentista : operadora(dentista, paciente.Operadora) != null;
+        }
+
+        public Paciente novopaciente(Dentista dentista, string operadora)
+        {
+            Paciente paciente = new Paciente() { Idpaciente = ++ultimopaciente, Dentista = dentista, Operadora = operadora };
+            Pacientes.Add(paciente.Idpaciente, paciente);
+            return paciente;
+        }
+
+        /// <summary>The dentist's particular patient with this online id, or null.</summary>
+        public Paciente pacienteparticular(Dentista dentista, int idpaciente)
+        {
+            Paciente paciente;
+            return Pacientes.TryGetValue(idpaciente, out paciente) && paciente.Operadora == null && paciente.Dentista == dentista ? paciente : null;
+        }
+
+        /// <summary>The operator's patients whose card number starts with the text ("" finds none).</summary>
+        public List<Paciente> pacientesoperadora(string operadora, string matricula)
+        {
+            matricula = (matricula ?? "").Trim();
+            return Pacientes.Values.Where(p => p.Operadora == operadora && matricula.Length > 0 && (p.Matricula ?? "").StartsWith(matricula, StringComparison.Ordinal)).OrderBy(p => p.Matricula).ToList();
+        }
+
+        /// <summary>Removes the patient with its photos and their procedures.</summary>
+        public void removerpaciente(Paciente paciente)
+        {
+            Pacientes.Remove(paciente.Idpaciente);
+            foreach (Foto foto in Fotos.Values.Where(f => f.Idpaciente == paciente.Idpaciente).ToList())
+            {
+                Fotos.Remove(foto.Idfoto);
+                foreach (int id in Procedimentos.Values.Where(x => x.Foto == foto).Select(x => x.Idprocedimento).ToList())
+                    Procedimentos.Remove(id);
+            }
         }
 
         public Foto novafoto(Dentista dentista, int idpaciente, string dadosfoto, string data)

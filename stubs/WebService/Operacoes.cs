@@ -1,6 +1,7 @@
 // Stand-in for the online web service's operations: only those Norletra calls, each checking
 // the dentist's e-mail and password and answering in the shape its caller in Norletra reads.
 // Adding an operation: write a method taking a Pedido and add it in registrar.
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -13,6 +14,7 @@ namespace WebServiceStandIn
         private const string OPERADORANAOAUTORIZADO = "OPERADORA NAO AUTORIZADO";
         private const string FOTONAOAUTORIZADA = "FOTO NAO AUTORIZADA";
         private const string ERRONAOPERACAO = "ERRO NA OPERACAO";
+        private const string FALHANOLOGIN = "FALHA NO LOGIN";
 
         private readonly Dados dados;
 
@@ -38,6 +40,13 @@ namespace WebServiceStandIn
             servidor.adicionar("enviarObservacaoParticular", enviarObservacaoParticular);
             servidor.adicionar("enviarProcedimento", enviarProcedimento);
             servidor.adicionar("enviarProcedimentoParticular", enviarProcedimentoParticular);
+            servidor.adicionar("cadastrarPacienteParticular_5", cadastrarPacienteParticular_5);
+            servidor.adicionar("editarPacienteParticular_5", editarPacienteParticular_5);
+            servidor.adicionar("deletarPacienteParticular_4", deletarPacienteParticular_4);
+            servidor.adicionar("Listar_PacienteParticular_4", Listar_PacienteParticular_4);
+            servidor.adicionar("cadastrarPaciente_5", cadastrarPaciente_5);
+            servidor.adicionar("pesquisarPaciente_Operadora_5", pesquisarPaciente_Operadora_5);
+            servidor.adicionar("buscaonline_5", buscaonline_5);
         }
 
         private Dentista dentista(Pedido p)
@@ -89,12 +98,21 @@ namespace WebServiceStandIn
             return Resultado.lista(itens);
         }
 
-        /// <summary>The operator's own web-service password, for one of the dentist's operators.</summary>
+        /// <summary>
+        /// The operator's own web-service password, for one of the dentist's operators. The
+        /// service keeps a right one to log in to the operator later (pesquisarPaciente_Operadora_5);
+        /// a wrong one drops it.
+        /// </summary>
         private Resultado logindentistaoperadoraperfil(Pedido p)
         {
             Dentista d = dentista(p);
             Operadora o = d == null ? null : Dados.operadora(d, p.texto("operadora"));
-            return Resultado.logico(o != null && p.texto("password") == o.Senhaservidorexterno);
+            bool valida = o != null && p.texto("password") == o.Senhaservidorexterno;
+            if (valida)
+                d.Senhasoperadora[o.Numero] = p.texto("password");
+            else if (o != null)
+                d.Senhasoperadora.Remove(o.Numero);
+            return Resultado.logico(valida);
         }
 
         /// <summary>[0] published version (digits, "" for none), [3] update address.</summary>
@@ -187,6 +205,157 @@ namespace WebServiceStandIn
             foreach (int id in dados.Procedimentos.Values.Where(x => x.Foto == foto).Select(x => x.Idprocedimento).ToList())
                 dados.Procedimentos.Remove(id);
             return Resultado.texto("1");
+        }
+        #endregion
+
+        #region pacientes
+        /// <summary>A patient as the replies carry it: &lt;Paciente&gt; with one child per field.</summary>
+        private static XElement paciente(Paciente paciente)
+        {
+            return new XElement("Paciente",
+                new XElement("idpaciente", paciente.Idpaciente),
+                new XElement("nome", paciente.Nome ?? ""),
+                new XElement("matricula", paciente.Matricula ?? ""),
+                new XElement("operadora", paciente.Operadora ?? ""),
+                new XElement("cpf", paciente.Cpf ?? ""),
+                new XElement("telefone", paciente.Telefone ?? ""),
+                new XElement("celular", paciente.Celular ?? ""),
+                new XElement("cep", paciente.Cep ?? ""),
+                new XElement("endereco", paciente.Endereco ?? ""),
+                new XElement("email", paciente.Email ?? ""),
+                new XElement("bairro", paciente.Bairro ?? ""),
+                new XElement("nascimento", paciente.Nascimento ?? ""),
+                new XElement("observacao", paciente.Observacao ?? ""));
+        }
+
+        /// <summary>&lt;Pacientes&gt; holding these patients, or with the attribute erro and none.</summary>
+        private static Resultado pacientes(IEnumerable<Paciente> lista, string erro = null)
+        {
+            XElement elemento = new XElement("Pacientes");
+            if (erro != null)
+                elemento.SetAttributeValue("erro", erro);
+            else
+                elemento.Add(lista.Select(paciente));
+            return Resultado.elemento(elemento);
+        }
+
+        /// <summary>Copies the fields a registration or edit sends (datanasc or nascimento).</summary>
+        private static void preencher(Paciente paciente, Pedido p)
+        {
+            paciente.Nome = p.texto("nome");
+            paciente.Cpf = p.texto("cpf");
+            paciente.Telefone = p.texto("telefone");
+            paciente.Celular = p.texto("celular");
+            paciente.Cep = p.texto("cep");
+            paciente.Endereco = p.texto("endereco");
+            paciente.Email = p.texto("email");
+            paciente.Bairro = p.texto("bairro");
+            paciente.Nascimento = p.texto("nascimento") ?? p.texto("datanasc");
+            paciente.Observacao = p.texto("observacao");
+        }
+
+        /// <summary>Returns the new particular patient's online id, or the reason it was refused.</summary>
+        private Resultado cadastrarPacienteParticular_5(Pedido p)
+        {
+            Dentista d = autorizado(p);
+            if (d == null)
+                return Resultado.texto(DENTISTANAOAUTORIZADO);
+            if (string.IsNullOrWhiteSpace(p.texto("nome")))
+                return Resultado.texto(ERRONAOPERACAO);
+            Paciente novo = dados.novopaciente(d, null);
+            preencher(novo, p);
+            return Resultado.texto(novo.Idpaciente.ToString());
+        }
+
+        /// <summary>"1" when the dentist's particular patient was updated, "0" when it is not there.</summary>
+        private Resultado editarPacienteParticular_5(Pedido p)
+        {
+            Dentista d = autorizado(p);
+            if (d == null)
+                return Resultado.texto(DENTISTANAOAUTORIZADO);
+            if (string.IsNullOrWhiteSpace(p.texto("nome")))
+                return Resultado.texto(ERRONAOPERACAO);
+            Paciente existente = dados.pacienteparticular(d, p.inteiro("idpaciente"));
+            if (existente == null)
+                return Resultado.texto("0");
+            preencher(existente, p);
+            return Resultado.texto("1");
+        }
+
+        /// <summary>"1" when the dentist's particular patient (and its photos) was removed, "0" when it is not there.</summary>
+        private Resultado deletarPacienteParticular_4(Pedido p)
+        {
+            Dentista d = autorizado(p);
+            if (d == null)
+                return Resultado.texto(DENTISTANAOAUTORIZADO);
+            Paciente existente = dados.pacienteparticular(d, p.inteiro("idpaciente"));
+            if (existente == null)
+                return Resultado.texto("0");
+            dados.removerpaciente(existente);
+            return Resultado.texto("1");
+        }
+
+        /// <summary>The dentist's particular patients.</summary>
+        private Resultado Listar_PacienteParticular_4(Pedido p)
+        {
+            Dentista d = autorizado(p);
+            if (d == null)
+                return pacientes(null, DENTISTANAOAUTORIZADO);
+            return pacientes(dados.Pacientes.Values.Where(x => x.Operadora == null && x.Dentista == d).OrderBy(x => x.Idpaciente));
+        }
+
+        /// <summary>
+        /// Registers a patient with one of the dentist's operators; answers the stored &lt;Paciente&gt;
+        /// (the one already there when the card number is known), or &lt;Paciente erro="…"/&gt;.
+        /// </summary>
+        private Resultado cadastrarPaciente_5(Pedido p)
+        {
+            Dentista d = autorizado(p);
+            string recusa = d == null ? DENTISTANAOAUTORIZADO
+                : Dados.operadora(d, p.texto("operadora")) == null ? OPERADORANAOAUTORIZADO
+                : string.IsNullOrWhiteSpace(p.texto("nome")) ? ERRONAOPERACAO : null;
+            if (recusa != null)
+                return Resultado.elemento(new XElement("Paciente", new XAttribute("erro", recusa)));
+            string matricula = (p.texto("matricula") ?? "").Trim();
+            Paciente existente = matricula.Length == 0 ? null : dados.Pacientes.Values.FirstOrDefault(x => x.Operadora == p.texto("operadora") && x.Matricula == matricula);
+            if (existente == null)
+            {
+                existente = dados.novopaciente(d, p.texto("operadora"));
+                preencher(existente, p);
+                existente.Matricula = matricula;
+            }
+            return Resultado.elemento(paciente(existente));
+        }
+
+        /// <summary>
+        /// Searches the operator's patients by the start of the card number through the operator's
+        /// own web service, which the service logs in to with the password the dentist validated
+        /// (logindentistaoperadoraperfil): none, or one no longer right, is erro="FALHA NO LOGIN".
+        /// </summary>
+        private Resultado pesquisarPaciente_Operadora_5(Pedido p)
+        {
+            Dentista d = autorizado(p);
+            if (d == null)
+                return pacientes(null, DENTISTANAOAUTORIZADO);
+            Operadora o = Dados.operadora(d, p.texto("operadora"));
+            if (o == null)
+                return pacientes(null, OPERADORANAOAUTORIZADO);
+            string senha;
+            if (!d.Senhasoperadora.TryGetValue(o.Numero, out senha) || senha != o.Senhaservidorexterno)
+                return pacientes(null, FALHANOLOGIN);
+            return pacientes(dados.pacientesoperadora(o.Numero, p.texto("matricula")));
+        }
+
+        /// <summary>Searches the operator's patients known to the service by the start of the card number.</summary>
+        private Resultado buscaonline_5(Pedido p)
+        {
+            Dentista d = autorizado(p);
+            if (d == null)
+                return pacientes(null, DENTISTANAOAUTORIZADO);
+            Operadora o = Dados.operadora(d, p.texto("operadora"));
+            if (o == null)
+                return pacientes(null, OPERADORANAOAUTORIZADO);
+            return pacientes(dados.pacientesoperadora(o.Numero, p.texto("busca")));
         }
         #endregion
 
