@@ -1,0 +1,383 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Norletra;
+using Norletra.DordedexSVOnline;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Patients through Controller_paciente as Form1 drives it (a grid of photo, id and name
+    /// columns), and the patient phases of Controller_sincronizacao, against the web-service
+    /// stand-in. The stand-in keeps its patients while it runs, so every test uses names of its own.
+    /// </summary>
+    public class PacienteTests
+    {
+        // Form1's cb_organizarpor values.
+        const string NOMECRESCENTE = "Order by paciente.nome asc";
+        const string NOMEDECRESCENTE = "Order by paciente.nome desc";
+        const string CRIACAOCRESCENTE = "Order by idpaciente asc";
+        const string CRIACAODECRESCENTE = "Order by idpaciente desc";
+
+        [Fact]
+        public void ANewPatientIsListedFoundBySearchAndRegisteredOnline()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista dentista = NorletraTeste.dentista();
+            DataGridView grade = novagrade();
+            Controller_paciente controle = new Controller_paciente(dentista, NorletraTeste.operadora(100), grade, null);
+            string nome = "maria " + unico();
+
+            Assert.True(controle.cadastrarpaciente(NorletraTeste.operadora(100), nome));
+            Assert.Equal(nome.ToUpper(), (string)grade[2, 0].Value);
+            Assert.True(Directory.Exists(pasta(nome)));
+            // The online registration runs on its own thread and stores the id it gets back.
+            esperar(() => controle.Objpaciente.Idonline != 0);
+            Assert.Equal(nome.ToUpper(), (string)online(controle.Objpaciente.Idonline).Element("nome"));
+
+            Assert.Contains(nome.ToUpper(), nomes(controle, grade, "", NOMECRESCENTE));
+            Assert.Equal(new[] { nome.ToUpper() }, nomes(controle, grade, nome.Substring(6), NOMECRESCENTE));
+            Assert.Empty(nomes(controle, grade, "nobody " + unico(), NOMECRESCENTE));
+        }
+
+        [Fact]
+        public void AnEditIsStoredLocallyAndOnlineAndMovesThePhotoFolder()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista dentista = NorletraTeste.dentista();
+            DataGridView grade = novagrade();
+            Controller_paciente controle = new Controller_paciente(dentista, NorletraTeste.operadora(100), grade, null);
+            string nome = "JOSE " + unico();
+            Assert.True(controle.cadastrarpaciente(NorletraTeste.operadora(100), nome));
+            esperar(() => controle.Objpaciente.Idonline != 0);
+            File.WriteAllText(Path.Combine(pasta(nome), "1.jpg"), "x");
+
+            string novonome = "jose maria " + unico();
+            Assert.True(controle.editarpaciente(novonome, "", "jose@exemplo.com", "01/02/1990", "123.456.789-00", "3333-0000", "99999-0000", "90000-000", "Rua A, 1"));
+
+            // Form1 reloads its boxes from Objpaciente, and selecting the row again reads the table.
+            Assert.Equal(novonome.ToUpper(), controle.Objpaciente.Nome);
+            nomes(controle, grade, novonome, NOMECRESCENTE);
+            grade.Rows[0].Cells[1].Selected = true;
+            Assert.True(controle.selecionarpaciente());
+            Model_Paciente lido = controle.Objpaciente;
+            Assert.Equal(new[] { novonome.ToUpper(), "jose@exemplo.com", "01/02/1990", "123.456.789-00", "3333-0000", "99999-0000", "90000-000", "Rua A, 1" },
+                new[] { lido.Nome, lido.Email, lido.Datanacimento, lido.Cpf, lido.Telefone, lido.Celular, lido.Cep, lido.Endereco });
+            Assert.False(Directory.Exists(pasta(nome)));
+            Assert.True(File.Exists(Path.Combine(pasta(novonome), "1.jpg")));
+            XElement servidor = online(lido.Idonline);
+            Assert.Equal(novonome.ToUpper(), (string)servidor.Element("nome"));
+            Assert.Equal("Rua A, 1", (string)servidor.Element("endereco"));
+
+            // A name that can't name a folder is refused and nothing changes.
+            Assert.False(controle.editarpaciente("..", "", "", "", "", "", "", "", ""));
+            Assert.Equal(novonome.ToUpper(), controle.Objpaciente.Nome);
+        }
+
+        /// <summary>
+        /// Form1's delete goes through Controller_paciente.moverpacientexclusao, which first has
+        /// Controller_foto (still being written) cancel and delete the photos, then calls the
+        /// model's excluirpacientepermanente: this test calls that directly. To be moved onto
+        /// moverpacientexclusao when Controller_foto is in.
+        /// </summary>
+        [Fact]
+        public void ADeletionRemovesThePatientItsPhotosAndFolderHereAndOnline()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista dentista = NorletraTeste.dentista();
+            DataGridView grade = novagrade();
+            Controller_paciente controle = new Controller_paciente(dentista, NorletraTeste.operadora(100), grade, null);
+            string nome = "ANA " + unico();
+            Assert.True(controle.cadastrarpaciente(NorletraTeste.operadora(100), nome));
+            esperar(() => controle.Objpaciente.Idonline != 0);
+            Model_Paciente paciente = controle.Objpaciente;
+            int idfoto = novafoto(dentista, paciente, "1.jpg");
+            sql("INSERT INTO foto_procedimento_guia(idfoto,idprocedimento,idguia,visivel) VALUES(?,1,1,1)", idfoto);
+
+            Assert.True(paciente.excluirpacientepermanente());
+
+            Assert.Equal(0, contar("SELECT COUNT(*) FROM paciente WHERE idpaciente=?", paciente.Idpaciente));
+            Assert.Equal(0, contar("SELECT COUNT(*) FROM foto WHERE idpaciente=?", paciente.Idpaciente));
+            Assert.Equal(0, contar("SELECT COUNT(*) FROM foto_procedimento_guia WHERE idfoto=?", idfoto));
+            Assert.False(Directory.Exists(pasta(nome)));
+            Assert.Null(online(paciente.Idonline));
+            Assert.Empty(nomes(controle, grade, nome, NOMECRESCENTE));
+        }
+
+        [Fact]
+        public void ADeletionTheServerCannotTakeNowHidesThePatientUntilRestoredOrSynced()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista dentista = NorletraTeste.dentista();
+            DataGridView grade = novagrade();
+            Controller_paciente controle = new Controller_paciente(dentista, NorletraTeste.operadora(100), grade, null);
+            string nome = "PEDRO " + unico();
+            Model_Paciente paciente = new Model_Paciente(dentista, NorletraTeste.operadora(100), nome, 0, "");
+            Assert.True(paciente.cadastrarPaciente());
+            paciente.sincronizarPacienteParticular(dentista);
+            Assert.NotEqual(0, paciente.Idonline);
+
+            // Not authorised at the moment (as when the login's online check failed).
+            dentista.Objdentista.Autorizado = false;
+            Assert.True(paciente.excluirpacientepermanente());
+            dentista.Objdentista.Autorizado = true;
+            Assert.Empty(nomes(controle, grade, nome, NOMECRESCENTE));
+            Assert.NotNull(online(paciente.Idonline));
+
+            ListBox excluidos = criarcontrole(() => new ListBox());
+            controle.listarpacientes_excluidos(excluidos);
+            Assert.Equal(new[] { nome }, excluidos.Items.Cast<object>().Select(p => p.ToString()));
+            excluidos.SelectedIndex = 0;
+            controle.restaurarpaciente_excluidos();
+            Assert.Empty(excluidos.Items);
+            Assert.Equal(new[] { nome }, nomes(controle, grade, nome, NOMECRESCENTE));
+
+            dentista.Objdentista.Autorizado = false;
+            Assert.True(paciente.excluirpacientepermanente());
+            dentista.Objdentista.Autorizado = true;
+            sincronizar(dentista);
+            Assert.Null(online(paciente.Idonline));
+            Assert.Equal(0, contar("SELECT COUNT(*) FROM paciente WHERE idpaciente=?", paciente.Idpaciente));
+            Assert.False(Directory.Exists(pasta(nome)));
+        }
+
+        [Fact]
+        public void TheListHonoursEachSortOrderWithinTheDentistsVisiblePatientsOfTheProfile()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista dentista = NorletraTeste.dentista();
+            Model_Operadora particular = NorletraTeste.operadora(100);
+            string sufixo = unico();
+            foreach (string nome in new[] { "BETA ", "ALFA ", "GAMA " })
+                Assert.True(new Model_Paciente(dentista, particular, nome + sufixo, 0, "").cadastrarPaciente());
+            // Not listed: a patient of another profile, a hidden one and another dentist's.
+            int idoperadora = contar("SELECT idoperadora FROM operadora WHERE numero_operadora=?", "2002");
+            Assert.True(new Model_Paciente(dentista, NorletraTeste.operadora(idoperadora), "DELTA " + sufixo, 0, "").cadastrarPaciente());
+            sql("INSERT INTO paciente(nome,iddentista,visivel) VALUES(?,?,0)", "EPSILON " + sufixo, dentista.Objdentista.Iddentista);
+            sql("INSERT INTO paciente(nome,iddentista,visivel) VALUES(?,?,1)", "ZETA " + sufixo, dentista.Objdentista.Iddentista + 1);
+
+            DataGridView grade = novagrade();
+            Controller_paciente controle = new Controller_paciente(dentista, particular, grade, null);
+            string[] esperado(params string[] nomes) => nomes.Select(n => n + " " + sufixo).ToArray();
+            Assert.Equal(esperado("ALFA", "BETA", "GAMA"), nomes(controle, grade, sufixo, NOMECRESCENTE));
+            Assert.Equal(esperado("GAMA", "BETA", "ALFA"), nomes(controle, grade, sufixo, NOMEDECRESCENTE));
+            Assert.Equal(esperado("BETA", "ALFA", "GAMA"), nomes(controle, grade, sufixo, CRIACAOCRESCENTE));
+            Assert.Equal(esperado("GAMA", "ALFA", "BETA"), nomes(controle, grade, sufixo, CRIACAODECRESCENTE));
+            Assert.Equal(esperado("DELTA"), nomes(new Controller_paciente(dentista, NorletraTeste.operadora(idoperadora), grade, null), grade, sufixo, NOMECRESCENTE));
+        }
+
+        [Fact]
+        public void ASyncUploadsNewPatientsWithTheirPhotosAndBringsTheServersParticularPatientsHere()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista dentista = NorletraTeste.dentista();
+            Model_Dentista d = dentista.Objdentista;
+            Model_Operadora particular = NorletraTeste.operadora(100);
+            string sufixo = unico();
+            // Registered here only (as when the server was out of reach).
+            Model_Paciente novo = new Model_Paciente(dentista, particular, "NOVO " + sufixo, 0, "");
+            Assert.True(novo.cadastrarPaciente());
+            novafoto(dentista, novo, "1.jpg");
+            // An operator's patient registered here (profile type 3 registers its own).
+            string matricula = "2002" + DateTime.Now.Ticks;
+            Model_Paciente daoperadora = new Model_Paciente(dentista, NorletraTeste.operadora(contar("SELECT idoperadora FROM operadora WHERE numero_operadora=?", "2002")), "OPERADORA " + sufixo, 0, matricula);
+            Assert.True(daoperadora.cadastrarPaciente());
+            // Synced earlier, then changed or deleted on the server from elsewhere.
+            Model_Paciente editado = new Model_Paciente(dentista, particular, "EDITADO " + sufixo, 0, "");
+            Assert.True(editado.cadastrarPaciente());
+            editado.sincronizarPacienteParticular(dentista);
+            Model_Paciente apagado = new Model_Paciente(dentista, particular, "APAGADO " + sufixo, 0, "");
+            Assert.True(apagado.cadastrarPaciente());
+            apagado.sincronizarPacienteParticular(dentista);
+            Service1SoapClient cliente = new Service1SoapClient();
+            Assert.Equal("1", cliente.editarPacienteParticular_5(d.Email, d.Senha, "RENOMEADO " + sufixo, "", "", "", "", "", "", "", "", "", editado.Idonline));
+            Assert.Equal("1", cliente.deletarPacienteParticular_4(d.Email, d.Senha, apagado.Idonline));
+            // Registered on the server from another computer.
+            int remoto = int.Parse(cliente.cadastrarPacienteParticular_5(d.Email, d.Senha, "REMOTO " + sufixo, "", "", "", "", "", "", "", "", ""));
+
+            sincronizar(dentista);
+
+            int idonline = contar("SELECT idonline FROM paciente WHERE idpaciente=?", novo.Idpaciente);
+            Assert.Equal("NOVO " + sufixo, (string)online(idonline).Element("nome"));
+            Assert.Single(cliente.baixarimagemParticular_info(d.Email, d.Senha, idonline, "0").Elements("Foto"));
+            Assert.NotEqual(0, contar("SELECT COUNT(*) FROM foto WHERE idpaciente=? AND idonline IS NOT NULL", novo.Idpaciente));
+            XElement registrado = cliente.buscaonline_5(d.Email, d.Senha, matricula, "2002").Elements("Paciente").Single();
+            Assert.Equal("OPERADORA " + sufixo, (string)registrado.Element("nome"));
+            Assert.Equal((int)registrado.Element("idpaciente"), contar("SELECT idonline FROM paciente WHERE idpaciente=?", daoperadora.Idpaciente));
+            DataGridView grade = novagrade();
+            Assert.Equal(new[] { "NOVO", "REMOTO", "RENOMEADO" }.Select(n => n + " " + sufixo),
+                nomes(new Controller_paciente(dentista, particular, grade, null), grade, sufixo, NOMECRESCENTE));
+            Assert.Equal(remoto, contar("SELECT idonline FROM paciente WHERE nome=?", "REMOTO " + sufixo));
+            Assert.True(Directory.Exists(pasta("RENOMEADO " + sufixo)));
+            Assert.False(Directory.Exists(pasta("APAGADO " + sufixo)));
+        }
+
+        [Fact]
+        public void AnOperatorsPatientIsFoundByCardNumberOnceTheOperatorPasswordIsValidated()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista dentista = NorletraTeste.dentista();
+            Model_Operadora operadora = NorletraTeste.operadora(contar("SELECT idoperadora FROM operadora WHERE numero_operadora=?", "1001"));
+            Assert.Equal(2, operadora.Tipoperfil);
+
+            // The service logs in to the operator with the password last validated: a wrong one fails the search.
+            Assert.False(dentista.loginservidorexterno(operadora, "errada"));
+            Assert.Equal("FALHA NO LOGIN", new Model_Paciente().listarpacienteOperadora(dentista.Objdentista, operadora, "10010001").Item1);
+            Assert.True(dentista.loginservidorexterno(operadora, "sul2024"));
+
+            DataGridView grade = novagrade();
+            Controller_paciente controle = new Controller_paciente(dentista, operadora, grade, null);
+            Assert.Equal("OK", controle.listarpacienteperfil2("10010001"));
+            Assert.Equal(new[] { "CARLOS PEREIRA", "MARINA PEREIRA" }, controle.Pacientesoperadora1.Select(p => p.Nome));
+            Assert.Equal("OK", controle.cadastrarpacienteperfil2(1));
+            Assert.Equal(new[] { "MARINA PEREIRA" }, grade.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value));
+            grade.Rows[0].Cells[1].Selected = true;
+            Assert.True(controle.selecionarpaciente());
+            Assert.Equal(new[] { "1001000102", "1001", "05/09/2008" }, new[] { controle.Objpaciente.Matricula, controle.Objpaciente.Operadora, controle.Objpaciente.Datanacimento });
+            Assert.NotEqual(0, controle.Objpaciente.Idonline);
+            Assert.True(Directory.Exists(pasta("MARINA PEREIRA")));
+            // Registering the same card again doesn't duplicate it.
+            Assert.Equal("OK", controle.cadastrarpacienteperfil2(1));
+            Assert.Equal(1, contar("SELECT COUNT(*) FROM paciente WHERE matricula=?", "1001000102"));
+
+            // A card number given whole registers its patient at once; an unknown one shows an error.
+            Assert.Empty(Mensagens.durante(() => Assert.Equal("OK", controle.selecionarpacienteperfil2("1001000201"))));
+            Assert.Equal(1, contar("SELECT COUNT(*) FROM paciente WHERE nome=?", "JOANA ALVES"));
+            Assert.Equal(new[] { "Erro ao cadastrar paciente" }, Mensagens.durante(() => Assert.Null(controle.selecionarpacienteperfil2("1001999999"))));
+        }
+
+        #region auxiliares
+        static DataGridView novagrade()
+        {
+            return criarcontrole(() =>
+            {
+                DataGridView grade = new DataGridView() { AllowUserToAddRows = false };
+                grade.Columns.Add(new DataGridViewImageColumn());
+                grade.Columns.Add("idpaciente", "id");
+                grade.Columns.Add("nome", "nome");
+                return grade;
+            });
+        }
+
+        /// <summary>
+        /// Creates a control keeping the thread's SynchronizationContext: under Mono, a web-service
+        /// call made (without pumping messages) on a thread holding the WinForms context that a
+        /// new control installs now and then never completes until it times out.
+        /// </summary>
+        static T criarcontrole<T>(Func<T> criar)
+        {
+            SynchronizationContext contexto = SynchronizationContext.Current;
+            try
+            {
+                return criar();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(contexto);
+            }
+        }
+
+        /// <summary>The names the grid shows after a search, as Form1's search button runs it.</summary>
+        static string[] nomes(Controller_paciente controle, DataGridView grade, string busca, string organizarpor)
+        {
+            grade.Rows.Clear();
+            controle.listarpaciente(controle.Objoperadora, busca, organizarpor);
+            return grade.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value).ToArray();
+        }
+
+        static string unico()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        static string pasta(string nome)
+        {
+            return Path.Combine(NorletraTeste.pasta, "imagens", nome.ToUpper());
+        }
+
+        static void sql(string texto, params object[] valores)
+        {
+            Conexao conexao = new Conexao() { Sql = texto };
+            foreach (object valor in valores)
+                conexao.adicionarparametro(valor);
+            conexao.rodarquery();
+        }
+
+        static int contar(string texto, params object[] valores)
+        {
+            Conexao conexao = new Conexao() { Sql = texto };
+            foreach (object valor in valores)
+                conexao.adicionarparametro(valor);
+            DataTable tabela = conexao.rodarquery();
+            return tabela.Rows.Count == 0 || tabela.Rows[0][0] is DBNull ? 0 : Convert.ToInt32(tabela.Rows[0][0]);
+        }
+
+        /// <summary>A photo as Model_Foto stores a capture: the row and the jpg in the patient's folder.</summary>
+        static int novafoto(Controller_dentista dentista, Model_Paciente paciente, string arquivo)
+        {
+            using (Bitmap imagem = new Bitmap(64, 48))
+            {
+                using (Graphics g = Graphics.FromImage(imagem))
+                    g.Clear(Color.SteelBlue);
+                imagem.Save(Path.Combine(pasta(paciente.Nome), arquivo), ImageFormat.Jpeg);
+            }
+            Conexao conexao = new Conexao() { Sql = "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel) VALUES(?,?,?,now(),'',1)" };
+            conexao.adicionarparametro(paciente.Idpaciente);
+            conexao.adicionarparametro(dentista.Objdentista.Iddentista);
+            conexao.adicionarparametro(arquivo);
+            return conexao.rodarqueryscalar();
+        }
+
+        /// <summary>The dentist's particular patient on the server, read through the program's client; null when absent.</summary>
+        static XElement online(int idonline)
+        {
+            XElement lista = new Service1SoapClient().Listar_PacienteParticular_4("ana@clinica.example", "ana123");
+            return lista.Elements("Paciente").FirstOrDefault(p => (int)p.Element("idpaciente") == idonline);
+        }
+
+        static void esperar(Func<bool> condicao, int segundos = 30)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(segundos);
+            while (!condicao())
+            {
+                Assert.True(DateTime.Now < limite, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>A whole sync run as the sync form runs it: its label on a shown form, until fimsimcronismo.</summary>
+        static void sincronizar(Controller_dentista dentista)
+        {
+            SynchronizationContext contexto = SynchronizationContext.Current;
+            using (Form janela = new Form())
+            {
+                Label status = new Label();
+                ProgressBar barra = new ProgressBar();
+                janela.Controls.Add(status);
+                janela.Controls.Add(barra);
+                janela.Show();
+                SynchronizationContext.SetSynchronizationContext(contexto);
+                Controller_sincronizacao sincronizacao = new Controller_sincronizacao(dentista, barra, status);
+                bool fim = false;
+                sincronizacao.fimsimcronismo += (s, c) => fim = true;
+                sincronizacao.startsincronizar();
+                esperar(() => fim, 120);
+                // Photo uploads run on threads of their own that may outlast the run and report
+                // to the label through Invoke: the form keeps pumping until they are done.
+                esperar(() => contar("SELECT COUNT(*) FROM foto WHERE idonline IS NULL AND visivel = 1") == 0);
+                DateTime depois = DateTime.Now.AddSeconds(1);
+                esperar(() => DateTime.Now > depois);
+            }
+        }
+        #endregion
+    }
+}
