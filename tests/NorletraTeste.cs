@@ -26,12 +26,24 @@ namespace Tests
         /// </summary>
         public static void bancoatualizado()
         {
+            semcontextowinforms();
             BancoTeste.novobanco();
             if (Directory.Exists(Path.Combine(pasta, "imagens")))
             {
                 Directory.Delete(Path.Combine(pasta, "imagens"), true);
             }
             Assert.Empty(Mensagens.durante(verificarbanco));
+        }
+
+        /// <summary>
+        /// As Norletra's Program.Main: no WinForms synchronization context on this thread, with
+        /// which Mono's SOAP client, called on it, may wait forever.
+        /// </summary>
+        public static void semcontextowinforms()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            if (System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext)
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
         }
 
         /// <summary>

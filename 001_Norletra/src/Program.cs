@@ -13,6 +13,9 @@ namespace Norletra
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Under Mono a SOAP call made on the UI thread may wait forever for a completion that
+            // WinForms' synchronization context would post back to that same, blocked, thread.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             // Blocks until the main window closes, so the process lives exactly as long as Form1.
             Application.Run(new Form1());
         }

@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Norletra;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Norletra's dialogs driven as a user would, through the controllers that open them.
+    /// </summary>
+    public class DialogosTests
+    {
+        static DataTable consulta(string sql, params object[] valores)
+        {
+            Conexao conexao = new Conexao { Sql = sql };
+            foreach (object valor in valores)
+                conexao.adicionarparametro(valor);
+            return conexao.rodarquery();
+        }
+
+        [Fact]
+        public void ADentistSignsUpInTheLoginDialogAndLaterLogsInAsTheStoredDentist()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista cadastro = new Controller_dentista();
+            int tipo = -1;
+            Assert.Empty(Mensagens.durante(() => Janelas.durante<Frm_login>(() => cadastro.login(1), f =>
+            {
+                tipo = f.Tipo;
+                Janelas.controle(f, "tx_email").Text = "ana@clinica.example";
+                Janelas.controle(f, "tx_senha").Text = "ana123";
+                ((Button)Janelas.controle(f, "bt_entrar")).PerformClick();
+            })));
+            Assert.Equal(0, tipo);
+            Assert.Equal("ana@clinica.example", cadastro.Objdentista.Email);
+            Assert.True(cadastro.Objdentista.Autorizado);
+
+            Controller_dentista depois = new Controller_dentista();
+            Assert.Empty(Mensagens.durante(() => Janelas.durante<Frm_login>(() => depois.login(1), f =>
+            {
+                tipo = f.Tipo;
+                Janelas.controle(f, "tx_senha").Text = "ana123";
+                ((Button)Janelas.controle(f, "bt_entrar")).PerformClick();
+            })));
+            Assert.Equal(1, tipo);
+            Assert.Equal(cadastro.Objdentista.Iddentista, depois.Objdentista.Iddentista);
+            Assert.True(depois.Objdentista.Autorizado);
+            Assert.Single(consulta("SELECT iddentista FROM dentista").Rows);
+        }
+
+        [Fact]
+        public void AWrongPasswordKeepsTheLoginDialogOpenAndOfflineEntryHandsOverTheStoredDentist()
+        {
+            NorletraTeste.bancoatualizado();
+            int iddentista = NorletraTeste.dentista().Objdentista.Iddentista;
+            Controller_dentista controldentista = new Controller_dentista();
+            bool aberta = false;
+            List<string> mensagens = Mensagens.durante(() => Janelas.durante<Frm_login>(() => controldentista.login(1), f =>
+            {
+                Janelas.controle(f, "tx_senha").Text = "errada";
+                ((Button)Janelas.controle(f, "bt_entrar")).PerformClick();
+                aberta = f.Visible;
+                ((Button)Janelas.controle(f, "bt_offline")).PerformClick();
+            }));
+            Assert.Equal(new[] { "login invalido" }, mensagens);
+            Assert.True(aberta);
+            Assert.Equal(iddentista, controldentista.Objdentista.Iddentista);
+            Assert.False(controldentista.Objdentista.Autorizado);
+        }
+
+        [Fact]
+        public void TheProfileChosenInTheDialogIsTheOneTheMainWindowGets()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista controldentista = NorletraTeste.dentista();
+            List<string> perfis = null;
+            bool fechousemescolha = true;
+            Model_Operadora operadora = null;
+            Janelas.durante<Frm_SelectOperadora>(() => operadora = controldentista.selectoperadora(), f =>
+            {
+                // Form1 needs a profile: closing without a choice leaves the dialog open.
+                f.Close();
+                fechousemescolha = !f.Visible;
+                ListBox lista = (ListBox)Janelas.controle(f, "lst_operadoras");
+                perfis = lista.Items.Cast<string>().ToList();
+                lista.SelectedIndex = 1;
+                ((Button)Janelas.controle(f, "bt_selecionar")).PerformClick();
+            });
+            Assert.False(fechousemescolha);
+            Assert.Equal(new[] { "0 - PARTICULAR", "1001 - Odonto Sul", "2002 - Dental Mais" }, perfis);
+            // What Form1.setaroperadora and the patient screens read.
+            Assert.Equal(consulta("SELECT idoperadora FROM operadora WHERE numero_operadora = ?", "1001").Rows[0][0].ToString(), operadora.Idoperadora.ToString());
+            Assert.Equal("1001", operadora.Numero_operadora);
+            Assert.Equal("Odonto Sul", operadora.Nome_operadora);
+            Assert.Equal(2, operadora.Tipoperfil);
+            Assert.False(operadora.Validacaoservidorexterno);
+        }
+
+        [Fact]
+        public void TheCameraDialogRefusesBadDataAndStoresAnAcceptedSerial()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista controldentista = NorletraTeste.dentista();
+            List<string> mensagens = Mensagens.durante(() => Janelas.durante<Frm_DadosCamera>(controldentista.conferecam, f =>
+            {
+                foreach (string[] dados in new[] { new[] { "X1", "70", "10" }, new[] { "H5", "3a", "25" }, new[] { "h5", "3", "25" } })
+                {
+                    Janelas.controle(f, "tx_modelo").Text = dados[0];
+                    Janelas.controle(f, "tx_lote").Text = dados[1];
+                    Janelas.controle(f, "tx_serial").Text = dados[2];
+                    ((Button)Janelas.controle(f, "bt_confirmar")).PerformClick();
+                }
+            }));
+            Assert.Equal(new[] { "Modelo não válido", "Lote não válido" }, mensagens);
+            Assert.Equal("H5.3.25", controldentista.Objdentista.Serialcamera);
+            Assert.Equal("H5.3.25", consulta("SELECT serialcamera FROM dentista WHERE iddentista = ?", controldentista.Objdentista.Iddentista).Rows[0][0].ToString().Trim());
+        }
+
+        [Fact]
+        public void AU5OwnerWhoAsksNotToSeeTheWarningAgainIsNotWarnedOnTheNextStart()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista controldentista = NorletraTeste.dentista();
+            controldentista.Objdentista.Serialcamera = "U5.1.7";
+            bool avisou = false;
+            Janelas.durante<Frm_alertausuario>(controldentista.conferecam, f =>
+            {
+                avisou = true;
+                ((CheckBox)Janelas.controle(f, "ch_naomostrar")).Checked = true;
+                ((Button)Janelas.controle(f, "bt_ok")).PerformClick();
+            });
+            Assert.True(avisou);
+            Assert.Equal(1, Model_Dentista.listardentista().Single().Avisou5);
+        }
+
+        [Fact]
+        public void TheCameraAdjustmentsWithNoCameraSayItIsUnavailableAndCloseCleanly()
+        {
+            Controller_dentista controldentista = new Controller_dentista { Objdentista = new Model_Dentista { Serialcamera = "H3.70.10" } };
+            using (Form captura = new Form())
+            {
+                Panel painel = new Panel { Dock = DockStyle.Fill };
+                captura.Controls.Add(painel);
+                captura.Show();
+                // As Frm_Captura embeds it.
+                Frm_AjusteCamera ajuste = new Frm_AjusteCamera(controldentista) { FormBorderStyle = FormBorderStyle.None, TopLevel = false, AutoScroll = true };
+                painel.Controls.Add(ajuste);
+
+                Assert.Equal(new[] { "Recurso não disponível" }, Mensagens.durante(ajuste.Show));
+                Assert.Empty(Mensagens.durante(ajuste.Close));
+                Assert.True(ajuste.IsDisposed);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Acts on a window of type T once it shows while an action (that opens it, usually modal)
+    /// runs on the test thread.
+    /// </summary>
+    internal static class Janelas
+    {
+        public static void durante<T>(Action acao, Action<T> agir) where T : Form
+        {
+            NorletraTeste.semcontextowinforms();
+            Exception erro = null;
+            // A dialog closed earlier may still be listed (a closed modal form is not disposed).
+            List<T> antes = Application.OpenForms.OfType<T>().ToList();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !antes.Contains(f));
+                if (janela == null)
+                    return;
+                timer.Stop();
+                try
+                {
+                    agir(janela);
+                }
+                catch (Exception x)
+                {
+                    erro = x;
+                    janela.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                acao();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            if (erro != null)
+                throw erro;
+        }
+
+        public static Control controle(Form janela, string nome)
+        {
+            return janela.Controls.Find(nome, true).Single();
+        }
+    }
+}
