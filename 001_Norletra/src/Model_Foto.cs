@@ -1787,7 +1787,7 @@ namespace Norletra
             bitmap.RotateFlip(RotateFlipType.Rotate270FlipNone);
             using (MemoryStream memoryStream = new MemoryStream())
             {
-                using (FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//thumb//" + this.caminho, FileMode.Create, FileAccess.ReadWrite))
+                using (FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + this.caminho, FileMode.Create, FileAccess.ReadWrite))
                 {
                     bitmap.Save(memoryStream, ImageFormat.Jpeg);
                     byte[] array = memoryStream.ToArray();
