@@ -287,8 +287,14 @@ namespace Tests
                 Assert.Equal(new[] { "antes.jpg" }, tela.caminhos());
                 Assert.False(ladoalado.IsDisposed);
 
+                List<Exception> erros = new List<Exception>();
+                ThreadExceptionEventHandler erro = (s, e) => erros.Add(e.Exception);
+                Application.ThreadException += erro;
                 ladoalado.MdiChildren.Single().Close();
-                Assert.True(ladoalado.IsDisposed);
+                esperar(() => ladoalado.IsDisposed);
+                esperar(() => false, 1, false);
+                Application.ThreadException -= erro;
+                Assert.Empty(erros);
             }
         }
 

@@ -45,7 +45,7 @@ namespace Norletra
             pn_imagem.AutoScrollPosition = new Point(0, 0);
         }
 
-        private void pn_imagem_MouseWheel(object sender, MouseEventArgs e)
+        private void Frm_LadoaLadochild_MouseWheel(object sender, MouseEventArgs e)
         {
             Image imagem = pb_imagem.Image;
             if (imagem == null)
@@ -77,10 +77,20 @@ namespace Norletra
 
         private void Frm_LadoaLadochild_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason != CloseReason.MdiFormClosing && closechild != null)
+            if (e.CloseReason == CloseReason.MdiFormClosing || closechild == null)
             {
-                closechild(this, this);
+                return;
             }
+            if (MdiParent != null && MdiParent.MdiChildren.Length == 1)
+            {
+                // The parent disposes itself, and this window with it, when the last window
+                // closes: so this close stops, and the parent hears of it once the close
+                // message has been handled.
+                e.Cancel = true;
+                BeginInvoke(new Action(() => closechild(this, this)));
+                return;
+            }
+            closechild(this, this);
         }
 
         protected override void Dispose(bool disposing)
@@ -121,7 +131,6 @@ namespace Norletra
             this.pn_imagem.Name = "pn_imagem";
             this.pn_imagem.Size = new System.Drawing.Size(400, 300);
             this.pn_imagem.TabIndex = 0;
-            this.pn_imagem.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.pn_imagem_MouseWheel);
             // 
             // pb_imagem
             // 
@@ -134,7 +143,6 @@ namespace Norletra
             this.pb_imagem.TabIndex = 0;
             this.pb_imagem.TabStop = false;
             this.pb_imagem.DoubleClick += new System.EventHandler(this.pb_imagem_DoubleClick);
-            this.pb_imagem.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.pn_imagem_MouseWheel);
             // 
             // cms_imagem
             // 
@@ -157,6 +165,7 @@ namespace Norletra
             this.Name = "Frm_LadoaLadochild";
             this.ShowIcon = false;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_LadoaLadochild_FormClosing);
+            this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Frm_LadoaLadochild_MouseWheel);
             this.pn_imagem.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pb_imagem)).EndInit();
             this.cms_imagem.ResumeLayout(false);
