@@ -162,12 +162,9 @@ namespace Tests
         {
             // Sent from one machine through the program's own upload ...
             Controller_dentista dentista = inicio();
-            int idonline = 100000 + Environment.TickCount % 800000;
+            int idonline = novoidonline();
             Model_Paciente paciente = novopaciente(dentista, "RITA GOMES", idonline);
-            int idlocal = novafoto(dentista, paciente, "enviada.jpg", "2024-03-05 10:20:30", 90, 70);
-            Model_Foto enviada = new Model_Foto(paciente, dentista.Objdentista, NorletraTeste.operadora(100), "enviada.jpg", idlocal) { Datacriacao = "05/03/2024 10:20:30" };
-            enviada.loadfinish += (s, f) => { };
-            Assert.True(enviada.sincronizarimagem(), enviada.Mensagemderro);
+            Model_Foto enviada = enviar(dentista, paciente, novafoto(dentista, paciente, "enviada.jpg", "2024-03-05 10:20:30", 90, 70));
 
             // ... and found by another, whose database holds the patient only.
             dentista = inicio();
@@ -317,7 +314,7 @@ namespace Tests
                 Assert.Empty(tela.controlfoto.Fotos);
                 Assert.Equal(0, consulta("SELECT idfoto FROM foto WHERE idpaciente=?", paciente.Idpaciente).Rows.Count);
                 Assert.Equal(0, consulta("SELECT idfoto FROM foto_procedimento_guia WHERE idfoto=?", id).Rows.Count);
-                Assert.Empty(Directory.GetFiles(pastapaciente(paciente)));
+                Assert.Empty(Directory.GetFiles(pastapaciente(paciente), "*", SearchOption.AllDirectories));
             }
         }
 
@@ -333,12 +330,7 @@ namespace Tests
             {
                 tela.controlfoto.startsetardadosfoto(DataDecrescente);
                 tela.controlfoto.cancelardadosfoto();
-                DateTime fim = DateTime.Now.AddSeconds(2);
-                while (DateTime.Now < fim)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(20);
-                }
+                esperar(() => false, 2, false);
                 Assert.Empty(tela.lista.Items);
                 Assert.Empty(tela.imagens.Images);
             }
@@ -366,6 +358,36 @@ namespace Tests
                 Assert.Single(tela.lista.Items);
                 Assert.Equal(1, consulta("SELECT idfoto FROM foto WHERE idpaciente=?", paciente.Idpaciente).Rows.Count);
             }
+        }
+
+        [Fact]
+        public void DeletingAPhotoTheServerHoldsDeletesItThereToo()
+        {
+            Controller_dentista dentista = inicio();
+            Model_Paciente paciente = novopaciente(dentista, "TELMA ROCHA", novoidonline());
+            Model_Foto enviada = enviar(dentista, paciente, novafoto(dentista, paciente, "sincronizada.jpg", "2024-03-05 10:20:30"));
+
+            using (Tela tela = new Tela(dentista, paciente))
+            {
+                tela.carregar();
+                esperar(() => tela.status.Text == "fotos Online: 0/0");
+                // Mono's HTTP client posts its completions to this thread's WinForms context, so a
+                // synchronous call made from it can wait for itself until it times out: the delete
+                // (Frm_LadoaLado's, which asks nothing) runs here with no context.
+                SynchronizationContext contexto = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
+                {
+                    Assert.True(tela.controlfoto.deletarimagemview(enviada.Idfoto));
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(contexto);
+                }
+            }
+            Assert.Empty(consulta("SELECT idfoto FROM foto WHERE idpaciente=?", paciente.Idpaciente).Rows);
+            Assert.Empty(consulta("SELECT idfoto FROM foto_Excluir_temp").Rows);
+            Assert.Empty(Model_Foto.carregarnumeroimagemdownload(paciente, dentista.Objdentista, null));
         }
 
         [Fact]
@@ -471,6 +493,22 @@ namespace Tests
             conexao.adicionarparametro(data);
             conexao.adicionarparametro(observacao);
             return conexao.rodarqueryscalar();
+        }
+
+        /// <summary>A patient id on the server no earlier run has used (the stand-in keeps its photos while it runs).</summary>
+        static int novoidonline()
+        {
+            return 100000 + Math.Abs(Guid.NewGuid().GetHashCode() % 800000);
+        }
+
+        /// <summary>The photo sent to the server through the program's own upload; returns it with its online id.</summary>
+        static Model_Foto enviar(Controller_dentista dentista, Model_Paciente paciente, int idfoto)
+        {
+            string caminho = consulta("SELECT caminho FROM foto WHERE idfoto=?", idfoto).Rows[0][0].ToString();
+            Model_Foto foto = new Model_Foto(paciente, dentista.Objdentista, NorletraTeste.operadora(100), caminho, idfoto) { Datacriacao = "05/03/2024 10:20:30" };
+            foto.loadfinish += (s, f) => { };
+            Assert.True(foto.sincronizarimagem(), foto.Mensagemderro);
+            return foto;
         }
 
         static string pastapaciente(Model_Paciente paciente)
