@@ -466,6 +466,10 @@ namespace Tests
         /// <summary>A fresh database as at the first start, and ana logged in.</summary>
         static Controller_dentista inicio()
         {
+            if (Directory.Exists(temporarias))
+            {
+                Directory.Delete(temporarias, true);
+            }
             NorletraTeste.bancoatualizado();
             return NorletraTeste.dentista();
         }
@@ -516,9 +520,12 @@ namespace Tests
             return Path.Combine(NorletraTeste.pasta, "imagens", paciente.Nome);
         }
 
+        static readonly string temporarias = Path.Combine(Path.GetTempPath(), "norletra-fototeste");
+
+        /// <summary>A new folder outside the program's (all of them go at the next inicio).</summary>
         static string pastatemporaria()
         {
-            string pasta = Path.Combine(Path.GetTempPath(), "norletra-fototeste-" + Guid.NewGuid().ToString("N"));
+            string pasta = Path.Combine(temporarias, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
             return pasta;
         }
