@@ -162,8 +162,8 @@ namespace Tests
         {
             // Sent from one machine through the program's own upload ...
             Controller_dentista dentista = inicio();
-            int idonline = novoidonline();
-            Model_Paciente paciente = novopaciente(dentista, "RITA GOMES", idonline);
+            Model_Paciente paciente = pacienteonline(dentista, "RITA GOMES");
+            int idonline = paciente.Idonline;
             Model_Foto enviada = enviar(dentista, paciente, novafoto(dentista, paciente, "enviada.jpg", "2024-03-05 10:20:30", 90, 70));
 
             // ... and found by another, whose database holds the patient only.
@@ -364,26 +364,15 @@ namespace Tests
         public void DeletingAPhotoTheServerHoldsDeletesItThereToo()
         {
             Controller_dentista dentista = inicio();
-            Model_Paciente paciente = novopaciente(dentista, "TELMA ROCHA", novoidonline());
+            Model_Paciente paciente = pacienteonline(dentista, "TELMA ROCHA");
             Model_Foto enviada = enviar(dentista, paciente, novafoto(dentista, paciente, "sincronizada.jpg", "2024-03-05 10:20:30"));
 
             using (Tela tela = new Tela(dentista, paciente))
             {
                 tela.carregar();
                 esperar(() => tela.status.Text == "fotos Online: 0/0");
-                // Mono's HTTP client posts its completions to this thread's WinForms context, so a
-                // synchronous call made from it can wait for itself until it times out: the delete
-                // (Frm_LadoaLado's, which asks nothing) runs here with no context.
-                SynchronizationContext contexto = SynchronizationContext.Current;
-                SynchronizationContext.SetSynchronizationContext(null);
-                try
-                {
-                    Assert.True(tela.controlfoto.deletarimagemview(enviada.Idfoto));
-                }
-                finally
-                {
-                    SynchronizationContext.SetSynchronizationContext(contexto);
-                }
+                // Frm_LadoaLado's delete, which asks nothing.
+                Assert.True(tela.controlfoto.deletarimagemview(enviada.Idfoto));
             }
             Assert.Empty(consulta("SELECT idfoto FROM foto WHERE idpaciente=?", paciente.Idpaciente).Rows);
             Assert.Empty(consulta("SELECT idfoto FROM foto_Excluir_temp").Rows);
@@ -499,10 +488,14 @@ namespace Tests
             return conexao.rodarqueryscalar();
         }
 
-        /// <summary>A patient id on the server no earlier run has used (the stand-in keeps its photos while it runs).</summary>
-        static int novoidonline()
+        /// <summary>A particular patient registered here and on the server, as Controller_paciente registers it.</summary>
+        static Model_Paciente pacienteonline(Controller_dentista dentista, string nome)
         {
-            return 100000 + Math.Abs(Guid.NewGuid().GetHashCode() % 800000);
+            Model_Paciente paciente = new Model_Paciente(dentista, NorletraTeste.operadora(100), nome, 0, "");
+            Assert.True(paciente.cadastrarPaciente());
+            paciente.sincronizarPacienteParticular(dentista);
+            Assert.NotEqual(0, paciente.Idonline);
+            return paciente;
         }
 
         /// <summary>The photo sent to the server through the program's own upload; returns it with its online id.</summary>

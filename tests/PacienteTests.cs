@@ -132,7 +132,7 @@ namespace Tests
             Assert.Empty(nomes(controle, grade, nome, NOMECRESCENTE));
             Assert.NotNull(online(paciente.Idonline));
 
-            ListBox excluidos = criarcontrole(() => new ListBox());
+            ListBox excluidos = new ListBox();
             controle.listarpacientes_excluidos(excluidos);
             Assert.Equal(new[] { nome }, excluidos.Items.Cast<object>().Select(p => p.ToString()));
             excluidos.SelectedIndex = 0;
@@ -257,32 +257,11 @@ namespace Tests
         #region auxiliares
         static DataGridView novagrade()
         {
-            return criarcontrole(() =>
-            {
-                DataGridView grade = new DataGridView() { AllowUserToAddRows = false };
-                grade.Columns.Add(new DataGridViewImageColumn());
-                grade.Columns.Add("idpaciente", "id");
-                grade.Columns.Add("nome", "nome");
-                return grade;
-            });
-        }
-
-        /// <summary>
-        /// Creates a control keeping the thread's SynchronizationContext: under Mono, a web-service
-        /// call made (without pumping messages) on a thread holding the WinForms context that a
-        /// new control installs now and then never completes until it times out.
-        /// </summary>
-        static T criarcontrole<T>(Func<T> criar)
-        {
-            SynchronizationContext contexto = SynchronizationContext.Current;
-            try
-            {
-                return criar();
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(contexto);
-            }
+            DataGridView grade = new DataGridView() { AllowUserToAddRows = false };
+            grade.Columns.Add(new DataGridViewImageColumn());
+            grade.Columns.Add("idpaciente", "id");
+            grade.Columns.Add("nome", "nome");
+            return grade;
         }
 
         /// <summary>The names the grid shows after a search, as Form1's search button runs it.</summary>
@@ -357,7 +336,6 @@ namespace Tests
         /// <summary>A whole sync run as the sync form runs it: its label on a shown form, until fimsimcronismo.</summary>
         static void sincronizar(Controller_dentista dentista)
         {
-            SynchronizationContext contexto = SynchronizationContext.Current;
             using (Form janela = new Form())
             {
                 Label status = new Label();
@@ -365,7 +343,6 @@ namespace Tests
                 janela.Controls.Add(status);
                 janela.Controls.Add(barra);
                 janela.Show();
-                SynchronizationContext.SetSynchronizationContext(contexto);
                 Controller_sincronizacao sincronizacao = new Controller_sincronizacao(dentista, barra, status);
                 bool fim = false;
                 sincronizacao.fimsimcronismo += (s, c) => fim = true;
