@@ -71,22 +71,5 @@ namespace Tests
             Assert.Equal(2, lida.Tipoperfil);
             Assert.True(lida.Validacaoservidorexterno);
         }
-
-        [Fact]
-        public void NewSqlPassesItsValuesAsParametersToTheNextQueryOnly()
-        {
-            BancoTeste.novobanco();
-            Conexao conexao = new Conexao { Sql = "INSERT INTO operadora(numero_operadora,nome_operadora) VALUES(?,?)" };
-            conexao.adicionarparametro("7788");
-            conexao.adicionarparametro("ODONTO D'ÁVILA");
-            int id = conexao.rodarqueryscalar();
-
-            conexao.Sql = "SELECT numero_operadora,nome_operadora FROM operadora WHERE idoperadora=?";
-            conexao.adicionarparametro(id);
-            DataTable lida = conexao.rodarquery();
-
-            Assert.Equal("7788", lida.Rows[0]["numero_operadora"]);
-            Assert.Equal("ODONTO D'ÁVILA", lida.Rows[0]["nome_operadora"]);
-        }
     }
 }

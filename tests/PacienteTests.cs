@@ -82,27 +82,32 @@ namespace Tests
             Assert.Equal(novonome.ToUpper(), controle.Objpaciente.Nome);
         }
 
-        /// <summary>
-        /// Form1's delete goes through Controller_paciente.moverpacientexclusao, which first has
-        /// Controller_foto (still being written) cancel and delete the photos, then calls the
-        /// model's excluirpacientepermanente: this test calls that directly. To be moved onto
-        /// moverpacientexclusao when Controller_foto is in.
-        /// </summary>
         [Fact]
         public void ADeletionRemovesThePatientItsPhotosAndFolderHereAndOnline()
         {
             NorletraTeste.bancoatualizado();
             Controller_dentista dentista = NorletraTeste.dentista();
             DataGridView grade = novagrade();
-            Controller_paciente controle = new Controller_paciente(dentista, NorletraTeste.operadora(100), grade, null);
+            Model_Operadora particular = NorletraTeste.operadora(100);
+            Controller_paciente controle = new Controller_paciente(dentista, particular, grade, null);
             string nome = "ANA " + unico();
-            Assert.True(controle.cadastrarpaciente(NorletraTeste.operadora(100), nome));
+            Assert.True(controle.cadastrarpaciente(particular, nome));
             esperar(() => controle.Objpaciente.Idonline != 0);
             Model_Paciente paciente = controle.Objpaciente;
             int idfoto = novafoto(dentista, paciente, "1.jpg");
             sql("INSERT INTO foto_procedimento_guia(idfoto,idprocedimento,idguia,visivel) VALUES(?,1,1,1)", idfoto);
 
-            Assert.True(paciente.excluirpacientepermanente());
+            // As Form1 deletes the selected patient: its photo controller, then moverpacientexclusao.
+            using (Form janela = new Form())
+            {
+                ListView lista = new ListView();
+                Label status = new Label();
+                ProgressBar barra = new ProgressBar();
+                janela.Controls.AddRange(new Control[] { lista, status, barra });
+                janela.Show();
+                controle.Control_foto = new Controller_foto(dentista, particular, controle, new ImageList(), lista, status, barra);
+                Assert.True(controle.moverpacientexclusao());
+            }
 
             Assert.Equal(0, contar("SELECT COUNT(*) FROM paciente WHERE idpaciente=?", paciente.Idpaciente));
             Assert.Equal(0, contar("SELECT COUNT(*) FROM foto WHERE idpaciente=?", paciente.Idpaciente));
