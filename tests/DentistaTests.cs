@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Xml.Linq;
 using Norletra;
 using Xunit;
+using static Tests.NorletraTeste;
 
 namespace Tests
 {
@@ -16,14 +17,6 @@ namespace Tests
     /// </summary>
     public class DentistaTests
     {
-        static DataTable consulta(string sql, params object[] valores)
-        {
-            Conexao conexao = new Conexao { Sql = sql };
-            foreach (object valor in valores)
-                conexao.adicionarparametro(valor);
-            return conexao.rodarquery();
-        }
-
         [Fact]
         public void AKnownAccountLogsInAndItsDentistAndOperatorsAreStored()
         {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Norletra;
 using Xunit;
+using static Tests.NorletraTeste;
 
 namespace Tests
 {
@@ -13,14 +14,6 @@ namespace Tests
     /// </summary>
     public class DialogosTests
     {
-        static DataTable consulta(string sql, params object[] valores)
-        {
-            Conexao conexao = new Conexao { Sql = sql };
-            foreach (object valor in valores)
-                conexao.adicionarparametro(valor);
-            return conexao.rodarquery();
-        }
-
         [Fact]
         public void ADentistSignsUpInTheLoginDialogAndLaterLogsInAsTheStoredDentist()
         {
@@ -168,13 +161,13 @@ namespace Tests
             Exception erro = null;
             // A dialog closed earlier may still be listed (a closed modal form is not disposed).
             List<T> antes = Application.OpenForms.OfType<T>().ToList();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            bool feito = false;
+            NorletraTeste.comtimer(acao, () =>
             {
                 T janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !antes.Contains(f));
-                if (janela == null)
+                if (feito || janela == null)
                     return;
-                timer.Stop();
+                feito = true;
                 try
                 {
                     agir(janela);
@@ -184,17 +177,7 @@ namespace Tests
                     erro = x;
                     janela.Close();
                 }
-            };
-            timer.Start();
-            try
-            {
-                acao();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
+            });
             if (erro != null)
                 throw erro;
         }

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Norletra;
 using Xunit;
+using static Tests.NorletraTeste;
 
 namespace Tests
 {
@@ -561,16 +562,6 @@ namespace Tests
             return new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { arquivo }), 0, 0, 0, DragDropEffects.Copy | DragDropEffects.Move, DragDropEffects.Copy);
         }
 
-        static DataTable consulta(string sql, params object[] valores)
-        {
-            Conexao conexao = new Conexao { Sql = sql };
-            foreach (object valor in valores)
-            {
-                conexao.adicionarparametro(valor);
-            }
-            return conexao.rodarquery();
-        }
-
         static void executar(string sql, params object[] valores)
         {
             consulta(sql, valores);
@@ -581,43 +572,17 @@ namespace Tests
             return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        /// <summary>Pumps this thread's messages (the controllers' Invoke) until the condition holds.</summary>
-        static void esperar(Func<bool> condicao, int segundos = 20, bool exigir = true)
-        {
-            DateTime fim = DateTime.Now.AddSeconds(segundos);
-            while (!condicao() && DateTime.Now < fim)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            if (exigir)
-            {
-                Assert.True(condicao(), "timed out");
-            }
-        }
-
         /// <summary>Runs the action answering the folder dialog it opens with this folder (Mono's dialog form holds its FolderBrowserDialog in "owner").</summary>
         static void escolherpasta(string pasta, Action acao)
         {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            comtimer(acao, () =>
             {
                 foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm").ToList())
                 {
                     ((FolderBrowserDialog)controle<CommonDialog>(dialogo, "owner")).SelectedPath = pasta;
                     dialogo.DialogResult = DialogResult.OK;
                 }
-            };
-            timer.Start();
-            try
-            {
-                acao();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
+            });
         }
         #endregion
     }

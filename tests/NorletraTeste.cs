@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -76,6 +77,45 @@ namespace Tests
             operadora.setardadosoperadora();
             return operadora;
         }
+
+        /// <summary>A query of the test's own on the program's database, its values as parameters.</summary>
+        public static DataTable consulta(string sql, params object[] valores)
+        {
+            Conexao conexao = new Conexao { Sql = sql };
+            foreach (object valor in valores)
+                conexao.adicionarparametro(valor);
+            return conexao.rodarquery();
+        }
+
+        /// <summary>Pumps this thread's messages (the controllers' Invoke) until the condition holds.</summary>
+        public static void esperar(Func<bool> condicao, int segundos = 30, bool exigir = true)
+        {
+            DateTime fim = DateTime.Now.AddSeconds(segundos);
+            while (!condicao() && DateTime.Now < fim)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            if (exigir)
+                Assert.True(condicao(), "timed out");
+        }
+
+        /// <summary>Runs the action with a WinForms timer ticking on this thread, in its modal loops too.</summary>
+        public static void comtimer(Action acao, Action tick)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => tick();
+            timer.Start();
+            try
+            {
+                acao();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
     }
 
     /// <summary>
@@ -87,25 +127,14 @@ namespace Tests
         public static List<string> durante(Action acao, DialogResult resposta = DialogResult.OK)
         {
             List<string> textos = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            NorletraTeste.comtimer(acao, () =>
             {
                 foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     textos.Add((string)caixa.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caixa));
                     caixa.DialogResult = resposta;
                 }
-            };
-            timer.Start();
-            try
-            {
-                acao();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
+            });
             return textos;
         }
     }

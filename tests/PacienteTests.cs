@@ -11,6 +11,7 @@ using System.Xml.Linq;
 using Norletra;
 using Norletra.DordedexSVOnline;
 using Xunit;
+using static Tests.NorletraTeste;
 
 namespace Tests
 {
@@ -289,18 +290,12 @@ namespace Tests
 
         static void sql(string texto, params object[] valores)
         {
-            Conexao conexao = new Conexao() { Sql = texto };
-            foreach (object valor in valores)
-                conexao.adicionarparametro(valor);
-            conexao.rodarquery();
+            consulta(texto, valores);
         }
 
         static int contar(string texto, params object[] valores)
         {
-            Conexao conexao = new Conexao() { Sql = texto };
-            foreach (object valor in valores)
-                conexao.adicionarparametro(valor);
-            DataTable tabela = conexao.rodarquery();
+            DataTable tabela = consulta(texto, valores);
             return tabela.Rows.Count == 0 || tabela.Rows[0][0] is DBNull ? 0 : Convert.ToInt32(tabela.Rows[0][0]);
         }
 
@@ -325,17 +320,6 @@ namespace Tests
         {
             XElement lista = new Service1SoapClient().Listar_PacienteParticular_4("ana@clinica.example", "ana123");
             return lista.Elements("Paciente").FirstOrDefault(p => (int)p.Element("idpaciente") == idonline);
-        }
-
-        static void esperar(Func<bool> condicao, int segundos = 30)
-        {
-            DateTime limite = DateTime.Now.AddSeconds(segundos);
-            while (!condicao())
-            {
-                Assert.True(DateTime.Now < limite, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         /// <summary>A whole sync run as the sync form runs it: its label on a shown form, until fimsimcronismo.</summary>
