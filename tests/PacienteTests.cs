@@ -196,6 +196,7 @@ namespace Tests
             string matricula = "2002" + DateTime.Now.Ticks;
             Model_Paciente daoperadora = new Model_Paciente(dentista, NorletraTeste.operadora(contar("SELECT idoperadora FROM operadora WHERE numero_operadora=?", "2002")), "OPERADORA " + sufixo, 0, matricula);
             Assert.True(daoperadora.cadastrarPaciente());
+            novafoto(dentista, daoperadora, "2.jpg");
             // Synced earlier, then changed or deleted on the server from elsewhere.
             Model_Paciente editado = new Model_Paciente(dentista, particular, "EDITADO " + sufixo, 0, "");
             Assert.True(editado.cadastrarPaciente());
@@ -218,6 +219,7 @@ namespace Tests
             XElement registrado = cliente.buscaonline_5(d.Email, d.Senha, matricula, "2002").Elements("Paciente").Single();
             Assert.Equal("OPERADORA " + sufixo, (string)registrado.Element("nome"));
             Assert.Equal((int)registrado.Element("idpaciente"), contar("SELECT idonline FROM paciente WHERE idpaciente=?", daoperadora.Idpaciente));
+            Assert.NotEqual(0, contar("SELECT COUNT(*) FROM foto WHERE idpaciente=? AND idonline IS NOT NULL", daoperadora.Idpaciente));
             DataGridView grade = novagrade();
             Assert.Equal(new[] { "NOVO", "REMOTO", "RENOMEADO" }.Select(n => n + " " + sufixo),
                 nomes(new Controller_paciente(dentista, particular, grade, null), grade, sufixo, NOMECRESCENTE));

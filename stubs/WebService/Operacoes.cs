@@ -143,11 +143,20 @@ namespace WebServiceStandIn
             Dentista d = autorizado(p);
             if (d == null)
                 return Resultado.texto(DENTISTANAOAUTORIZADO);
-            if (!dados.pacienteacessivel(d, p.inteiro("idpaciente")))
+            int idpaciente = p.inteiro("idpaciente");
+            if (idpaciente == 0)
+            {
+                // Sent without the online id (profiles 2 and 3): the operator's patient whose card
+                // number ends the matricula text (type 3 sends the name before it).
+                string cartao = (p.texto("matricula") ?? "").Trim().Split(' ').Last();
+                Paciente paciente = dados.pacientesoperadora(p.texto("pacienteoperadora"), cartao).FirstOrDefault(x => x.Matricula == cartao);
+                idpaciente = paciente == null ? 0 : paciente.Idpaciente;
+            }
+            if (!dados.pacienteacessivel(d, idpaciente))
                 return Resultado.texto(PACIENTEINACESSIVEL);
             if (Dados.operadora(d, p.texto("pacienteoperadora")) == null)
                 return Resultado.texto(OPERADORANAOAUTORIZADO);
-            Foto foto = dados.novafoto(d, p.inteiro("idpaciente"), p.texto("m_Bytes"), p.texto("data"));
+            Foto foto = dados.novafoto(d, idpaciente, p.texto("m_Bytes"), p.texto("data"));
             foto.Operadora = p.texto("pacienteoperadora");
             foto.Matricula = p.texto("matricula");
             foto.Irregularidade = p.inteiro("irregularidade");
