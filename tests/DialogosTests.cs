@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Norletra;
 using Xunit;
@@ -127,6 +129,49 @@ namespace Tests
             });
             Assert.True(avisou);
             Assert.Equal(1, Model_Dentista.listardentista().Single().Avisou5);
+        }
+
+        [Fact]
+        public void AnErrorOnTheMainWindowsThreadIsLoggedAndTheProgramStaysUp()
+        {
+            string log = Path.Combine(NorletraTeste.pasta, "log", "log.txt");
+            bool aberta = false;
+            NorletraTeste.programa(f =>
+            {
+                File.Delete(log);
+                // A key handler's error rather than the capture window's: once that class has
+                // failed to load, Mono's WCF can't list Norletra's types for a client set up later
+                // (another test's AppDomain).
+                f.KeyDown += (s, e) => throw new InvalidOperationException("falha na tecla");
+                Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+                typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                    .Invoke(null, new object[] { f.Handle, Enum.ToObject(msg, 0x100), (IntPtr)Keys.F5, IntPtr.Zero });
+                aberta = f.Visible;
+            });
+            Assert.True(aberta);
+            Assert.Contains("falha na tecla", File.ReadAllText(log));
+        }
+
+        [Fact]
+        public void SavingTheConfigurationGivesTheMainWindowBackAndItsOptionsReadBackAtTheNextStart()
+        {
+            NorletraTeste.bancoatualizado();
+            Controller_dentista controldentista = NorletraTeste.dentista();
+            using (Form principal = new Form())
+            {
+                principal.Show();
+                Janelas.durante<Frm_Configuracao>(() => new Frm_Configuracao(controldentista, null).ShowDialog(principal), f =>
+                {
+                    Janelas.controle(f, "tx_carimbo").Text = "Clínica Ana";
+                    ((CheckBox)Janelas.controle(f, "ch_procedimentos")).Checked = true;
+                    ((Button)Janelas.controle(f, "bt_Salvar")).PerformClick();
+                });
+                // Mono disables the owner of a modal dialog in its window system, not in Enabled.
+                Type xplatui = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+                Assert.True((bool)xplatui.GetMethod("IsEnabled", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { principal.Handle }));
+            }
+            Model_Dentista lido = Model_Dentista.listardentista().Single();
+            Assert.Equal("Clínica Ana", lido.Carimbo);
         }
 
         [Fact]

@@ -68,6 +68,45 @@ namespace Tests
         }
 
         /// <summary>
+        /// Norletra started as its Program.Main starts it on an upgraded database: the dentist
+        /// stored at an earlier login logs in, the particular profile is chosen and agir acts on
+        /// the main window, which is then disposed (closing it ends the process). The handler
+        /// Main adds is taken off again.
+        /// </summary>
+        public static void programa(Action<Form1> agir)
+        {
+            bancoatualizado();
+            dentista();
+            FieldInfo tratadores = typeof(Application).GetField("ThreadException", BindingFlags.NonPublic | BindingFlags.Static);
+            object antes = tratadores.GetValue(null);
+            try
+            {
+                Janelas.durante<Frm_login>(() => Janelas.durante<Frm_SelectOperadora>(() => Janelas.durante<Form1>(
+                    () => typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null),
+                    f =>
+                    {
+                        try
+                        {
+                            agir(f);
+                        }
+                        finally
+                        {
+                            f.Dispose();
+                        }
+                    }),
+                    f => ((Button)Janelas.controle(f, "bt_selecionar")).PerformClick()), f =>
+                    {
+                        Janelas.controle(f, "tx_senha").Text = "ana123";
+                        ((Button)Janelas.controle(f, "bt_entrar")).PerformClick();
+                    });
+            }
+            finally
+            {
+                tratadores.SetValue(null, antes);
+            }
+        }
+
+        /// <summary>
         /// The operadora row with this id, read as Model_Operadora.setardadosoperadora reads it.
         /// </summary>
         public static Model_Operadora operadora(int idoperadora)

@@ -200,6 +200,7 @@ namespace Norletra
             // bt_Salvar
             // 
             this.bt_Salvar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.bt_Salvar.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.bt_Salvar.Location = new System.Drawing.Point(14, 473);
             this.bt_Salvar.Name = "bt_Salvar";
             this.bt_Salvar.Size = new System.Drawing.Size(89, 23);
