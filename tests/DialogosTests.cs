@@ -153,6 +153,23 @@ namespace Tests
         }
 
         [Fact]
+        public void SwitchingToAnOperatorNotYetValidatedAsksForItsWebServicePassword()
+        {
+            string operadora = null;
+            NorletraTeste.programa(f => Janelas.durante<Frm_SelectOperadora>(() => Janelas.durante<Frm_senhawebservice>(
+                ((Button)Janelas.controle(f, "bt_operadora")).PerformClick, s =>
+                {
+                    operadora = Janelas.controle(s, "lb_operadora").Text;
+                    s.Close();
+                }), s =>
+                {
+                    ((ListBox)Janelas.controle(s, "lst_operadoras")).SelectedIndex = 1;
+                    ((Button)Janelas.controle(s, "bt_selecionar")).PerformClick();
+                }));
+            Assert.Equal("1001 - Odonto Sul", operadora);
+        }
+
+        [Fact]
         public void SavingTheConfigurationGivesTheMainWindowBackAndItsOptionsReadBackAtTheNextStart()
         {
             NorletraTeste.bancoatualizado();
@@ -172,6 +189,7 @@ namespace Tests
             }
             Model_Dentista lido = Model_Dentista.listardentista().Single();
             Assert.Equal("Clínica Ana", lido.Carimbo);
+            Assert.True(lido.Sincronizarprocedimentoparticular);
         }
 
         [Fact]

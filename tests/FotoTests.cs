@@ -39,12 +39,14 @@ namespace Tests
                 Assert.Equal(new[] { "b.jpg", "a.jpg", "c.jpg" }, tela.caminhos());
                 Assert.Equal(3, tela.imagens.Images.Count);
                 Assert.True(File.Exists(Path.Combine(pastapaciente(paciente), "thumb", "a.jpg")));
-            }
-            using (Tela tela = new Tela(dentista, paciente))
-            {
+
+                // "Organizar por" changed: Form1 replaces the controller on the same list.
+                tela.controlfoto.cancelardadosfoto();
+                tela.controlfoto = new Controller_foto(dentista, tela.controlfoto.Objoperadora, tela.controlpaciente, tela.imagens, tela.lista, tela.status, tela.barra);
                 tela.controlfoto.startsetardadosfoto(DataCrescente);
                 esperar(() => tela.lista.Items.Count == 3);
                 Assert.Equal(new[] { "c.jpg", "a.jpg", "b.jpg" }, tela.caminhos());
+                Assert.Equal(3, tela.imagens.Images.Count);
             }
         }
 
@@ -408,6 +410,7 @@ namespace Tests
             public Label status = new Label { Dock = DockStyle.Bottom, Text = "fotos Online:" };
             public ProgressBar barra = new ProgressBar { Dock = DockStyle.Bottom };
             public Controller_foto controlfoto;
+            public Controller_paciente controlpaciente;
             Model_Paciente paciente;
 
             public Tela(Controller_dentista dentista, Model_Paciente paciente)
@@ -419,7 +422,7 @@ namespace Tests
                 form.Controls.Add(barra);
                 form.Show();
                 Model_Operadora operadora = NorletraTeste.operadora(100);
-                Controller_paciente controlpaciente = new Controller_paciente(dentista, operadora, new DataGridView(), null) { Objpaciente = paciente };
+                controlpaciente = new Controller_paciente(dentista, operadora, new DataGridView(), null) { Objpaciente = paciente };
                 controlfoto = new Controller_foto(dentista, operadora, controlpaciente, imagens, lista, status, barra);
                 controlpaciente.Control_foto = controlfoto;
             }

@@ -56,6 +56,9 @@ namespace Norletra
             {
                 return;
             }
+            // A reload in another order starts from an empty list.
+            listview.Items.Clear();
+            imglist.Images.Clear();
             Thread carregar = new Thread(() => setardadosfoto(paciente, this.organizarpor));
             carregar.IsBackground = true;
             carregar.Start();

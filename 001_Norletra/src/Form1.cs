@@ -226,7 +226,7 @@ namespace Norletra
                 bt_Editarfoto.Visible = false;
                 if (objoperadora.Tipoperfil == 2 || objoperadora.Tipoperfil == 3)
                 {
-                    if (!objoperadora.Validacaoservidorexterno && objdentista != null && objdentista.Autorizado)
+                    if (!objoperadora.Validacaoservidorexterno && controldentista.Objdentista != null && controldentista.Objdentista.Autorizado)
                     {
                         Frm_senhawebservice frmsenha = new Frm_senhawebservice();
                         frmsenha.Controldentista = controldentista;
@@ -542,8 +542,6 @@ namespace Norletra
             // set size and position controls
             promptLabel.SetBounds(9, 20, 372, 13);
             promptText.SetBounds(12, 36, 372, 20);
-            label1.Text = ("Data de pagamento:");
-            label1.SetBounds(9, 56, 150, 13);
             
             promptOK.SetBounds(309, 172, 75, 23);
             promptCancel.SetBounds(309, 172, 75, 23);

@@ -250,6 +250,7 @@ namespace Norletra
                     fotoorganizarpor = int.Parse(dentrow["fotoorganizarpor"].ToString()),
                     preferenciamarcacao = int.Parse(dentrow["preferenciamarcacao"].ToString()),
                     carimbo = dentrow["carimbo"].ToString(),
+                    sincronizarprocedimentoparticular = dentrow["sincronizacaoparticular"].ToString() == "1",
                     avisou5 = dentrow["avisocamu5"].ToString() == "" ? 0 : int.Parse(dentrow["avisocamu5"].ToString())
                 };
                 lstdent.Add(d);
