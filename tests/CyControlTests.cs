@@ -49,11 +49,13 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void AMissingImageFileIsReportedAsFailed()
+        [Theory]
+        [InlineData("cycontrol-nao-existe.img")]
+        [InlineData("")] // the temporary folder itself
+        public void AMissingImageFileOrAFolderIsReportedAsFailed(string arquivo)
         {
             ProgressBar barra;
-            string status = gravar(Path.Combine(Path.GetTempPath(), "cycontrol-nao-existe.img"), out barra);
+            string status = gravar(Path.Combine(Path.GetTempPath(), arquivo), out barra);
             Assert.StartsWith("Falha ao gravar o firmware", status);
             Assert.Equal(0, barra.Value);
         }

@@ -1,6 +1,7 @@
 // Stand-in for the Cypress CyUSB library's USB device and FX3 chip classes, with the download of a
 // firmware image and its media and result codes. The chip can't be had here: the simulated one
-// reads the whole image file and reports success, or failure when the file is missing or empty.
+// reads the whole image file and reports success, or failure when the file can't be read (missing,
+// a folder) or is empty.
 using System.IO;
 
 namespace CyUSB
@@ -41,7 +42,7 @@ namespace CyUSB
             {
                 imagem = File.ReadAllBytes(fileName);
             }
-            catch (IOException)
+            catch (System.Exception)
             {
                 return FX3_FWDWNLOAD_ERROR_CODE.FAILED;
             }
