@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace PelveRix
@@ -16,9 +17,20 @@ namespace PelveRix
             Controller_camera camera = new Controller_camera();
             if (camera.iniciarbuscacam())
             {
-                // When found, the loading prompt stays up; it is closed before the outcome is shown.
+                // When found, the loading prompt stays up and its messages go on until the reading
+                // thread brings the camera's first reply; the prompt is closed before it is shown.
+                string dados = null;
+                camera.carregardados += new Controller_camera.EventCarregardados((sender, valor) => dados = valor);
+                camera.startleiturapipe();
+                camera.startEnviarpipe();
+                while (dados == null)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
                 camera.disposeform();
-                MessageBox.Show("Câmera encontrada.", "PelveRix");
+                MessageBox.Show(dados, "PelveRix");
+                camera.encerrar();
             }
             else
             {
