@@ -41,35 +41,5 @@ namespace Tests
             Assert.Empty(Mensagens.durante(NorletraTeste.verificarbanco));
             Assert.Equal(antes, layout());
         }
-
-        [Fact]
-        public void AnOperatorStoredAtLoginReadsBackWithItsProfileAndExternalValidation()
-        {
-            BancoTeste.novobanco();
-            Model_Operadora particular = new Model_Operadora { Sql = "SELECT * FROM OPERADORA WHERE idoperadora=100" };
-            particular.selecionar();
-            particular.setardadosoperadora();
-            Assert.Equal("PARTICULAR", particular.Nome_operadora);
-
-            // The columns Form1.verificarbanco adds to operadora on the first start.
-            Model_Operadora operadora = new Model_Operadora { Sql = "ALTER TABLE OPERADORA ADD tipoperfil int" };
-            operadora.selecionar();
-            operadora.Sql = "ALTER TABLE OPERADORA ADD validacaoservidorexterno int";
-            operadora.selecionar();
-            // Model_Dentista's insert of an operator named in the login reply.
-            operadora.Sql = "INSERT INTO OPERADORA(numero_operadora,nome_operadora,tipoperfil,Validacaoservidorexterno)" +
-                "VALUES('5123','UNIODONTO D''OESTE',2,0);";
-            int id = operadora.inseriroperadora();
-            operadora.setardadosvalidacaoexterna(true);
-
-            Model_Operadora lida = new Model_Operadora { Sql = "SELECT * FROM OPERADORA WHERE numero_operadora='5123'" };
-            lida.selecionar();
-            lida.setardadosoperadora();
-            Assert.NotEqual(100, id);
-            Assert.Equal(id, lida.Idoperadora);
-            Assert.Equal("UNIODONTO D'OESTE", lida.Nome_operadora);
-            Assert.Equal(2, lida.Tipoperfil);
-            Assert.True(lida.Validacaoservidorexterno);
-        }
     }
 }

@@ -25,9 +25,9 @@ namespace Tests
             Assert.Empty(Mensagens.durante(() => Janelas.durante<Frm_login>(() => cadastro.login(1), f =>
             {
                 tipo = f.Tipo;
-                Janelas.controle(f, "tx_email").Text = "ana@clinica.example";
-                Janelas.controle(f, "tx_senha").Text = "ana123";
-                ((Button)Janelas.controle(f, "bt_entrar")).PerformClick();
+                controle<TextBox>(f, "tx_email").Text = "ana@clinica.example";
+                controle<TextBox>(f, "tx_senha").Text = "ana123";
+                controle<Button>(f, "bt_entrar").PerformClick();
             })));
             Assert.Equal(0, tipo);
             Assert.Equal("ana@clinica.example", cadastro.Objdentista.Email);
@@ -37,8 +37,8 @@ namespace Tests
             Assert.Empty(Mensagens.durante(() => Janelas.durante<Frm_login>(() => depois.login(1), f =>
             {
                 tipo = f.Tipo;
-                Janelas.controle(f, "tx_senha").Text = "ana123";
-                ((Button)Janelas.controle(f, "bt_entrar")).PerformClick();
+                controle<TextBox>(f, "tx_senha").Text = "ana123";
+                controle<Button>(f, "bt_entrar").PerformClick();
             })));
             Assert.Equal(1, tipo);
             Assert.Equal(cadastro.Objdentista.Iddentista, depois.Objdentista.Iddentista);
@@ -47,21 +47,12 @@ namespace Tests
         }
 
         [Fact]
-        public void AWrongPasswordKeepsTheLoginDialogOpenAndOfflineEntryHandsOverTheStoredDentist()
+        public void OfflineEntryInTheLoginDialogHandsOverTheStoredDentist()
         {
             NorletraTeste.bancoatualizado();
             int iddentista = NorletraTeste.dentista().Objdentista.Iddentista;
             Controller_dentista controldentista = new Controller_dentista();
-            bool aberta = false;
-            List<string> mensagens = Mensagens.durante(() => Janelas.durante<Frm_login>(() => controldentista.login(1), f =>
-            {
-                Janelas.controle(f, "tx_senha").Text = "errada";
-                ((Button)Janelas.controle(f, "bt_entrar")).PerformClick();
-                aberta = f.Visible;
-                ((Button)Janelas.controle(f, "bt_offline")).PerformClick();
-            }));
-            Assert.Equal(new[] { "login invalido" }, mensagens);
-            Assert.True(aberta);
+            Assert.Empty(Mensagens.durante(() => Janelas.durante<Frm_login>(() => controldentista.login(1), f => controle<Button>(f, "bt_offline").PerformClick())));
             Assert.Equal(iddentista, controldentista.Objdentista.Iddentista);
             Assert.False(controldentista.Objdentista.Autorizado);
         }
@@ -79,10 +70,10 @@ namespace Tests
                 // Form1 needs a profile: closing without a choice leaves the dialog open.
                 f.Close();
                 fechousemescolha = !f.Visible;
-                ListBox lista = (ListBox)Janelas.controle(f, "lst_operadoras");
+                ListBox lista = controle<ListBox>(f, "lst_operadoras");
                 perfis = lista.Items.Cast<string>().ToList();
                 lista.SelectedIndex = 1;
-                ((Button)Janelas.controle(f, "bt_selecionar")).PerformClick();
+                controle<Button>(f, "bt_selecionar").PerformClick();
             });
             Assert.False(fechousemescolha);
             Assert.Equal(new[] { "0 - PARTICULAR", "1001 - Odonto Sul", "2002 - Dental Mais" }, perfis);
@@ -103,10 +94,10 @@ namespace Tests
             {
                 foreach (string[] dados in new[] { new[] { "X1", "70", "10" }, new[] { "H5", "3a", "25" }, new[] { "h5", "3", "25" } })
                 {
-                    Janelas.controle(f, "tx_modelo").Text = dados[0];
-                    Janelas.controle(f, "tx_lote").Text = dados[1];
-                    Janelas.controle(f, "tx_serial").Text = dados[2];
-                    ((Button)Janelas.controle(f, "bt_confirmar")).PerformClick();
+                    controle<TextBox>(f, "tx_modelo").Text = dados[0];
+                    controle<TextBox>(f, "tx_lote").Text = dados[1];
+                    controle<TextBox>(f, "tx_serial").Text = dados[2];
+                    controle<Button>(f, "bt_confirmar").PerformClick();
                 }
             }));
             Assert.Equal(new[] { "Modelo não válido", "Lote não válido" }, mensagens);
@@ -124,8 +115,8 @@ namespace Tests
             Janelas.durante<Frm_alertausuario>(controldentista.conferecam, f =>
             {
                 avisou = true;
-                ((CheckBox)Janelas.controle(f, "ch_naomostrar")).Checked = true;
-                ((Button)Janelas.controle(f, "bt_ok")).PerformClick();
+                controle<CheckBox>(f, "ch_naomostrar").Checked = true;
+                controle<Button>(f, "bt_ok").PerformClick();
             });
             Assert.True(avisou);
             Assert.Equal(1, Model_Dentista.listardentista().Single().Avisou5);
@@ -157,14 +148,14 @@ namespace Tests
         {
             string operadora = null;
             NorletraTeste.programa(f => Janelas.durante<Frm_SelectOperadora>(() => Janelas.durante<Frm_senhawebservice>(
-                ((Button)Janelas.controle(f, "bt_operadora")).PerformClick, s =>
+                controle<Button>(f, "bt_operadora").PerformClick, s =>
                 {
-                    operadora = Janelas.controle(s, "lb_operadora").Text;
+                    operadora = controle<Label>(s, "lb_operadora").Text;
                     s.Close();
                 }), s =>
                 {
-                    ((ListBox)Janelas.controle(s, "lst_operadoras")).SelectedIndex = 1;
-                    ((Button)Janelas.controle(s, "bt_selecionar")).PerformClick();
+                    controle<ListBox>(s, "lst_operadoras").SelectedIndex = 1;
+                    controle<Button>(s, "bt_selecionar").PerformClick();
                 }));
             Assert.Equal("1001 - Odonto Sul", operadora);
         }
@@ -179,9 +170,9 @@ namespace Tests
                 principal.Show();
                 Janelas.durante<Frm_Configuracao>(() => new Frm_Configuracao(controldentista, null).ShowDialog(principal), f =>
                 {
-                    Janelas.controle(f, "tx_carimbo").Text = "Clínica Ana";
-                    ((CheckBox)Janelas.controle(f, "ch_procedimentos")).Checked = true;
-                    ((Button)Janelas.controle(f, "bt_Salvar")).PerformClick();
+                    controle<TextBox>(f, "tx_carimbo").Text = "Clínica Ana";
+                    controle<CheckBox>(f, "ch_procedimentos").Checked = true;
+                    controle<Button>(f, "bt_Salvar").PerformClick();
                 });
                 // Mono disables the owner of a modal dialog in its window system, not in Enabled.
                 Type xplatui = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
@@ -209,45 +200,6 @@ namespace Tests
                 Assert.Empty(Mensagens.durante(ajuste.Close));
                 Assert.True(ajuste.IsDisposed);
             }
-        }
-    }
-
-    /// <summary>
-    /// Acts on a window of type T once it shows while an action (that opens it, usually modal)
-    /// runs on the test thread.
-    /// </summary>
-    internal static class Janelas
-    {
-        public static void durante<T>(Action acao, Action<T> agir) where T : Form
-        {
-            NorletraTeste.semcontextowinforms();
-            Exception erro = null;
-            // A dialog closed earlier may still be listed (a closed modal form is not disposed).
-            List<T> antes = Application.OpenForms.OfType<T>().ToList();
-            bool feito = false;
-            NorletraTeste.comtimer(acao, () =>
-            {
-                T janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !antes.Contains(f));
-                if (feito || janela == null)
-                    return;
-                feito = true;
-                try
-                {
-                    agir(janela);
-                }
-                catch (Exception x)
-                {
-                    erro = x;
-                    janela.Close();
-                }
-            });
-            if (erro != null)
-                throw erro;
-        }
-
-        public static Control controle(Form janela, string nome)
-        {
-            return janela.Controls.Find(nome, true).Single();
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Tests
                 esperar(() => tela.lista.Items.Count == 3);
                 Assert.Equal(new[] { "b.jpg", "a.jpg", "c.jpg" }, tela.caminhos());
                 Assert.Equal(3, tela.imagens.Images.Count);
-                Assert.True(File.Exists(Path.Combine(pastapaciente(paciente), "thumb", "a.jpg")));
+                Assert.True(File.Exists(Path.Combine(pastapaciente(paciente.Nome), "thumb", "a.jpg")));
 
                 // "Organizar por" changed: Form1 replaces the controller on the same list.
                 tela.controlfoto.cancelardadosfoto();
@@ -64,7 +64,7 @@ namespace Tests
                 esperar(() => tela.lista.Items.Count == 1);
                 Model_Foto foto = tela.controlfoto.Fotos[int.Parse(tela.lista.Items[0].Name)];
                 Assert.Equal("raio x.jpg", foto.Caminho);
-                Assert.True(File.Exists(Path.Combine(pastapaciente(paciente), "raio x.jpg")));
+                Assert.True(File.Exists(Path.Combine(pastapaciente(paciente.Nome), "raio x.jpg")));
                 DataTable linha = consulta("SELECT idpaciente,caminho FROM foto WHERE idfoto=?", foto.Idfoto);
                 Assert.Equal(paciente.Idpaciente, Convert.ToInt32(linha.Rows[0]["idpaciente"]));
                 Assert.Equal("raio x.jpg", linha.Rows[0]["caminho"]);
@@ -88,7 +88,7 @@ namespace Tests
                 Assert.Equal(new[] { "Deseja excluir as imagens selecionadas?" }, perguntas);
                 Assert.Equal(new[] { "fica.jpg" }, tela.caminhos());
                 Assert.False(tela.controlfoto.Fotos.ContainsKey(sai));
-                Assert.False(File.Exists(Path.Combine(pastapaciente(paciente), "sai.jpg")));
+                Assert.False(File.Exists(Path.Combine(pastapaciente(paciente.Nome), "sai.jpg")));
                 Assert.Equal(0, consulta("SELECT idfoto FROM foto WHERE idfoto=?", sai).Rows.Count);
                 Assert.Equal(1, consulta("SELECT idfoto FROM foto WHERE idfoto=?", fica).Rows.Count);
             }
@@ -109,7 +109,7 @@ namespace Tests
                 tela.controlfoto.virarimagem();
 
                 Assert.Equal(new Size(32, 64), tela.controlfoto.Fotos[id].Fotodados.Size);
-                using (Image arquivo = Image.FromFile(Path.Combine(pastapaciente(paciente), "deitada.jpg")))
+                using (Image arquivo = Image.FromFile(Path.Combine(pastapaciente(paciente.Nome), "deitada.jpg")))
                 {
                     Assert.Equal(new Size(32, 64), arquivo.Size);
                 }
@@ -135,8 +135,8 @@ namespace Tests
                 Assert.Equal(2, tela.lista.Items.Count);
                 Model_Foto carimbada = tela.controlfoto.Fotos.Values.Single(f => f.Idfoto != id);
                 Assert.Equal(paciente.Idpaciente, Convert.ToInt32(consulta("SELECT idpaciente FROM foto WHERE idfoto=?", carimbada.Idfoto).Rows[0][0]));
-                Assert.Equal(0, pontosdiferentes(Path.Combine(pastapaciente(paciente), "original.jpg")));
-                Assert.True(pontosdiferentes(Path.Combine(pastapaciente(paciente), carimbada.Caminho)) > 100);
+                Assert.Equal(0, pontosdiferentes(Path.Combine(pastapaciente(paciente.Nome), "original.jpg")));
+                Assert.True(pontosdiferentes(Path.Combine(pastapaciente(paciente.Nome), carimbada.Caminho)) > 100);
             }
         }
 
@@ -182,7 +182,7 @@ namespace Tests
                 DataTable linha = consulta("SELECT idpaciente,caminho,idonline FROM foto WHERE idfoto=?", baixada.Idfoto);
                 Assert.Equal(paciente.Idpaciente, Convert.ToInt32(linha.Rows[0]["idpaciente"]));
                 Assert.Equal(enviada.Idonline, Convert.ToInt32(linha.Rows[0]["idonline"]));
-                using (Image arquivo = Image.FromFile(Path.Combine(pastapaciente(paciente), baixada.Caminho)))
+                using (Image arquivo = Image.FromFile(Path.Combine(pastapaciente(paciente.Nome), baixada.Caminho)))
                 {
                     Assert.Equal(new Size(90, 70), arquivo.Size);
                 }
@@ -252,7 +252,7 @@ namespace Tests
 
                 Assert.NotNull(foto.Thumb);
                 Assert.False(File.Exists(Path.Combine(temporario, "snap0001.jpg")));
-                Assert.True(File.Exists(Path.Combine(pastapaciente(paciente), foto.Caminho)));
+                Assert.True(File.Exists(Path.Combine(pastapaciente(paciente.Nome), foto.Caminho)));
                 Assert.Equal(new[] { foto.Caminho }, tela.caminhos());
 
                 // Frm_Captura's label edit on its own list's item.
@@ -317,7 +317,7 @@ namespace Tests
                 Assert.Empty(tela.controlfoto.Fotos);
                 Assert.Equal(0, consulta("SELECT idfoto FROM foto WHERE idpaciente=?", paciente.Idpaciente).Rows.Count);
                 Assert.Equal(0, consulta("SELECT idfoto FROM foto_procedimento_guia WHERE idfoto=?", id).Rows.Count);
-                Assert.Empty(Directory.GetFiles(pastapaciente(paciente), "*", SearchOption.AllDirectories));
+                Assert.Empty(Directory.GetFiles(pastapaciente(paciente.Nome), "*", SearchOption.AllDirectories));
             }
         }
 
@@ -390,7 +390,7 @@ namespace Tests
             int foto = novafoto(dentista, paciente, "foto.jpg", "2024-01-01 09:00:00");
             // A video whose still is there but whose .avi is gone.
             int video = novafoto(dentista, paciente, "filme.jpg", "2024-01-02 09:00:00");
-            executar("UPDATE foto SET caminho='filme.avi' WHERE idfoto=?", video);
+            consulta("UPDATE foto SET caminho='filme.avi' WHERE idfoto=?", video);
 
             using (Tela tela = new Tela(dentista, paciente))
             {
@@ -478,30 +478,6 @@ namespace Tests
             return new Model_Paciente { Nome = nome, Idpaciente = id, Idonline = idonline };
         }
 
-        /// <summary>A photo file in the patient's folder and its row; returns its idfoto.</summary>
-        static int novafoto(Controller_dentista dentista, Model_Paciente paciente, string caminho, string data, int largura = 80, int altura = 60, string observacao = "")
-        {
-            Directory.CreateDirectory(Path.Combine(pastapaciente(paciente), "thumb"));
-            criarjpg(Path.Combine(pastapaciente(paciente), caminho), largura, altura, Color.FromArgb(128, 128, 128));
-            Conexao conexao = new Conexao { Sql = "INSERT INTO foto(idpaciente,iddentista,caminho,datacriacao,visivel,observacao) VALUES(?,?,?,?,1,?)" };
-            conexao.adicionarparametro(paciente.Idpaciente);
-            conexao.adicionarparametro(dentista.Objdentista.Iddentista);
-            conexao.adicionarparametro(caminho);
-            conexao.adicionarparametro(data);
-            conexao.adicionarparametro(observacao);
-            return conexao.rodarqueryscalar();
-        }
-
-        /// <summary>A particular patient registered here and on the server, as Controller_paciente registers it.</summary>
-        static Model_Paciente pacienteonline(Controller_dentista dentista, string nome)
-        {
-            Model_Paciente paciente = new Model_Paciente(dentista, NorletraTeste.operadora(100), nome, 0, "");
-            Assert.True(paciente.cadastrarPaciente());
-            paciente.sincronizarPacienteParticular(dentista);
-            Assert.NotEqual(0, paciente.Idonline);
-            return paciente;
-        }
-
         /// <summary>The photo sent to the server through the program's own upload; returns it with its online id.</summary>
         static Model_Foto enviar(Controller_dentista dentista, Model_Paciente paciente, int idfoto)
         {
@@ -512,11 +488,6 @@ namespace Tests
             return foto;
         }
 
-        static string pastapaciente(Model_Paciente paciente)
-        {
-            return Path.Combine(NorletraTeste.pasta, "imagens", paciente.Nome);
-        }
-
         static readonly string temporarias = Path.Combine(Path.GetTempPath(), "norletra-fototeste");
 
         /// <summary>A new folder outside the program's (all of them go at the next inicio).</summary>
@@ -525,18 +496,6 @@ namespace Tests
             string pasta = Path.Combine(temporarias, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
             return pasta;
-        }
-
-        static void criarjpg(string arquivo, int largura, int altura, Color cor)
-        {
-            using (Bitmap imagem = new Bitmap(largura, altura))
-            {
-                using (Graphics g = Graphics.FromImage(imagem))
-                {
-                    g.Clear(cor);
-                }
-                imagem.Save(arquivo, ImageFormat.Jpeg);
-            }
         }
 
         /// <summary>Pixels far from the plain grey the test photos are made of.</summary>
@@ -563,16 +522,6 @@ namespace Tests
         static DragEventArgs soltar(string arquivo)
         {
             return new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { arquivo }), 0, 0, 0, DragDropEffects.Copy | DragDropEffects.Move, DragDropEffects.Copy);
-        }
-
-        static void executar(string sql, params object[] valores)
-        {
-            consulta(sql, valores);
-        }
-
-        static T controle<T>(object form, string nome)
-        {
-            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>Runs the action answering the folder dialog it opens with this folder (Mono's dialog form holds its FolderBrowserDialog in "owner").</summary>

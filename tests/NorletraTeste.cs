@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -12,10 +14,10 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// What Norletra's tests share: the program's folder (the test host's, see BancoTeste), a
+    /// What Norletra's tests share: the program's folder (the test host's under dotnet test), a
     /// database as the program's first start leaves it, a dentist logged in against the
-    /// web-service stand-in (stubs/WebService, accounts in its dados.txt) and the message boxes
-    /// the code shows.
+    /// web-service stand-in (stubs/WebService, accounts in its dados.txt), patients and photos
+    /// as the program keeps them, and the windows and message boxes the code shows.
     /// </summary>
     internal static class NorletraTeste
     {
@@ -28,7 +30,10 @@ namespace Tests
         public static void bancoatualizado()
         {
             semcontextowinforms();
-            BancoTeste.novobanco();
+            // The database lives at dados/Lorvinixbd.mdb: the next Conexao creates it afresh from
+            // the shipped script.
+            Directory.CreateDirectory(Path.Combine(pasta, "dados"));
+            File.Delete(Path.Combine(pasta, "dados", "Lorvinixbd.mdb"));
             if (Directory.Exists(Path.Combine(pasta, "imagens")))
             {
                 Directory.Delete(Path.Combine(pasta, "imagens"), true);
@@ -94,10 +99,10 @@ namespace Tests
                             f.Dispose();
                         }
                     }),
-                    f => ((Button)Janelas.controle(f, "bt_selecionar")).PerformClick()), f =>
+                    f => controle<Button>(f, "bt_selecionar").PerformClick()), f =>
                     {
-                        Janelas.controle(f, "tx_senha").Text = "ana123";
-                        ((Button)Janelas.controle(f, "bt_entrar")).PerformClick();
+                        controle<TextBox>(f, "tx_senha").Text = "ana123";
+                        controle<Button>(f, "bt_entrar").PerformClick();
                     });
             }
             finally
@@ -111,10 +116,57 @@ namespace Tests
         /// </summary>
         public static Model_Operadora operadora(int idoperadora)
         {
-            Model_Operadora operadora = new Model_Operadora { Sql = "SELECT * FROM operadora WHERE idoperadora=" + idoperadora };
-            operadora.selecionar();
+            Model_Operadora operadora = new Model_Operadora { Tabela = consulta("SELECT * FROM operadora WHERE idoperadora=?", idoperadora) };
             operadora.setardadosoperadora();
             return operadora;
+        }
+
+        /// <summary>A particular patient registered here and on the server, as Controller_paciente registers it.</summary>
+        public static Model_Paciente pacienteonline(Controller_dentista dentista, string nome)
+        {
+            Model_Paciente paciente = new Model_Paciente(dentista, operadora(100), nome, 0, "");
+            Assert.True(paciente.cadastrarPaciente());
+            paciente.sincronizarPacienteParticular(dentista);
+            Assert.NotEqual(0, paciente.Idonline);
+            return paciente;
+        }
+
+        /// <summary>The patient's photo folder, imagens/&lt;NAME&gt; beside the program.</summary>
+        public static string pastapaciente(string nome)
+        {
+            return Path.Combine(pasta, "imagens", nome.ToUpper());
+        }
+
+        /// <summary>A photo file in the patient's folder and its row; returns its idfoto.</summary>
+        public static int novafoto(Controller_dentista dentista, Model_Paciente paciente, string caminho, string data, int largura = 80, int altura = 60, string observacao = "")
+        {
+            Directory.CreateDirectory(Path.Combine(pastapaciente(paciente.Nome), "thumb"));
+            criarjpg(Path.Combine(pastapaciente(paciente.Nome), caminho), largura, altura, Color.FromArgb(128, 128, 128));
+            Conexao conexao = new Conexao { Sql = "INSERT INTO foto(idpaciente,iddentista,caminho,datacriacao,visivel,observacao) VALUES(?,?,?,?,1,?)" };
+            conexao.adicionarparametro(paciente.Idpaciente);
+            conexao.adicionarparametro(dentista.Objdentista.Iddentista);
+            conexao.adicionarparametro(caminho);
+            conexao.adicionarparametro(data);
+            conexao.adicionarparametro(observacao);
+            return conexao.rodarqueryscalar();
+        }
+
+        public static void criarjpg(string arquivo, int largura, int altura, Color cor)
+        {
+            using (Bitmap imagem = new Bitmap(largura, altura))
+            {
+                using (Graphics g = Graphics.FromImage(imagem))
+                {
+                    g.Clear(cor);
+                }
+                imagem.Save(arquivo, ImageFormat.Jpeg);
+            }
+        }
+
+        /// <summary>A form's own field (its controls, menu items, a dialog's owner), by name.</summary>
+        public static T controle<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>A query of the test's own on the program's database, its values as parameters.</summary>
@@ -175,6 +227,40 @@ namespace Tests
                 }
             });
             return textos;
+        }
+    }
+
+    /// <summary>
+    /// Acts on a window of type T once it shows while an action (that opens it, usually modal)
+    /// runs on the test thread.
+    /// </summary>
+    internal static class Janelas
+    {
+        public static void durante<T>(Action acao, Action<T> agir) where T : Form
+        {
+            NorletraTeste.semcontextowinforms();
+            Exception erro = null;
+            // A dialog closed earlier may still be listed (a closed modal form is not disposed).
+            List<T> antes = Application.OpenForms.OfType<T>().ToList();
+            bool feito = false;
+            NorletraTeste.comtimer(acao, () =>
+            {
+                T janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !antes.Contains(f));
+                if (feito || janela == null)
+                    return;
+                feito = true;
+                try
+                {
+                    agir(janela);
+                }
+                catch (Exception x)
+                {
+                    erro = x;
+                    janela.Close();
+                }
+            });
+            if (erro != null)
+                throw erro;
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -28,18 +26,29 @@ namespace Tests
         const string CRIACAOCRESCENTE = "Order by idpaciente asc";
         const string CRIACAODECRESCENTE = "Order by idpaciente desc";
 
+        // Each test starts as Form1 does on the particular profile: an upgraded database, ana
+        // logged in, and the patient controller on its grid.
+        readonly Controller_dentista dentista;
+        readonly Model_Operadora particular;
+        readonly DataGridView grade = novagrade();
+        Controller_paciente controle;
+
+        public PacienteTests()
+        {
+            NorletraTeste.bancoatualizado();
+            dentista = NorletraTeste.dentista();
+            particular = NorletraTeste.operadora(100);
+            controle = new Controller_paciente(dentista, particular, grade, null);
+        }
+
         [Fact]
         public void ANewPatientIsListedFoundBySearchAndRegisteredOnline()
         {
-            NorletraTeste.bancoatualizado();
-            Controller_dentista dentista = NorletraTeste.dentista();
-            DataGridView grade = novagrade();
-            Controller_paciente controle = new Controller_paciente(dentista, NorletraTeste.operadora(100), grade, null);
             string nome = "maria " + unico();
 
-            Assert.True(controle.cadastrarpaciente(NorletraTeste.operadora(100), nome));
+            Assert.True(controle.cadastrarpaciente(particular, nome));
             Assert.Equal(nome.ToUpper(), (string)grade[2, 0].Value);
-            Assert.True(Directory.Exists(pasta(nome)));
+            Assert.True(Directory.Exists(pastapaciente(nome)));
             // The online registration runs on its own thread and stores the id it gets back.
             esperar(() => controle.Objpaciente.Idonline != 0);
             Assert.Equal(nome.ToUpper(), (string)online(controle.Objpaciente.Idonline).Element("nome"));
@@ -52,14 +61,10 @@ namespace Tests
         [Fact]
         public void AnEditIsStoredLocallyAndOnlineAndMovesThePhotoFolder()
         {
-            NorletraTeste.bancoatualizado();
-            Controller_dentista dentista = NorletraTeste.dentista();
-            DataGridView grade = novagrade();
-            Controller_paciente controle = new Controller_paciente(dentista, NorletraTeste.operadora(100), grade, null);
             string nome = "JOSE " + unico();
-            Assert.True(controle.cadastrarpaciente(NorletraTeste.operadora(100), nome));
+            Assert.True(controle.cadastrarpaciente(particular, nome));
             esperar(() => controle.Objpaciente.Idonline != 0);
-            File.WriteAllText(Path.Combine(pasta(nome), "1.jpg"), "x");
+            File.WriteAllText(Path.Combine(pastapaciente(nome), "1.jpg"), "x");
 
             string novonome = "jose maria " + unico();
             Assert.True(controle.editarpaciente(novonome, "", "jose@exemplo.com", "01/02/1990", "123.456.789-00", "3333-0000", "99999-0000", "90000-000", "Rua A, 1"));
@@ -72,8 +77,8 @@ namespace Tests
             Model_Paciente lido = controle.Objpaciente;
             Assert.Equal(new[] { novonome.ToUpper(), "jose@exemplo.com", "01/02/1990", "123.456.789-00", "3333-0000", "99999-0000", "90000-000", "Rua A, 1" },
                 new[] { lido.Nome, lido.Email, lido.Datanacimento, lido.Cpf, lido.Telefone, lido.Celular, lido.Cep, lido.Endereco });
-            Assert.False(Directory.Exists(pasta(nome)));
-            Assert.True(File.Exists(Path.Combine(pasta(novonome), "1.jpg")));
+            Assert.False(Directory.Exists(pastapaciente(nome)));
+            Assert.True(File.Exists(Path.Combine(pastapaciente(novonome), "1.jpg")));
             XElement servidor = online(lido.Idonline);
             Assert.Equal(novonome.ToUpper(), (string)servidor.Element("nome"));
             Assert.Equal("Rua A, 1", (string)servidor.Element("endereco"));
@@ -86,17 +91,12 @@ namespace Tests
         [Fact]
         public void ADeletionRemovesThePatientItsPhotosAndFolderHereAndOnline()
         {
-            NorletraTeste.bancoatualizado();
-            Controller_dentista dentista = NorletraTeste.dentista();
-            DataGridView grade = novagrade();
-            Model_Operadora particular = NorletraTeste.operadora(100);
-            Controller_paciente controle = new Controller_paciente(dentista, particular, grade, null);
             string nome = "ANA " + unico();
             Assert.True(controle.cadastrarpaciente(particular, nome));
             esperar(() => controle.Objpaciente.Idonline != 0);
             Model_Paciente paciente = controle.Objpaciente;
-            int idfoto = novafoto(dentista, paciente, "1.jpg");
-            sql("INSERT INTO foto_procedimento_guia(idfoto,idprocedimento,idguia,visivel) VALUES(?,1,1,1)", idfoto);
+            int idfoto = novafoto(dentista, paciente, "1.jpg", "2024-01-01 09:00:00");
+            consulta("INSERT INTO foto_procedimento_guia(idfoto,idprocedimento,idguia,visivel) VALUES(?,1,1,1)", idfoto);
 
             // As Form1 deletes the selected patient: its photo controller, then moverpacientexclusao.
             using (Form janela = new Form())
@@ -113,7 +113,7 @@ namespace Tests
             Assert.Equal(0, contar("SELECT COUNT(*) FROM paciente WHERE idpaciente=?", paciente.Idpaciente));
             Assert.Equal(0, contar("SELECT COUNT(*) FROM foto WHERE idpaciente=?", paciente.Idpaciente));
             Assert.Equal(0, contar("SELECT COUNT(*) FROM foto_procedimento_guia WHERE idfoto=?", idfoto));
-            Assert.False(Directory.Exists(pasta(nome)));
+            Assert.False(Directory.Exists(pastapaciente(nome)));
             Assert.Null(online(paciente.Idonline));
             Assert.Empty(nomes(controle, grade, nome, NOMECRESCENTE));
         }
@@ -121,15 +121,8 @@ namespace Tests
         [Fact]
         public void ADeletionTheServerCannotTakeNowHidesThePatientUntilRestoredOrSynced()
         {
-            NorletraTeste.bancoatualizado();
-            Controller_dentista dentista = NorletraTeste.dentista();
-            DataGridView grade = novagrade();
-            Controller_paciente controle = new Controller_paciente(dentista, NorletraTeste.operadora(100), grade, null);
             string nome = "PEDRO " + unico();
-            Model_Paciente paciente = new Model_Paciente(dentista, NorletraTeste.operadora(100), nome, 0, "");
-            Assert.True(paciente.cadastrarPaciente());
-            paciente.sincronizarPacienteParticular(dentista);
-            Assert.NotEqual(0, paciente.Idonline);
+            Model_Paciente paciente = pacienteonline(dentista, nome);
 
             // Not authorised at the moment (as when the login's online check failed).
             dentista.Objdentista.Autorizado = false;
@@ -152,26 +145,21 @@ namespace Tests
             sincronizar(dentista);
             Assert.Null(online(paciente.Idonline));
             Assert.Equal(0, contar("SELECT COUNT(*) FROM paciente WHERE idpaciente=?", paciente.Idpaciente));
-            Assert.False(Directory.Exists(pasta(nome)));
+            Assert.False(Directory.Exists(pastapaciente(nome)));
         }
 
         [Fact]
         public void TheListHonoursEachSortOrderWithinTheDentistsVisiblePatientsOfTheProfile()
         {
-            NorletraTeste.bancoatualizado();
-            Controller_dentista dentista = NorletraTeste.dentista();
-            Model_Operadora particular = NorletraTeste.operadora(100);
             string sufixo = unico();
             foreach (string nome in new[] { "BETA ", "ALFA ", "GAMA " })
                 Assert.True(new Model_Paciente(dentista, particular, nome + sufixo, 0, "").cadastrarPaciente());
             // Not listed: a patient of another profile, a hidden one and another dentist's.
             int idoperadora = contar("SELECT idoperadora FROM operadora WHERE numero_operadora=?", "2002");
             Assert.True(new Model_Paciente(dentista, NorletraTeste.operadora(idoperadora), "DELTA " + sufixo, 0, "").cadastrarPaciente());
-            sql("INSERT INTO paciente(nome,iddentista,visivel) VALUES(?,?,0)", "EPSILON " + sufixo, dentista.Objdentista.Iddentista);
-            sql("INSERT INTO paciente(nome,iddentista,visivel) VALUES(?,?,1)", "ZETA " + sufixo, dentista.Objdentista.Iddentista + 1);
+            consulta("INSERT INTO paciente(nome,iddentista,visivel) VALUES(?,?,0)", "EPSILON " + sufixo, dentista.Objdentista.Iddentista);
+            consulta("INSERT INTO paciente(nome,iddentista,visivel) VALUES(?,?,1)", "ZETA " + sufixo, dentista.Objdentista.Iddentista + 1);
 
-            DataGridView grade = novagrade();
-            Controller_paciente controle = new Controller_paciente(dentista, particular, grade, null);
             string[] esperado(params string[] nomes) => nomes.Select(n => n + " " + sufixo).ToArray();
             Assert.Equal(esperado("ALFA", "BETA", "GAMA"), nomes(controle, grade, sufixo, NOMECRESCENTE));
             Assert.Equal(esperado("GAMA", "BETA", "ALFA"), nomes(controle, grade, sufixo, NOMEDECRESCENTE));
@@ -183,27 +171,20 @@ namespace Tests
         [Fact]
         public void ASyncUploadsNewPatientsWithTheirPhotosAndBringsTheServersParticularPatientsHere()
         {
-            NorletraTeste.bancoatualizado();
-            Controller_dentista dentista = NorletraTeste.dentista();
             Model_Dentista d = dentista.Objdentista;
-            Model_Operadora particular = NorletraTeste.operadora(100);
             string sufixo = unico();
             // Registered here only (as when the server was out of reach).
             Model_Paciente novo = new Model_Paciente(dentista, particular, "NOVO " + sufixo, 0, "");
             Assert.True(novo.cadastrarPaciente());
-            novafoto(dentista, novo, "1.jpg");
+            novafoto(dentista, novo, "1.jpg", "2024-01-01 09:00:00");
             // An operator's patient registered here (profile type 3 registers its own).
             string matricula = "2002" + DateTime.Now.Ticks;
             Model_Paciente daoperadora = new Model_Paciente(dentista, NorletraTeste.operadora(contar("SELECT idoperadora FROM operadora WHERE numero_operadora=?", "2002")), "OPERADORA " + sufixo, 0, matricula);
             Assert.True(daoperadora.cadastrarPaciente());
-            novafoto(dentista, daoperadora, "2.jpg");
+            novafoto(dentista, daoperadora, "2.jpg", "2024-01-01 09:00:00");
             // Synced earlier, then changed or deleted on the server from elsewhere.
-            Model_Paciente editado = new Model_Paciente(dentista, particular, "EDITADO " + sufixo, 0, "");
-            Assert.True(editado.cadastrarPaciente());
-            editado.sincronizarPacienteParticular(dentista);
-            Model_Paciente apagado = new Model_Paciente(dentista, particular, "APAGADO " + sufixo, 0, "");
-            Assert.True(apagado.cadastrarPaciente());
-            apagado.sincronizarPacienteParticular(dentista);
+            Model_Paciente editado = pacienteonline(dentista, "EDITADO " + sufixo);
+            Model_Paciente apagado = pacienteonline(dentista, "APAGADO " + sufixo);
             Service1SoapClient cliente = new Service1SoapClient();
             Assert.Equal("1", cliente.editarPacienteParticular_5(d.Email, d.Senha, "RENOMEADO " + sufixo, "", "", "", "", "", "", "", "", "", editado.Idonline));
             Assert.Equal("1", cliente.deletarPacienteParticular_4(d.Email, d.Senha, apagado.Idonline));
@@ -220,19 +201,15 @@ namespace Tests
             Assert.Equal("OPERADORA " + sufixo, (string)registrado.Element("nome"));
             Assert.Equal((int)registrado.Element("idpaciente"), contar("SELECT idonline FROM paciente WHERE idpaciente=?", daoperadora.Idpaciente));
             Assert.NotEqual(0, contar("SELECT COUNT(*) FROM foto WHERE idpaciente=? AND idonline IS NOT NULL", daoperadora.Idpaciente));
-            DataGridView grade = novagrade();
-            Assert.Equal(new[] { "NOVO", "REMOTO", "RENOMEADO" }.Select(n => n + " " + sufixo),
-                nomes(new Controller_paciente(dentista, particular, grade, null), grade, sufixo, NOMECRESCENTE));
+            Assert.Equal(new[] { "NOVO", "REMOTO", "RENOMEADO" }.Select(n => n + " " + sufixo), nomes(controle, grade, sufixo, NOMECRESCENTE));
             Assert.Equal(remoto, contar("SELECT idonline FROM paciente WHERE nome=?", "REMOTO " + sufixo));
-            Assert.True(Directory.Exists(pasta("RENOMEADO " + sufixo)));
-            Assert.False(Directory.Exists(pasta("APAGADO " + sufixo)));
+            Assert.True(Directory.Exists(pastapaciente("RENOMEADO " + sufixo)));
+            Assert.False(Directory.Exists(pastapaciente("APAGADO " + sufixo)));
         }
 
         [Fact]
         public void AnOperatorsPatientIsFoundByCardNumberOnceTheOperatorPasswordIsValidated()
         {
-            NorletraTeste.bancoatualizado();
-            Controller_dentista dentista = NorletraTeste.dentista();
             Model_Operadora operadora = NorletraTeste.operadora(contar("SELECT idoperadora FROM operadora WHERE numero_operadora=?", "1001"));
             Assert.Equal(2, operadora.Tipoperfil);
 
@@ -241,8 +218,7 @@ namespace Tests
             Assert.Equal("FALHA NO LOGIN", new Model_Paciente().listarpacienteOperadora(dentista.Objdentista, operadora, "10010001").Item1);
             Assert.True(dentista.loginservidorexterno(operadora, "sul2024"));
 
-            DataGridView grade = novagrade();
-            Controller_paciente controle = new Controller_paciente(dentista, operadora, grade, null);
+            controle = new Controller_paciente(dentista, operadora, grade, null);
             Assert.Equal("OK", controle.listarpacienteperfil2("10010001"));
             Assert.Equal(new[] { "CARLOS PEREIRA", "MARINA PEREIRA" }, controle.Pacientesoperadora1.Select(p => p.Nome));
             Assert.Equal("OK", controle.cadastrarpacienteperfil2(1));
@@ -251,7 +227,7 @@ namespace Tests
             Assert.True(controle.selecionarpaciente());
             Assert.Equal(new[] { "1001000102", "1001", "05/09/2008" }, new[] { controle.Objpaciente.Matricula, controle.Objpaciente.Operadora, controle.Objpaciente.Datanacimento });
             Assert.NotEqual(0, controle.Objpaciente.Idonline);
-            Assert.True(Directory.Exists(pasta("MARINA PEREIRA")));
+            Assert.True(Directory.Exists(pastapaciente("MARINA PEREIRA")));
             // Registering the same card again doesn't duplicate it.
             Assert.Equal("OK", controle.cadastrarpacienteperfil2(1));
             Assert.Equal(1, contar("SELECT COUNT(*) FROM paciente WHERE matricula=?", "1001000102"));
@@ -285,36 +261,10 @@ namespace Tests
             return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
         }
 
-        static string pasta(string nome)
-        {
-            return Path.Combine(NorletraTeste.pasta, "imagens", nome.ToUpper());
-        }
-
-        static void sql(string texto, params object[] valores)
-        {
-            consulta(texto, valores);
-        }
-
         static int contar(string texto, params object[] valores)
         {
             DataTable tabela = consulta(texto, valores);
             return tabela.Rows.Count == 0 || tabela.Rows[0][0] is DBNull ? 0 : Convert.ToInt32(tabela.Rows[0][0]);
-        }
-
-        /// <summary>A photo as Model_Foto stores a capture: the row and the jpg in the patient's folder.</summary>
-        static int novafoto(Controller_dentista dentista, Model_Paciente paciente, string arquivo)
-        {
-            using (Bitmap imagem = new Bitmap(64, 48))
-            {
-                using (Graphics g = Graphics.FromImage(imagem))
-                    g.Clear(Color.SteelBlue);
-                imagem.Save(Path.Combine(pasta(paciente.Nome), arquivo), ImageFormat.Jpeg);
-            }
-            Conexao conexao = new Conexao() { Sql = "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel) VALUES(?,?,?,now(),'',1)" };
-            conexao.adicionarparametro(paciente.Idpaciente);
-            conexao.adicionarparametro(dentista.Objdentista.Iddentista);
-            conexao.adicionarparametro(arquivo);
-            return conexao.rodarqueryscalar();
         }
 
         /// <summary>The dentist's particular patient on the server, read through the program's client; null when absent.</summary>
