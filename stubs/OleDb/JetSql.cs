@@ -231,15 +231,15 @@ namespace System.Data.OleDb
 
         static bool ehrestricao(string item)
         {
-            return Regex.IsMatch(item, @"^(CONSTRAINT|PRIMARY|FOREIGN|UNIQUE|CHECK)\b", RegexOptions.IgnoreCase);
+            return Regex.IsMatch(item, @"^(CONSTRAINT|PRIMARY|FOREIGN)\b", RegexOptions.IgnoreCase);
         }
 
         // Jet column definition to SQLite: AUTOINCREMENT is a type in Jet; text compares without case.
         static string coluna(string definicao, out bool autonumeracao)
         {
-            Match m = Regex.Match(definicao, @"^(\[?\w+\]?)\s+(AUTOINCREMENT|COUNTER)\b(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match m = Regex.Match(definicao, @"^(\[?\w+\]?)\s+AUTOINCREMENT\b(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             autonumeracao = m.Success;
-            if (m.Success) return m.Groups[1].Value + " INTEGER PRIMARY KEY AUTOINCREMENT" + m.Groups[3].Value;
+            if (m.Success) return m.Groups[1].Value + " INTEGER PRIMARY KEY AUTOINCREMENT" + m.Groups[2].Value;
             return Regex.Replace(definicao, @"^(\[?\w+\]?\s+(?:VAR)?(?:CHAR|TEXT)\b(?:\s*\(\s*\d+\s*\))?)", "$1 COLLATE NOCASE", RegexOptions.IgnoreCase);
         }
 
@@ -321,11 +321,9 @@ namespace System.Data.OleDb
         }
 
         // Access format codes to .NET: m is the month, or minutes after an hour or before seconds;
-        // n is minutes; h is a 24-hour clock unless AM/PM is asked for.
+        // h is a 24-hour clock.
         internal static string formatarjet(DateTime data, string formato)
         {
-            bool ampm = formato.IndexOf("AM/PM", StringComparison.OrdinalIgnoreCase) >= 0;
-            if (ampm) formato = Regex.Replace(formato, "AM/PM", "\u0001", RegexOptions.IgnoreCase);
             StringBuilder net = new StringBuilder();
             char ultimo = ' ';
             for (int i = 0; i < formato.Length; )
@@ -339,10 +337,8 @@ namespace System.Data.OleDb
                     case 'y': net.Append(n >= 3 ? "yyyy" : "yy"); break;
                     case 'd': net.Append('d', n); break;
                     case 'm': net.Append((ultimo == 'h' || seguinte == "s") && n <= 2 ? 'm' : 'M', n); break;
-                    case 'n': net.Append('m', n); break;
-                    case 'h': net.Append(ampm ? 'h' : 'H', n); break;
+                    case 'h': net.Append('H', n); break;
                     case 's': net.Append('s', n); break;
-                    case '\u0001': net.Append("tt"); break;
                     case '/': case ':': case ' ': case '-': case '.': case ',': net.Append(c, n); break;
                     default: net.Append('"').Append(formato.Substring(i, n)).Append('"'); break;
                 }

@@ -9,7 +9,6 @@ namespace System.Data.OleDb
     internal sealed class OleDbException : ExternalException
     {
         const int E_FAIL = -2147467259;
-        const int DB_E_INTEGRITYVIOLATION = -2147217873;
         const int DB_E_ERRORSINCOMMAND = -2147217900;
 
         OleDbException(string message, int errorCode, Exception inner) : base(message, inner) { HResult = errorCode; }
@@ -18,7 +17,6 @@ namespace System.Data.OleDb
         {
             int codigo = DB_E_ERRORSINCOMMAND;
             if (erro.ErrorCode == SQLiteErrorCode.Busy || erro.ErrorCode == SQLiteErrorCode.Locked) codigo = E_FAIL;
-            else if (erro.ErrorCode == SQLiteErrorCode.Constraint) codigo = DB_E_INTEGRITYVIOLATION;
             return new OleDbException(erro.Message, codigo, erro);
         }
     }
