@@ -1,6 +1,6 @@
 // Stand-in for the online SOAP web service that Norletra calls through Service1SoapClient
 // (DordedexSVOnline). The real service can't be had: this one listens on 127.0.0.1 at the port
-// and path of its settings (WebServiceStandIn.exe.config) and answers the operations Norletra
+// of its settings (WebServiceStandIn.exe.config) and answers the operations Norletra
 // calls from the accounts in its data file (dados.txt, or the file named as the first argument).
 using System;
 using System.Configuration;
@@ -25,7 +25,7 @@ namespace WebServiceStandIn
                 Console.Error.WriteLine(e.Message);
                 return 1;
             }
-            Servidor servidor = new Servidor(porta, caminho);
+            Servidor servidor = new Servidor(porta);
             new Operacoes(dados).registrar(servidor);
             Console.WriteLine("Web service stand-in: http://127.0.0.1:" + porta + caminho + " (" + dados.Dentistas.Count + " dentist accounts from " + arquivo + ")");
             servidor.executar();

@@ -68,11 +68,9 @@ namespace WebServiceStandIn
         private readonly Dictionary<string, Func<Pedido, Resultado>> operacoes = new Dictionary<string, Func<Pedido, Resultado>>();
         private readonly object trava = new object();
         private readonly HttpListener ouvinte = new HttpListener();
-        private readonly string caminho;
 
-        public Servidor(int porta, string caminho)
+        public Servidor(int porta)
         {
-            this.caminho = caminho;
             ouvinte.Prefixes.Add("http://127.0.0.1:" + porta + "/");
         }
 
@@ -96,32 +94,21 @@ namespace WebServiceStandIn
             HttpListenerResponse resposta = contexto.Response;
             try
             {
-                if (!string.Equals(contexto.Request.Url.AbsolutePath, caminho, StringComparison.OrdinalIgnoreCase))
+                byte[] corpo;
+                bool falha = false;
+                try
                 {
-                    resposta.StatusCode = 404;
+                    corpo = responder(XDocument.Load(contexto.Request.InputStream));
                 }
-                else if (contexto.Request.HttpMethod != "POST")
+                catch (Exception e)
                 {
-                    resposta.StatusCode = 405;
+                    falha = true;
+                    corpo = falhar(e is SoapException ? "s:Client" : "s:Server", e.Message);
                 }
-                else
-                {
-                    byte[] corpo;
-                    bool falha = false;
-                    try
-                    {
-                        corpo = responder(XDocument.Load(contexto.Request.InputStream));
-                    }
-                    catch (Exception e)
-                    {
-                        falha = true;
-                        corpo = falhar(e is SoapException ? "s:Client" : "s:Server", e.Message);
-                    }
-                    resposta.StatusCode = falha ? 500 : 200;
-                    resposta.ContentType = "text/xml; charset=utf-8";
-                    resposta.ContentLength64 = corpo.Length;
-                    resposta.OutputStream.Write(corpo, 0, corpo.Length);
-                }
+                resposta.StatusCode = falha ? 500 : 200;
+                resposta.ContentType = "text/xml; charset=utf-8";
+                resposta.ContentLength64 = corpo.Length;
+                resposta.OutputStream.Write(corpo, 0, corpo.Length);
             }
             catch (Exception e)
             {
