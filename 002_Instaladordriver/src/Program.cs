@@ -10,13 +10,12 @@ namespace Instaladordriver
 
             if (Environment.Is64BitOperatingSystem)
             {
-                // Path depends on the process working directory, not the executable's folder, so
-                // launching from elsewhere looks for the driver folder there.
-                p.StartInfo.FileName = Environment.CurrentDirectory + @"\driver\x64\driverx64.exe";
+                // The driver folder lies beside the executable, whatever the working directory.
+                p.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + @"driver\x64\driverx64.exe";
             }
             else
             {
-                p.StartInfo.FileName = Environment.CurrentDirectory + @"\driver\x86\driverx86.exe";
+                p.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + @"driver\x86\driverx86.exe";
             }
 
             p.Start();
