@@ -47,7 +47,8 @@ namespace CyControl
                     }));
                 for (int i = 0; i < fx.Count; i++)
                 {
-                    Fr.progressBar1.BeginInvoke(new MethodInvoker(delegate() { Fr.progressBar1.Value = i; }));
+                    int valor = i;
+                    Fr.progressBar1.BeginInvoke(new MethodInvoker(delegate() { Fr.progressBar1.Value = valor; }));
                     Fx3 = fx[i] as CyUSB.CyFX3Device;
                     if (Fx3 != null && Fx3.ProductID == 0x4720)
                     {
