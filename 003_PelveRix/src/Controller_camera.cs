@@ -120,7 +120,8 @@ namespace PelveRix
         public void enviarcomando(string comando)
         {
 
-            comandos.Add(comando);
+            // The writer thread removes from the same list, so both take its lock.
+            lock (comandos) comandos.Add(comando);
         }
         public void startEnviarpipe()
         {
@@ -148,8 +149,7 @@ namespace PelveRix
 
                             pacote[0] = 63;
                             // byte.Parse throws for texts longer than 253 characters; the inner
-                            // catch then swallows it, and since RemoveAt is skipped the same
-                            // command is retried on every pass.
+                            // catch then drops the command.
                             pacote[1] = byte.Parse((comandos[0].Length + 2).ToString());
                             int aux = 2;
                             foreach (byte l in Encoding.ASCII.GetBytes(comandos[0]))
@@ -159,13 +159,12 @@ namespace PelveRix
                             }
 
                             hidstreamwrith.Write(pacote);
-                            // The command is removed only after Write returns, so a failed write
-                            // leaves it at the head of the queue to be retried.
-                            comandos.RemoveAt(0);
+                            lock (comandos) comandos.RemoveAt(0);
                         }
                         catch (Exception ex)
                         {
-
+                            // A command that can't be sent is dropped, so it doesn't block the next.
+                            lock (comandos) comandos.RemoveAt(0);
                         }
                     }
                     }
@@ -174,6 +173,7 @@ namespace PelveRix
             {
                 comandos = null;
                 buffer = null;
+                if (hidstreamwrith != null) hidstreamwrith.Close();
                 hidstreamwrith = null;
             }
             catch (Exception ex)
@@ -196,10 +196,10 @@ namespace PelveRix
                     if (!device.TryOpen(out stream))
                     {
                         System.Console.WriteLine("Failed to open device.");
+                        continue;
                     }
-                    // The using disposes hidstreamread at the end of the first pass, while reads
-                    // go through stream, which is opened again on every pass.
-                    using (hidstreamread)
+                    // stream is opened again on every pass and closed at its end.
+                    using (stream)
                     {
 
 
@@ -237,6 +237,7 @@ namespace PelveRix
                     
                     if(stream!=null)
                         stream.Close();
+                    if (hidstreamread != null) hidstreamread.Close();
                 }
                 catch (Exception ex)
                 {
