@@ -106,7 +106,7 @@ namespace Norletra
         public void encerrar()
         {
             // Abort raises ThreadAbortException inside each loop, and their catch blocks release
-            // the queue and stream references.
+            // the queue and close the streams.
             if(threadleitura!=null)threadleitura.Abort();
             if(threadescrita!=null)threadescrita.Abort();
             
@@ -120,8 +120,8 @@ namespace Norletra
         public void enviarcomando(string comando)
         {
             // Commands are sent first in, first out. enviarpipe always takes index 0 and removes
-            // it only after Write returns.
-            comandos.Add(comando);
+            // it once Write returns or fails; both threads take the list's lock to change it.
+            lock (comandos) comandos.Add(comando);
         }
 
        
@@ -155,7 +155,7 @@ namespace Norletra
 
                             buffalo[0] = 0x3f;
                             // The length must fit in one byte, from 0 to 255. Byte.Parse throws
-                            // for longer commands.
+                            // for longer commands, which are then dropped.
                             buffalo[1] = Byte.Parse(comandos[0].Length.ToString());
                             int a = 2;
                             byte[] _myByteArray;
@@ -172,7 +172,7 @@ namespace Norletra
 
                            
                             buffalo = null;
-                            comandos.RemoveAt(0);
+                            lock (comandos) comandos.RemoveAt(0);
                             
 
                             
@@ -181,7 +181,9 @@ namespace Norletra
                         }
                         catch (Exception erro)
                         {
-                            
+                            // A command that can't be sent is logged and dropped, so it doesn't block the next.
+                            Controller_Log.Escreverlog("Camera: " + erro.Message);
+                            lock (comandos) comandos.RemoveAt(0);
                         }
                     }
                     
@@ -198,6 +200,7 @@ namespace Norletra
             {
                 comandos = null;
                 buffer = null;
+                if (hidstreamwrith != null) hidstreamwrith.Close();
                 hidstreamwrith = null;
 
             }
@@ -227,12 +230,12 @@ namespace Norletra
                         if (!device.TryOpen(out stream))
                         {
                             Console.WriteLine("Failed to open device.");
-
+                            continue;
                         }
 
 
 
-                        using (hidstreamread)
+                        using (stream)
                         {
                            
                             // -1 means no timeout, so Read blocks until a report arrives.
@@ -275,6 +278,7 @@ namespace Norletra
                     // After this block ThreadAbortException is raised again, which ends the loop.
                     device = null;
                     if(stream!=null) stream.Close();
+                    if (hidstreamread != null) hidstreamread.Close();
                 }
                 catch (Exception erro)
                 {

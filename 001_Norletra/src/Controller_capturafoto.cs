@@ -402,6 +402,7 @@ namespace Norletra
                         var bi2 = new System.Drawing.Size(elementhost.Width, elementhost.Height);
                         // The frozen preview is scaled to the element host's size, not the
                         // PictureBox's own size.
+                        if (freezeimg.Image != null) freezeimg.Image.Dispose();
                         freezeimg.Image = new System.Drawing.Bitmap(foto.Fotodados, bi2); //resize maximage to size of picturebox
                         freezeimg.Show();
 
@@ -409,7 +410,7 @@ namespace Norletra
 
                     // Dictionary.Add throws on a repeated Idfoto; the general catch below then
                     // shows the exception text.
-                    fotos.Add(foto.Idfoto, foto);
+                    lock (fotos) fotos.Add(foto.Idfoto, foto);
 
                     this.control_foto.inseririmglistnovasimagens(this, foto);
 
@@ -540,8 +541,9 @@ namespace Norletra
                     }
                 }
             }
-            catch(Exception  )
+            catch(Exception erro)
             {
+                Controller_Log.Escreverlog("Camera: " + erro.Message);
             }
         }
 
@@ -555,31 +557,31 @@ namespace Norletra
         {
             try
             {
-                byte b = 2; //2 = 0000 0010, máscara do segundo bit
-
-                IntPtr[] timeOut_ms = new IntPtr[2];
-
-                SMI_GetGPIOValueByVidPidIdx(0, timeOut_ms, this.pid, this.vid, this.idx);
-
-                // Only the second bit is tested: a raw value of 0xFD gives 0xFD & 2 = 0, which
-                // counts as a press. Values above 255 make Convert.ToByte throw OverflowException,
-                // and the catch then ends polling.
-                int i = Convert.ToByte(timeOut_ms[0].ToInt32()) & b;
-
-                if (i == 0) //bit zerado: botão pressionado
+                // Polling loops until an exception or a thread abort ends it.
+                while (true)
                 {
-                    capturarimagemstart();
-                    // After a press the wait is 1700 ms instead of 1200, so one press is not read
-                    // as several.
-                    System.Threading.Thread.Sleep(1700);
+                    byte b = 2; //2 = 0000 0010, máscara do segundo bit
+
+                    IntPtr[] timeOut_ms = new IntPtr[2];
+
+                    SMI_GetGPIOValueByVidPidIdx(0, timeOut_ms, this.vid, this.pid, this.idx);
+
+                    // Only the second bit is tested: a raw value of 0xFD gives 0xFD & 2 = 0, which
+                    // counts as a press. Values above 255 make Convert.ToByte throw OverflowException,
+                    // and the catch then ends polling.
+                    int i = Convert.ToByte(timeOut_ms[0].ToInt32()) & b;
+
+                    if (i == 0) //bit zerado: botão pressionado
+                    {
+                        capturarimagemstart();
+                        // After a press the wait is 1700 ms instead of 1200, so one press is not read
+                        // as several.
+                        System.Threading.Thread.Sleep(1700);
+                    }
+                    else {
+                        System.Threading.Thread.Sleep(1200);
+                   }
                 }
-                else {
-                    System.Threading.Thread.Sleep(1200);
-               }
-            
-                // Polling continues by calling itself; the loop ends only on an exception or a
-                // thread abort.
-                checarValor();
             }
             catch (Exception  ) {
 
@@ -701,6 +703,7 @@ namespace Norletra
 
 
                         var bi2 = new System.Drawing.Size(elementhost.Width, elementhost.Height);
+                        if (freezeimg.Image != null) freezeimg.Image.Dispose();
                         freezeimg.Image = new System.Drawing.Bitmap(foto.Fotodados, bi2); //resize maximage to size of picturebox
                         freezeimg.Show();
 
@@ -708,7 +711,7 @@ namespace Norletra
                     }));
 
 
-                this.fotos.Add(foto.Idfoto, foto);
+                lock (fotos) this.fotos.Add(foto.Idfoto, foto);
 
                 this.control_foto.inseririmglistnovasimagens(this, foto);
 
@@ -747,124 +750,127 @@ namespace Norletra
 
         public void pesquisacam()
         {
-
-            // The device object is destroyed first so each retry starts from a fresh object.
-            SMI_DestoryDeviceObject();
-
-            SMI_CreateDeviceObject();
-            ndevices = SMI_HowManySMIDevices();
-
-            System.Threading.Thread.CurrentThread.Priority = System.Threading.ThreadPriority.AboveNormal;
-
-            // This probes two indices past the count SMI_HowManySMIDevices reports; an index with
-            // no device simply matches none of the VID/PID pairs.
-            for (int i = 0; i < ndevices + 2; i++)
+            while (true)
             {
 
-                IntPtr[] vid = new IntPtr[1];
-                IntPtr[] pid = new IntPtr[1];
+                // The device object is destroyed first so each retry starts from a fresh object.
+                SMI_DestoryDeviceObject();
 
-                SMI_GetVIDPIDByIdx(vid, pid, i);
+                SMI_CreateDeviceObject();
+                ndevices = SMI_HowManySMIDevices();
 
-                // VID and PID are compared as four-digit uppercase hex strings, so a value of
-                // 0x90C formats as "090C" and matches the literal.
-                if ((vid[0].ToInt32().ToString("X4").ToUpper() == "2560" && pid[0].ToInt32().ToString("X4").ToUpper() == "D051") ||
-                    (vid[0].ToInt32().ToString("X4").ToUpper() == "03B4" && pid[0].ToInt32().ToString("X4").ToUpper() == "0002"))
+                System.Threading.Thread.CurrentThread.Priority = System.Threading.ThreadPriority.AboveNormal;
+
+                // This probes two indices past the count SMI_HowManySMIDevices reports; an index with
+                // no device simply matches none of the VID/PID pairs.
+                for (int i = 0; i < ndevices + 2; i++)
                 {
-                    // Value holds the probe index i, which chamarcam later casts back to int and
-                    // passes to SMI_CreateVideoRenderByIndex.
-                    ComboboxItem item = new ComboboxItem()
+
+                    IntPtr[] vid = new IntPtr[1];
+                    IntPtr[] pid = new IntPtr[1];
+
+                    SMI_GetVIDPIDByIdx(vid, pid, i);
+
+                    // VID and PID are compared as four-digit uppercase hex strings, so a value of
+                    // 0x90C formats as "090C" and matches the literal.
+                    if ((vid[0].ToInt32().ToString("X4").ToUpper() == "2560" && pid[0].ToInt32().ToString("X4").ToUpper() == "D051") ||
+                        (vid[0].ToInt32().ToString("X4").ToUpper() == "03B4" && pid[0].ToInt32().ToString("X4").ToUpper() == "0002"))
                     {
-                        Text = i + " - Belmerix HD",
-                        Value = i,
-                        pid = vid[0].ToInt32(),
-                        vid = pid[0].ToInt32()
-                    };
+                        // Value holds the probe index i, which chamarcam later casts back to int and
+                        // passes to SMI_CreateVideoRenderByIndex.
+                        ComboboxItem item = new ComboboxItem()
+                        {
+                            Text = i + " - Belmerix HD",
+                            Value = i,
+                            pid = vid[0].ToInt32(),
+                            vid = pid[0].ToInt32()
+                        };
 
-                    comboboxcam.Invoke(new Action(() =>
-                    {
-                        comboboxcam.Items.Add(item);
+                        comboboxcam.Invoke(new Action(() =>
+                        {
+                            comboboxcam.Items.Add(item);
 
-                        comboboxcam.SelectedIndex = comboboxcam.Items.Count - 1;
+                            comboboxcam.SelectedIndex = comboboxcam.Items.Count - 1;
 
-                        nbelmerix++;
+                            nbelmerix++;
 
-                        belmerixhd = true;
+                            belmerixhd = true;
 
-                    }));
+                        }));
 
                     
 
-                }
-                else if (vid[0].ToInt32().ToString("X4").ToUpper() == "090C" && pid[0].ToInt32().ToString("X4").ToUpper() == "B371")
-                {
-                    ComboboxItem item = new ComboboxItem()
+                    }
+                    else if (vid[0].ToInt32().ToString("X4").ToUpper() == "090C" && pid[0].ToInt32().ToString("X4").ToUpper() == "B371")
                     {
-                        Text = i + " - Belmerix 3.1MP",
-                        Value = i,
-                        pid = vid[0].ToInt32(),
-                        vid = pid[0].ToInt32()
-                    };
+                        ComboboxItem item = new ComboboxItem()
+                        {
+                            Text = i + " - Belmerix 3.1MP",
+                            Value = i,
+                            pid = vid[0].ToInt32(),
+                            vid = pid[0].ToInt32()
+                        };
 
 
 
 
-                    // Only the 3.1MP branch stores vid and pid on the instance; the GPIO poll in
-                    // checarValor reads these fields.
-                    this.vid = vid[0].ToInt32();
-                    this.pid = pid[0].ToInt32();
+                        // Only the 3.1MP branch stores vid and pid on the instance; the GPIO poll in
+                        // checarValor reads these fields.
+                        this.vid = vid[0].ToInt32();
+                        this.pid = pid[0].ToInt32();
 
-                    comboboxcam.Invoke(new Action(() =>
-                    {
-                        comboboxcam.Items.Add(item);
+                        comboboxcam.Invoke(new Action(() =>
+                        {
+                            comboboxcam.Items.Add(item);
                         
-                        comboboxcam.SelectedIndex = comboboxcam.Items.Count - 1;
+                            comboboxcam.SelectedIndex = comboboxcam.Items.Count - 1;
 
-                        nbelmerix++;
-
-
-                        this.gbresolucao.Controls.Find("rd_0", true)[0].Visible = true;
-                        this.gbresolucao.Controls.Find("rd_0", true)[0].Text = "640 x 480";
-                        this.gbresolucao.Controls.Find("rd_1", true)[0].Visible = true;
-                        this.gbresolucao.Controls.Find("rd_1", true)[0].Text = "1024 x 768";
-                        this.gbresolucao.Controls.Find("rd_2", true)[0].Visible = true;
-                        this.gbresolucao.Controls.Find("rd_2", true)[0].Text = "1280 x 1024";
-                        this.gbresolucao.Controls.Find("rd_3", true)[0].Visible = true;
-                        this.gbresolucao.Controls.Find("rd_3", true)[0].Text = "320 x 240";
-                        this.gbresolucao.Controls.Find("rd_4", true)[0].Visible = true;
-                        this.gbresolucao.Controls.Find("rd_4", true)[0].Text = "1600 x 1200";
+                            nbelmerix++;
 
 
-                        // Index holds the preview-format index given to
-                        // SMI_ChangePreviewFormatByIdx, not the radio number; radio rd_N maps to
-                        // resolucoesclass[N], so rd_1 selects format 2.
-                        resolucoesclass[0] = new Resolucoes(0, (640), (480));
-                        resolucoesclass[1] = new Resolucoes(2, (1024), (768));
-                        resolucoesclass[2] = new Resolucoes(4, (1280), (1024));
-                        resolucoesclass[3] = new Resolucoes(6, (320), (240));
-                        resolucoesclass[4] = new Resolucoes(8, (1600), (1200));
-
-                        // This runs inside the UI Invoke, so if both camera kinds are present,
-                        // whichever is probed last decides whether chamarcam rebuilds the
-                        // resolution list.
-                        belmerixhd = false;
-
-                    }));
+                            this.gbresolucao.Controls.Find("rd_0", true)[0].Visible = true;
+                            this.gbresolucao.Controls.Find("rd_0", true)[0].Text = "640 x 480";
+                            this.gbresolucao.Controls.Find("rd_1", true)[0].Visible = true;
+                            this.gbresolucao.Controls.Find("rd_1", true)[0].Text = "1024 x 768";
+                            this.gbresolucao.Controls.Find("rd_2", true)[0].Visible = true;
+                            this.gbresolucao.Controls.Find("rd_2", true)[0].Text = "1280 x 1024";
+                            this.gbresolucao.Controls.Find("rd_3", true)[0].Visible = true;
+                            this.gbresolucao.Controls.Find("rd_3", true)[0].Text = "320 x 240";
+                            this.gbresolucao.Controls.Find("rd_4", true)[0].Visible = true;
+                            this.gbresolucao.Controls.Find("rd_4", true)[0].Text = "1600 x 1200";
 
 
+                            // Index holds the preview-format index given to
+                            // SMI_ChangePreviewFormatByIdx, not the radio number; radio rd_N maps to
+                            // resolucoesclass[N], so rd_1 selects format 2.
+                            resolucoesclass[0] = new Resolucoes(0, (640), (480));
+                            resolucoesclass[1] = new Resolucoes(2, (1024), (768));
+                            resolucoesclass[2] = new Resolucoes(4, (1280), (1024));
+                            resolucoesclass[3] = new Resolucoes(6, (320), (240));
+                            resolucoesclass[4] = new Resolucoes(8, (1600), (1200));
+
+                            // This runs inside the UI Invoke, so if both camera kinds are present,
+                            // whichever is probed last decides whether chamarcam rebuilds the
+                            // resolution list.
+                            belmerixhd = false;
+
+                        }));
+
+
+                    }
                 }
-            }
 
 
-            // With no supported camera found, the search repeats every 1000 ms.
-            if (nbelmerix > 0)
-            {
-                chamarcam();
-            }
-            else
-            {
-                System.Threading.Thread.Sleep(1000);
-                pesquisacam();
+                // With no supported camera found, the search repeats every 1000 ms.
+                if (nbelmerix > 0)
+                {
+                    chamarcam();
+                    break;
+                }
+                else
+                {
+                    System.Threading.Thread.Sleep(1000);
+                }
             }
         }
 
@@ -923,16 +929,16 @@ namespace Norletra
 
         private void thread_fps()
         {
-            IntPtr[] fps = new IntPtr[5];
-            SMI_QueryFPSInformation(fps);
+            // The refresh loop continues until the thread is aborted in encerrarcaptura.
+            while (true)
+            {
+                IntPtr[] fps = new IntPtr[5];
+                SMI_QueryFPSInformation(fps);
 
-            // The label refreshes about every 1100 ms; only element 0 of the buffer is shown.
-            fpsstats.Invoke(new Action(() => fpsstats.Text = "FPS: " + fps[0].ToString()));
-            System.Threading.Thread.Sleep(1100);
-
-            // The refresh loop continues by calling itself until the thread is aborted in
-            // encerrarcaptura.
-            thread_fps();
+                // The label refreshes about every 1100 ms; only element 0 of the buffer is shown.
+                fpsstats.Invoke(new Action(() => fpsstats.Text = "FPS: " + fps[0].ToString()));
+                System.Threading.Thread.Sleep(1100);
+            }
         }
     }
 }

@@ -227,8 +227,8 @@ namespace Norletra
 
         /// <summary>
         /// Scans every PnP entity through WMI and returns true only when a serial port entry
-        /// (Caption containing "(COM") has VID 03B4 and PID 0002, compared case-insensitively. The
-        /// first exception on any entry, such as a null Caption, ends the whole scan with false.
+        /// (Caption containing "(COM") has VID 03B4 and PID 0002, compared case-insensitively. An
+        /// entry that throws, such as one with a null Caption, is skipped.
         /// </summary>
         private bool verificarF5()
         {
@@ -270,7 +270,7 @@ namespace Norletra
                 catch (Exception e)
                 {
 
-                    return false;
+                    continue;
                 }
             }
             return false;
@@ -580,9 +580,9 @@ namespace Norletra
                         {
                             return;
                         }
-                        // When the panel is taller than the frame, the native size is kept
-                        // whatever the width.
-                        if (pn_captura.Height > controller_capfoto.resolucaoatual().Heigth)
+                        // When the panel is taller and at least as wide as the frame, the
+                        // native size is kept.
+                        if (pn_captura.Height > controller_capfoto.resolucaoatual().Heigth && pn_captura.Width >= controller_capfoto.resolucaoatual().Width)
                         {
                             elementHost1.Width = controller_capfoto.resolucaoatual().Width;
                             elementHost1.Height = controller_capfoto.resolucaoatual().Heigth;
@@ -722,6 +722,7 @@ namespace Norletra
         private void timer2_Tick(object sender, EventArgs e)
         {
             freezeimg.Visible = false;
+            if (freezeimg.Image != null) freezeimg.Image.Dispose();
             freezeimg.Image = null;
             timer2.Stop();
         }
