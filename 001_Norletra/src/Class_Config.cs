@@ -25,10 +25,11 @@ namespace Norletra
             try
             {
                 // The first line of the file is the data folder path and the second is the
-                // registration number. A missing line leaves its field null.
-                if (File.Exists(".\\belmerix.ini") == true)
+                // registration number. A missing line leaves its field null. The file lies beside
+                // the executable, whatever the working directory.
+                if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\belmerix.ini") == true)
                 {
-                    TextReader tr1 = new StreamReader(".\\belmerix.ini");
+                    TextReader tr1 = new StreamReader(Path.GetDirectoryName(Application.ExecutablePath) + "\\belmerix.ini");
 
                     this.caminhobanco = tr1.ReadLine();
                     this.matriculadentista = tr1.ReadLine();

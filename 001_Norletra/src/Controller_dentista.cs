@@ -45,9 +45,8 @@ namespace Norletra
             if (objdentista.Serialcamera == null || objdentista.Serialcamera.Length == 0) {
                 new Frm_DadosCamera(this).ShowDialog();
             }
-            // This runs after the camera dialog, so it assumes Serialcamera has been filled. A
-            // one-character serial makes Substring throw.
-            if (objdentista.Serialcamera.Length > 0 && objdentista.Serialcamera.Substring(0, 2) == "U5") {
+            // This runs after the camera dialog, which may close with no serial, or an empty one.
+            if (objdentista.Serialcamera != null && objdentista.Serialcamera.Length > 1 && objdentista.Serialcamera.Substring(0, 2) == "U5") {
                 if (objdentista.Avisou5 == 0) {
                     new Frm_alertausuario(objdentista).ShowDialog();
                 }
@@ -145,13 +144,19 @@ namespace Norletra
                 objdentista.Primeirologin = true;
             }
             else {
-                 // When no stored e-mail matches, objdentista keeps its previous value and may
-                 // still be null before Primeirologin is set.
+                 // Only a stored dentist logs in here: an e-mail that none has is refused, and the
+                 // dentist set before stays.
+                 Model_Dentista guardado = null;
                  foreach (Model_Dentista den in Model_Dentista.listardentista()) {
                      if (email == den.Email) {
-                         objdentista = den;
+                         guardado = den;
                      }
                  }
+                 if (guardado == null) {
+                     MessageBox.Show("Email não cadastrado no sistema");
+                     return;
+                 }
+                 objdentista = guardado;
                 objdentista.Primeirologin = false;
              }
             if (objdentista.login(email, senha) == false)

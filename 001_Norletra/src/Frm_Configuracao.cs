@@ -64,7 +64,8 @@ namespace Norletra
         private void bt_Alterarcam_Click(object sender, System.EventArgs e)
         {
             //ATUALIZA CAMERA
-            new Frm_DadosCamera(control_dentista).ShowDialog();
+            using (Frm_DadosCamera dadoscamera = new Frm_DadosCamera(control_dentista))
+                dadoscamera.ShowDialog();
         }
 
         private void bt_atualizarbelmerix_Click(object sender, EventArgs e)

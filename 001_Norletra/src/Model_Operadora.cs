@@ -97,7 +97,8 @@ namespace Norletra
             }
             catch (Exception e)
             {
-
+                // The caller must know the flag was not stored.
+                throw;
             }
         }
 
