@@ -21,7 +21,7 @@ namespace Norletra
         int totalasincronizar = 0;
         /// <summary>
         /// Counts uploads started but not yet reported finished. Each phase increments it before
-        /// starting a thread, and the fim handlers decrement it.
+        /// starting a thread, and the fim handlers decrement it; a phase ends when it is back to 0.
         /// </summary>
         int liberarproxima = 0;
 
@@ -50,8 +50,8 @@ namespace Norletra
 
 
             foto = null;
-            sincronizados++;
-            liberarproxima--;
+            Interlocked.Increment(ref sincronizados);
+            Interlocked.Decrement(ref liberarproxima);
             try
             {
                 lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando Fotos " + sincronizados + " de " + totalasincronizar));
@@ -65,8 +65,8 @@ namespace Norletra
         {
             try
             {
-                sincronizados++;
-                liberarproxima--;
+                Interlocked.Increment(ref sincronizados);
+                Interlocked.Decrement(ref liberarproxima);
                 lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando observacao " + sincronizados + " de " + totalasincronizar));
             }
             catch
@@ -80,8 +80,8 @@ namespace Norletra
         {
             try
             {
-                fotosincronizadas++;
-                liberarproxima--;
+                Interlocked.Increment(ref fotosincronizadas);
+                Interlocked.Decrement(ref liberarproxima);
                 lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando: excluindo fotos " + fotosincronizadas + " de " + fotossincrozadastotal));
             }
             catch
@@ -90,9 +90,14 @@ namespace Norletra
 
         public void fimuploadprocedimento(object sender, Model_Procedimento foto)
         {
-            sincronizados++;
-            liberarproxima--;
-            lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando Procedimentos " + sincronizados + " de " + totalasincronizar));
+            Interlocked.Increment(ref sincronizados);
+            Interlocked.Decrement(ref liberarproxima);
+            try
+            {
+                lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando Procedimentos " + sincronizados + " de " + totalasincronizar));
+            }
+            catch
+            { }
         }
 
         /// <summary>
@@ -127,7 +132,7 @@ namespace Norletra
 
             foreach (Model_Foto foto in fotos)
             {
-                liberarproxima++;
+                Interlocked.Increment(ref liberarproxima);
                 foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadfoto);
                 // Each thread captures its own foto, since a foreach variable is fresh on every
                 // iteration.
@@ -143,6 +148,9 @@ namespace Norletra
                         break;
                 }
             }
+            // The phase's last uploads report before the next phase resets the counters.
+            while (liberarproxima > 0)
+                Thread.Sleep(50);
 
             List<Model_Procedimento> procedimentos = Model_Procedimento.listarprocedimentos_operadora(control_dentista.Objdentista);
             sincronizados = 0;
@@ -152,7 +160,7 @@ namespace Norletra
             foreach (Model_Procedimento proc in procedimentos)
             {
                 
-                liberarproxima++;
+                Interlocked.Increment(ref liberarproxima);
                 proc.loadfinish += new Model_Procedimento.EventNameEventHandler(fimuploadprocedimento);
                 new Thread(() =>
                 {
@@ -164,6 +172,8 @@ namespace Norletra
                         break;
                 }
             }
+            while (liberarproxima > 0)
+                Thread.Sleep(50);
 
 
 
@@ -171,11 +181,11 @@ namespace Norletra
             sincronizados = 0;
             liberarproxima = 0;
             totalasincronizar = fotos.Count();
-            lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando observacao fotos particular " + sincronizados + " de " + totalasincronizar));
+            lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando observacao fotos operadora " + sincronizados + " de " + totalasincronizar));
             foreach (Model_Foto foto in fotos)
             {
                
-                liberarproxima++;
+                Interlocked.Increment(ref liberarproxima);
                 foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadobservacao);
                 new Thread(() =>
                 {
@@ -188,6 +198,8 @@ namespace Norletra
                         break;
                 }
             }
+            while (liberarproxima > 0)
+                Thread.Sleep(50);
             #endregion
             fotos = Model_Foto.listarexcluirsincronismo(control_dentista.Objdentista);
             fotosincronizadas = 0;
@@ -197,7 +209,7 @@ namespace Norletra
             //não verificar se realmente foi excluida
             foreach (Model_Foto foto in fotos)
             {
-                liberarproxima++;
+                Interlocked.Increment(ref liberarproxima);
                 foto.loadfinish += new Model_Foto.EventNameEventHandler(fimexclusao);
                 // Runs on this thread, not a new one, and completion is counted by fimexclusao.
                 foto.excluirfoto();
@@ -243,7 +255,7 @@ namespace Norletra
             lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando Fotos particular " + sincronizados + " de " + totalasincronizar));
             foreach (Model_Foto foto in fotos)
             {
-                liberarproxima++;
+                Interlocked.Increment(ref liberarproxima);
                 foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadfoto);
                 new Thread(() =>
                 {
@@ -256,6 +268,8 @@ namespace Norletra
                         break;
                 }
             }
+            while (liberarproxima > 0)
+                Thread.Sleep(50);
           
             fotos = Model_Foto.listarobservacaoparasincronismoParticular(control_dentista.Objdentista);
             sincronizados = 0;
@@ -264,7 +278,7 @@ namespace Norletra
             lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando observacao fotos particular " + sincronizados + " de " + totalasincronizar));
             foreach (Model_Foto foto in fotos)
             {
-                liberarproxima++;
+                Interlocked.Increment(ref liberarproxima);
                 foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadobservacao);
                 new Thread(() =>
                 {
@@ -276,6 +290,8 @@ namespace Norletra
                         break;
                 }
             }
+            while (liberarproxima > 0)
+                Thread.Sleep(50);
             // Particular procedures are sent only when the dentist has this option set.
             if (control_dentista.Objdentista.Sincronizarprocedimentoparticular)
             {
@@ -287,7 +303,7 @@ namespace Norletra
                 foreach (Model_Procedimento proc in procedimentos1)
                 {
 
-                    liberarproxima++;
+                    Interlocked.Increment(ref liberarproxima);
                     proc.loadfinish += new Model_Procedimento.EventNameEventHandler(fimuploadprocedimento);
                     new Thread(() =>
                     {
@@ -299,6 +315,8 @@ namespace Norletra
                             break;
                     }
                 }
+                while (liberarproxima > 0)
+                    Thread.Sleep(50);
             }
             /*DOWNLOAD*/
             /*PARTICULAR*/
@@ -361,7 +379,7 @@ namespace Norletra
 
             foreach (Model_Foto foto in fotos)
             {
-                liberarproxima++;
+                Interlocked.Increment(ref liberarproxima);
                 foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadfoto);
                 new Thread(() =>
                 {
@@ -373,6 +391,9 @@ namespace Norletra
                         break;
                 }
             }
+            // The end is reported once the last uploads have reported.
+            while (liberarproxima > 0)
+                Thread.Sleep(50);
             #endregion
             // Raised on the sync thread with no null check, so a handler must be attached before
             // startsincronizar, and it must marshal UI work itself.

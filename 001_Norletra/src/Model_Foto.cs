@@ -136,7 +136,8 @@ namespace Norletra
                     File.Copy(this.caminho, Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome + "//" + Path.ChangeExtension(Path.GetFileName(nomedoarquivo), "jpg"), false);
                     this.caminho = Path.GetFileName(nomedoarquivo);
                     this.conexao = new Conexao();
-                    this.conexao.Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel)values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",'", Path.GetFileName(nomedoarquivo), "',now(),'',1)" });
+                    this.conexao.Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel)values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",?,now(),'',1)" });
+                    this.conexao.adicionarparametro(Path.GetFileName(nomedoarquivo));
                     this.idfoto = this.conexao.rodarqueryscalar();
                     fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.ChangeExtension(Path.GetFileName(nomedoarquivo), "jpg"), FileMode.Open, FileAccess.Read);
                     this.Fotodados = Image.FromStream(fileStream);
@@ -194,8 +195,7 @@ namespace Norletra
                         {
                             this.tentativas++;
                             Thread.Sleep(1000);
-                            this.importarfoto();
-                            flag = true;
+                            flag = this.capturarfilme(nomedoarquivo);
                         }
                     }
                     else
@@ -442,9 +442,9 @@ namespace Norletra
                 }
                 if (Path.GetExtension(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + this.caminho) != ".avi")
                 {
-                    FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + this.caminho, FileMode.Open, FileAccess.Read);
-                    Image image = Image.FromStream(fileStream);
-                    fileStream.Close();
+                    Image image;
+                    using (FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + this.caminho, FileMode.Open, FileAccess.Read))
+                        image = Image.FromStream(fileStream);
                     this.Fotodados = image;
                     if (this.fotodados != null)
                     {
@@ -459,9 +459,9 @@ namespace Norletra
                 {
                     if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.ChangeExtension(this.caminho, ".jpg")))
                     {
-                        FileStream fileStream1 = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.ChangeExtension(this.caminho, ".jpg"), FileMode.Open, FileAccess.Read);
-                        Image image1 = Image.FromStream(fileStream1);
-                        fileStream1.Close();
+                        Image image1;
+                        using (FileStream fileStream1 = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.ChangeExtension(this.caminho, ".jpg"), FileMode.Open, FileAccess.Read))
+                            image1 = Image.FromStream(fileStream1);
                         this.Fotodados = image1;
                         if (this.fotodados != null)
                         {
@@ -529,8 +529,8 @@ namespace Norletra
 
                     using (MemoryStream memoryStream = new MemoryStream(numArray, 0, numArray.Length))
                     {
-                        Image image = Image.FromStream(memoryStream, true);
-                        this.fotodados = Image.FromStream(memoryStream);
+                        using (Image image = Image.FromStream(memoryStream, true))
+                            this.fotodados = new Bitmap(image);
                         if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome.ToUpper() + "//" + this.caminho))
                         {
                             FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome.ToUpper() + "//" + this.caminho, FileMode.Create, FileAccess.Write);
@@ -588,10 +588,17 @@ namespace Norletra
             }
             catch (OleDbException oleDbException)
             {
-                if (oleDbException.ErrorCode == -2147467259)
+                if (oleDbException.ErrorCode == -2147467259 && this.tentativas < 4)
                 {
+                    this.tentativas++;
                     Thread.Sleep(300);
                     this.carregarimagemdownload();
+                }
+                else
+                {
+                    this.mensagemderro = "Erro banco fechado";
+                    this.errodownloadimagem(this, this);
+                    Controller_Log.Escreverlog(this.mensagemderro);
                 }
             }
             catch (Exception exception)
@@ -651,7 +658,7 @@ namespace Norletra
                 Bitmap bitmap = new Bitmap(this.fotodados, this.fotodados.Width, this.fotodados.Height);
                 MemoryStream memoryStream = new MemoryStream();
                 bitmap.Save(memoryStream, ImageFormat.Jpeg);
-                byte[] buffer = memoryStream.GetBuffer();
+                byte[] buffer = memoryStream.ToArray();
                 memoryStream.Close();
                 numArray = buffer;
             }
@@ -795,18 +802,25 @@ namespace Norletra
                     catch (OleDbException oleDbException)
                     {
                         int errorCode = oleDbException.ErrorCode;
-                        if (errorCode == -2147467259)
+                        if (errorCode == -2147467259 && this.tentativas < 4)
                         {
+                            this.tentativas++;
                             Thread.Sleep(300);
-                            this.excluirfoto();
+                            flag = this.excluirfoto();
                             Controller_Log.Escreverlog(string.Concat("Exclusao:sql ", errorCode));
+                            return flag;
                         }
                     }
                     catch (TimeoutException timeoutException)
                     {
-                        Thread.Sleep(300);
-                        this.excluirfoto();
-                        Controller_Log.Escreverlog("Exclusao: timeout");
+                        if (this.tentativas < 4)
+                        {
+                            this.tentativas++;
+                            Thread.Sleep(300);
+                            flag = this.excluirfoto();
+                            Controller_Log.Escreverlog("Exclusao: timeout");
+                            return flag;
+                        }
                     }
                     catch (Exception exception)
                     {
@@ -941,7 +955,7 @@ namespace Norletra
                 }
                 catch (OleDbException oleDbException)
                 {
-                    if (oleDbException.ErrorCode == -2147467259)
+                    if (oleDbException.ErrorCode == -2147467259 && this.tentativas < 4)
                     {
                         this.tentativas++;
                         Thread.Sleep(300);
@@ -1233,7 +1247,7 @@ namespace Norletra
             {
                 if (this.observacao != observacao)
                 {
-                    if (this.objoperadora.Tipoperfil == 3 || this.objoperadora.Tipoperfil == 2)
+                    if (this.objoperadora != null && (this.objoperadora.Tipoperfil == 3 || this.objoperadora.Tipoperfil == 2))
                         this.Sql = string.Concat(new object[] { "UPDATE foto SET observacao ='", observacao.Replace("'", "''"), "' WHERE idfoto=", this.Idfoto });
                     else
                         this.Sql = string.Concat(new object[] { "UPDATE foto SET sincronizarobs=1, observacao ='", observacao.Replace("'", "''"), "' WHERE idfoto=", this.Idfoto });
@@ -1466,6 +1480,7 @@ namespace Norletra
                         if (str2 == "DENTISTA NAO AUTORIZADO")
                         {
                             this.mensagemderro = string.Concat(new object[] { "Idfoto =", this.Idfoto, " Paciente:", this.objpaciente.Nome, "Erro: DENTISTA NAO AUTORIZADO " });
+                            this.loadfinish(this, this);
                             flag1 = false;
                             flag = flag1;
                             return flag;
@@ -1473,6 +1488,7 @@ namespace Norletra
                         else if (str2 == "PACIENTE INACESSIVEL")
                         {
                             this.mensagemderro = string.Concat(new object[] { "Idfoto =", this.Idfoto, " Paciente:", this.objpaciente.Nome, "Erro: Paciente Inacessivel" });
+                            this.loadfinish(this, this);
                             flag1 = false;
                             flag = flag1;
                             return flag;
@@ -1534,7 +1550,7 @@ namespace Norletra
                 {
                     this.tentativas++;
                     Thread.Sleep(1000);
-                    this.sincronizarimagem();
+                    this.sincronizarimagem_operadora();
                     flag1 = false;
                 }
             }
@@ -1610,7 +1626,7 @@ namespace Norletra
                 {
                     this.tentativas++;
                     Thread.Sleep(1000);
-                    this.sincronizarimagem();
+                    this.sincronizarobservacaooperadora();
                     flag = false;
                 }
             }
@@ -1686,7 +1702,7 @@ namespace Norletra
                 {
                     this.tentativas++;
                     Thread.Sleep(1000);
-                    this.sincronizarimagem();
+                    this.sincronizarobservacaoparticular();
                     flag = false;
                 }
             }
@@ -1757,8 +1773,8 @@ namespace Norletra
         {
             try
             {
-                this.observacao = RemoveSpecialChars(this.observacao);
-                using (FileStream fileStream = new FileStream(diretoriodestino + "//" + this.Observacao + " - " + this.caminho, FileMode.Create, FileAccess.ReadWrite))
+                string nome = RemoveSpecialChars(this.observacao ?? "");
+                using (FileStream fileStream = new FileStream(diretoriodestino + "//" + nome + " - " + this.caminho, FileMode.Create, FileAccess.ReadWrite))
                 {
                     using (MemoryStream memoryStream = new MemoryStream())
                     {

@@ -62,7 +62,7 @@ namespace Norletra
                 new Conexao
                     {
                         Sql =
-                            "SELECT Foto_Procedimento_guia.idfoto_procedimento_guia, Foto_Procedimento_guia.idfoto, Foto_Procedimento_guia.dente, Foto_Procedimento_guia.face, Guia.numeroguia, Foto_Procedimento_guia.tipo,foto.idonline, procedimento.numeroprocedimento AS numeroprocedimento, Paciente.idonline FROM procedimento INNER JOIN (((Dentista INNER JOIN foto ON Dentista.Iddentista = foto.iddentista) INNER JOIN Paciente ON (Paciente.Idpaciente = foto.idpaciente) AND (Dentista.Iddentista = Paciente.idDentista)) INNER JOIN (Guia INNER JOIN Foto_Procedimento_guia ON Guia.IdGuia = Foto_Procedimento_guia.idguia) ON foto.Idfoto = Foto_Procedimento_guia.idfoto)  ON procedimento.Idprocedimento = Foto_Procedimento_guia.idprocedimento  WHERE (((foto.idonline) Is Not Null) AND ((Foto_Procedimento_guia.idonline) Is Null) AND ((foto.visivel)=1))"
+                            "SELECT Foto_Procedimento_guia.idfoto_procedimento_guia, Foto_Procedimento_guia.idfoto, Foto_Procedimento_guia.dente, Foto_Procedimento_guia.face, Guia.numeroguia, Foto_Procedimento_guia.tipo,foto.idonline, procedimento.numeroprocedimento AS numeroprocedimento, Paciente.idonline FROM procedimento INNER JOIN (((Dentista INNER JOIN foto ON Dentista.Iddentista = foto.iddentista) INNER JOIN Paciente ON (Paciente.Idpaciente = foto.idpaciente) AND (Dentista.Iddentista = Paciente.idDentista)) INNER JOIN (Guia INNER JOIN Foto_Procedimento_guia ON Guia.IdGuia = Foto_Procedimento_guia.idguia) ON foto.Idfoto = Foto_Procedimento_guia.idfoto)  ON procedimento.Idprocedimento = Foto_Procedimento_guia.idprocedimento  WHERE (((foto.idonline) Is Not Null) AND ((Foto_Procedimento_guia.idonline) Is Null) AND ((foto.visivel)=1) AND ((Paciente.idoperadora) Is Null))"
                     };
             foreach (DataRow dataRow in conexao.rodarquery().Rows)
             {
@@ -89,7 +89,7 @@ namespace Norletra
                 }
                 catch (Exception)
                 {
-                    return list;
+                    continue;
                 }
             }
             return list;
@@ -130,7 +130,7 @@ namespace Norletra
                 }
                 catch (Exception)
                 {
-                    return list;
+                    continue;
                 }
             }
             return list;
@@ -279,7 +279,7 @@ namespace Norletra
                         idfoto_Procedimento_guia;
                     conexao.rodarquery();
                 }
-                else
+                else if (erroprocedimento == null)
                 {
                     erroprocedimento = "id=" + Idfoto_Procedimento_guia + "\n-----------------";
                 }
@@ -289,6 +289,7 @@ namespace Norletra
             {
                 erroprocedimento = "Erro no web server ao tentar inserir idpaciente=" + Idfoto_Procedimento_guia + " , " +
                               response;
+                loadfinish(this, this);
             }
         }
 
@@ -337,7 +338,7 @@ namespace Norletra
                         idfoto_Procedimento_guia;
                     conexao.rodarquery();
                 }
-                else
+                else if (erroprocedimento == null)
                 {
                     erroprocedimento = "id=" + Idfoto_Procedimento_guia + "\n-----------------";
                 }
@@ -347,6 +348,7 @@ namespace Norletra
             {
                 erroprocedimento = "Erro no web server ao tentar inserir idpaciente=" + Idfoto_Procedimento_guia + " , " +
                               response;
+                loadfinish(this, this);
             }
         }
 
