@@ -63,7 +63,7 @@ namespace Norletra
                             cadastraronline.Abort();
                         cadastraronline = new Thread(() =>
                          {
-                             objpaciente.sincronizarPacienteParticular(control_dentista);
+                             paciente.sincronizarPacienteParticular(control_dentista);
                          });
                         cadastraronline.Start();
                     }
@@ -232,14 +232,18 @@ namespace Norletra
             // out-of-range idx gives "Erro", and a null list throws.
             if (Pacientesoperadora.ElementAtOrDefault(idx)!=null)
             {
+                // A registered patient reloads the grid, filtered by its name; a failed
+                // registration is an error for the caller too.
                 if (Pacientesoperadora[idx].cadastrarPacienteOperadora()=="OK")
                 {
                     listviewpaciente.Rows.Clear();
                     listarpaciente(objoperadora, Pacientesoperadora[idx].Nome, "Order by paciente.nome asc");
 
                 }
-                // Returns "OK" whenever the index exists. The registration result only decides
-                // whether the grid is reloaded, filtered by that patient's name.
+                else
+                {
+                    return "Erro";
+                }
                 return "OK";
             }
             else

@@ -73,11 +73,11 @@ namespace Norletra
         /// </summary>
         public void SetSpacing(short x, short y)
         {
-            // Packs both spacings into one LPARAM, with x in the high 16 bits and y in the low 16
-            // bits. SetSpacing(190, 210) sends 190 * 65536 + 210 = 12452050 with message 0x1000 +
-            // 53 = 0x1035.
+            // Packs both spacings into one LPARAM, with the horizontal x in the low 16 bits and the
+            // vertical y in the high 16 bits. SetSpacing(190, 210) sends 210 * 65536 + 190 =
+            // 13762750 with message 0x1000 + 53 = 0x1035.
             SendMessage(listViewImg.Handle, LVM_SETICONSPACING, 0,
-            x * 65536 + y);
+            y * 65536 + x);
             listViewImg.Refresh();
         }
         #endregion
@@ -170,6 +170,7 @@ namespace Norletra
             bt_ChamaExe.Enabled = true;
             bt_AwShow.Enabled = true;
             bt_lixeira.Enabled = true;
+            bt_Excluir.Enabled = true;
             // Profile type 2 overrides the settings above. Delete, the detail panel and edit stay
             // off whatever the patient's Idonline.
             if (objoperadora.Tipoperfil == 2)
@@ -460,14 +461,15 @@ namespace Norletra
                 edit = false;
                 pn_txts.Enabled = false;
                 tx_endereco.Enabled = false;
-                tx_Nome.Text = objpaciente.Nome;
-                tx_matricula.Text = objpaciente.Matricula;
-                tx_datanasc.Text = objpaciente.Datanacimento.ToString();
-                tx_Email_Paciente.Text = objpaciente.Email;
-                tx_cpf.Text = objpaciente.Cpf;
-                tx_Tel_Residencial.Text = objpaciente.Telefone;
-                tx_Tel_Celular.Text = objpaciente.Cep;
-                tx_endereco.Text = objpaciente.Endereco;
+                tx_Nome.Text = controllerpaciente.Objpaciente.Nome;
+                tx_matricula.Text = controllerpaciente.Objpaciente.Matricula;
+                tx_datanasc.Text = controllerpaciente.Objpaciente.Datanacimento.ToString();
+                tx_Email_Paciente.Text = controllerpaciente.Objpaciente.Email;
+                tx_cpf.Text = controllerpaciente.Objpaciente.Cpf;
+                tx_Tel_Residencial.Text = controllerpaciente.Objpaciente.Telefone;
+                tx_Tel_Celular.Text = controllerpaciente.Objpaciente.Celular;
+                tx_cep.Text = controllerpaciente.Objpaciente.Cep;
+                tx_endereco.Text = controllerpaciente.Objpaciente.Endereco;
             }
         }
 
@@ -984,6 +986,7 @@ namespace Norletra
                 procedimentoschema = new Model_Procedimento();
                 procedimentoschema.Sql = "SELECT * FROM PROCEDIMENTO";
                 procedimentoschema.selecionarschema();
+                encontrou_foto_excluir_temp = false;
                 // Tabela here holds the layout of the queried table with one row per column. A
                 // cell equal to a column name marks that column as present.
                 foreach(DataRow row in procedimentoschema.Tabela.Rows)
@@ -1008,6 +1011,7 @@ namespace Norletra
                 procedimentoschema.Sql = "SELECT * FROM OPERADORA";
                 procedimentoschema.selecionarschema();
                 encontrou_foto_excluir_temp = false;                
+                encontrou_dentista_operadora = false;
                 foreach (DataRow row in procedimentoschema.Tabela.Rows)
                 {
                     foreach (DataColumn col in procedimentoschema.Tabela.Columns)
@@ -1335,6 +1339,7 @@ namespace Norletra
                 }
                 catch (Exception err)
                 {
+                    System.Windows.Forms.MessageBox.Show("Erro ao cadastrar paciente", "Atenção");
                 }
             }
            
