@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.Linq;
 using Norletra;
 using Xunit;
@@ -40,6 +41,47 @@ namespace Tests
             string antes = layout();
             Assert.Empty(Mensagens.durante(NorletraTeste.verificarbanco));
             Assert.Equal(antes, layout());
+        }
+
+        [Fact]
+        public void AnOlderDatabaseThatHasTheNewTablesStillGetsTheNewColumns()
+        {
+            NorletraTeste.semcontextowinforms();
+            File.Delete(Path.Combine(NorletraTeste.pasta, "dados", "Lorvinixbd.mdb"));
+            // The shipped tables with the two tables of a later version, none of its columns.
+            NorletraTeste.consulta("CREATE TABLE foto_Excluir_temp(Idfoto_Excluir AUTOINCREMENT,data DATETIME NOT NULL,idfoto int not null)");
+            NorletraTeste.consulta("CREATE TABLE dentista_operadora(Iddentista_operadora AUTOINCREMENT, iddentista int not null, idoperadora int not null, PRIMARY KEY(Iddentista_operadora))");
+
+            Assert.Empty(Mensagens.durante(NorletraTeste.verificarbanco));
+
+            Conexao conexao = new Conexao { Sql = "SELECT * FROM procedimento" };
+            Assert.Contains("idoperadora", conexao.rodarqueryschema().Rows.Cast<DataRow>().Select(r => r["ColumnName"].ToString()));
+            conexao.Sql = "SELECT * FROM operadora";
+            Assert.Contains("validacaoservidorexterno", conexao.rodarqueryschema().Rows.Cast<DataRow>().Select(r => r["ColumnName"].ToString()));
+        }
+
+        [Fact]
+        public void TheIniFileBesideTheProgramIsWrittenOnceAndReadFromAnyWorkingDirectory()
+        {
+            string ini = Path.Combine(NorletraTeste.pasta, "belmerix.ini");
+            string outra = Path.Combine(Path.GetTempPath(), "norletra-ini");
+            Directory.CreateDirectory(outra);
+            string antes = Directory.GetCurrentDirectory();
+            File.Delete(ini);
+            Directory.SetCurrentDirectory(outra);
+            try
+            {
+                Class_Config config = new Class_Config();
+                Assert.Empty(Mensagens.durante(config.lerdados));
+                Assert.Empty(Mensagens.durante(config.lerdados));
+                Assert.Equal(NorletraTeste.pasta + "\\dados", config.Caminhobanco);
+                Assert.Single(File.ReadAllLines(ini));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(antes);
+                File.Delete(ini);
+            }
         }
     }
 }

@@ -109,6 +109,11 @@ namespace Tests
 
             Assert.False(controldentista.loginservidorexterno(NorletraTeste.operadora(id), "mais2024"));
             Assert.False(NorletraTeste.operadora(id).Validacaoservidorexterno);
+
+            // A result the database can't store (here a database without the column) is an error, not a stored result.
+            Model_Operadora operadora = NorletraTeste.operadora(id);
+            File.Delete(Path.Combine(NorletraTeste.pasta, "dados", "Lorvinixbd.mdb"));
+            Assert.ThrowsAny<Exception>(() => controldentista.loginservidorexterno(operadora, "mais2024"));
         }
     }
 }

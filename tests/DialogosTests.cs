@@ -34,9 +34,11 @@ namespace Tests
             Assert.True(cadastro.Objdentista.Autorizado);
 
             Controller_dentista depois = new Controller_dentista();
-            Assert.Empty(Mensagens.durante(() => Janelas.durante<Frm_login>(() => depois.login(1), f =>
+            Assert.Equal(new[] { "Email não cadastrado no sistema" }, Mensagens.durante(() => Janelas.durante<Frm_login>(() => depois.login(1), f =>
             {
                 tipo = f.Tipo;
+                // An e-mail that no stored dentist has is refused and the dialog stays.
+                depois.login(f, "outro@clinica.example", "ana123", f.Tipo);
                 controle<TextBox>(f, "tx_senha").Text = "ana123";
                 controle<Button>(f, "bt_entrar").PerformClick();
             })));
@@ -110,6 +112,9 @@ namespace Tests
         {
             NorletraTeste.bancoatualizado();
             Controller_dentista controldentista = NorletraTeste.dentista();
+            // A serial too short to name a model is no U5.
+            controldentista.Objdentista.Serialcamera = "U";
+            controldentista.conferecam();
             controldentista.Objdentista.Serialcamera = "U5.1.7";
             bool avisou = false;
             Janelas.durante<Frm_alertausuario>(controldentista.conferecam, f =>
@@ -120,6 +125,72 @@ namespace Tests
             });
             Assert.True(avisou);
             Assert.Equal(1, Model_Dentista.listardentista().Single().Avisou5);
+        }
+
+        [Fact]
+        public void ACommandTheCameraCantTakeIsLoggedAndDroppedSoTheNextOneIsTried()
+        {
+            string log = Path.Combine(NorletraTeste.pasta, "log", "log.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(log));
+            File.Delete(log);
+            Controller_camera camera = null;
+            Assert.Equal(new[] { "Recurso não disponível" }, Mensagens.durante(() => camera = new Controller_camera()));
+            camera.enviarcomando("A");
+            camera.enviarcomando("B");
+            // The writer loop as startEnviarpipe runs it; with no camera here there is no stream to write to.
+            System.Threading.Thread escrita = new System.Threading.Thread(camera.enviarpipe) { IsBackground = true };
+            escrita.Start();
+            try
+            {
+                esperar(() => File.Exists(log) && File.ReadAllLines(log).Count(l => l.Contains("Camera: ")) == 2, 10);
+            }
+            finally
+            {
+                escrita.Abort();
+            }
+        }
+
+        [Fact]
+        public void AProfileOfType2LeavesDeletionOffOnlyWhileItIsTheProfile()
+        {
+            bool comtipo2 = true, semtipo2 = false;
+            NorletraTeste.programa(f =>
+            {
+                MethodInfo entracelula = typeof(Form1).GetMethod("entracelula", BindingFlags.NonPublic | BindingFlags.Instance);
+                FieldInfo perfil = typeof(Form1).GetField("objoperadora", BindingFlags.NonPublic | BindingFlags.Instance);
+                Model_Operadora particular = (Model_Operadora)perfil.GetValue(f);
+                Assert.True(controle<Controller_paciente>(f, "controllerpaciente").cadastrarpaciente(particular, "LIA MOTA"));
+                perfil.SetValue(f, NorletraTeste.operadora(int.Parse(consulta("SELECT idoperadora FROM operadora WHERE numero_operadora = ?", "1001").Rows[0][0].ToString())));
+                entracelula.Invoke(f, null);
+                comtipo2 = controle<Button>(f, "bt_Excluir").Enabled;
+                perfil.SetValue(f, particular);
+                entracelula.Invoke(f, null);
+                semtipo2 = controle<Button>(f, "bt_Excluir").Enabled;
+            });
+            Assert.False(comtipo2);
+            Assert.True(semtipo2);
+        }
+
+        [Fact]
+        public void AnEditThatFailsPutsThePatientsStoredDataBackInEachBox()
+        {
+            string celular = null, cep = null;
+            NorletraTeste.programa(f =>
+            {
+                Controller_paciente pacientes = controle<Controller_paciente>(f, "controllerpaciente");
+                pacientes.Objpaciente = NorletraTeste.pacienteonline(controle<Controller_dentista>(f, "controldentista"), "RUI PAZ");
+                pacientes.Objpaciente.Datanacimento = "05/09/2008";
+                pacientes.Objpaciente.Telefone = "";
+                pacientes.Objpaciente.Celular = "11-98888-7777";
+                pacientes.Objpaciente.Cep = "01310-100";
+                // An online patient's edit reads the photo controller: with none, the edit fails.
+                typeof(Form1).GetField("controlerfoto", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, null);
+                typeof(Form1).GetMethod("bt_edit_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                celular = controle<TextBoxBase>(f, "tx_Tel_Celular").Text;
+                cep = controle<TextBoxBase>(f, "tx_cep").Text;
+            });
+            Assert.Equal("11-98888-7777", celular);
+            Assert.Equal("01310-100", cep);
         }
 
         [Fact]

@@ -230,6 +230,35 @@ namespace Tests
         }
 
         [Fact]
+        public void AProcedureTheServerRefusesKeepsItsReasonAndARowThatCantBeReadSkipsOnlyItself()
+        {
+            Controller_dentista dentista = inicio();
+            // Listed first: a photo marked as sent whose patient has no online id.
+            Model_Paciente local = novopaciente(dentista, "ANA LOCAL");
+            int semonline = novafoto(dentista, local, "local.jpg", "2024-01-01 09:00:00");
+            consulta("UPDATE foto SET idonline=? WHERE idfoto=?", 999, semonline);
+            Assert.NotEqual(0, Model_Procedimento.salvarprocedimento(new Model_Foto { Idfoto = semonline }, "G1", "O", "11", "Inicial", "81000421 RADIOGRAFIA PERIAPICAL").Idfoto_Procedimento_guia);
+            // A sent photo's procedure with no code, which the server refuses.
+            consulta("INSERT INTO procedimento(numeroprocedimento, descricao) VALUES(?, ?)", "", "SEM CODIGO");
+            Model_Paciente paciente = pacienteonline(dentista, "CAIO LIMA");
+            Model_Foto foto = enviar(dentista, paciente, novafoto(dentista, paciente, "enviada.jpg", "2024-01-02 09:00:00"));
+            Assert.NotEqual(0, Model_Procedimento.salvarprocedimento(foto, "G1", "O", "11", "Inicial", "").Idfoto_Procedimento_guia);
+
+            Model_Procedimento procedimento = Model_Procedimento.listarprocedimentos_particular(dentista.Objdentista).Single();
+
+            // Sent as the sync sends it, its window closed meanwhile.
+            Label status = new Label();
+            using (Form janela = new Form())
+            {
+                janela.Controls.Add(status);
+                janela.Show();
+            }
+            procedimento.loadfinish += new Model_Procedimento.EventNameEventHandler(new Controller_sincronizacao(dentista, new ProgressBar(), status).fimuploadprocedimento);
+            procedimento.sincronizarprocedimento_particular();
+            Assert.Contains("ERRO NA OPERACAO", procedimento.Erroprocedimento);
+        }
+
+        [Fact]
         public void ACaptureJoinsTheMainListAndItsCommentBecomesItsObservation()
         {
             Controller_dentista dentista = inicio();
@@ -259,6 +288,11 @@ namespace Tests
                 tela.controlfoto.updatecomentario(new ListViewItem { Name = foto.Idfoto.ToString() }, foto.Idfoto.ToString(), "Primeira consulta");
                 Assert.Equal("Primeira consulta", consulta("SELECT observacao FROM foto WHERE idfoto=?", foto.Idfoto).Rows[0][0]);
                 Assert.Equal("Primeira consulta", tela.lista.Items[0].Text);
+
+                // A photo held with no operator is a private patient's.
+                foto.Objoperadora = null;
+                tela.controlfoto.updatecomentario(new ListViewItem { Name = foto.Idfoto.ToString() }, foto.Idfoto.ToString(), "Retorno");
+                Assert.Equal("Retorno", consulta("SELECT observacao FROM foto WHERE idfoto=?", foto.Idfoto).Rows[0][0]);
             }
         }
 

@@ -286,14 +286,16 @@ namespace Tests
                 janela.Show();
                 Controller_sincronizacao sincronizacao = new Controller_sincronizacao(dentista, barra, status);
                 bool fim = false;
-                sincronizacao.fimsimcronismo += (s, c) => fim = true;
+                int pendentes = -1;
+                // The end is reported once every upload has reported.
+                sincronizacao.fimsimcronismo += (s, c) =>
+                {
+                    pendentes = contar("SELECT COUNT(*) FROM foto WHERE idonline IS NULL AND visivel = 1");
+                    fim = true;
+                };
                 sincronizacao.startsincronizar();
                 esperar(() => fim, 120);
-                // Photo uploads run on threads of their own that may outlast the run and report
-                // to the label through Invoke: the form keeps pumping until they are done.
-                esperar(() => contar("SELECT COUNT(*) FROM foto WHERE idonline IS NULL AND visivel = 1") == 0);
-                DateTime depois = DateTime.Now.AddSeconds(1);
-                esperar(() => DateTime.Now > depois);
+                Assert.Equal(0, pendentes);
             }
         }
         #endregion
