@@ -27,9 +27,10 @@ namespace Norletra
                 // The first line of the file is the data folder path and the second is the
                 // registration number. A missing line leaves its field null. The file lies beside
                 // the executable, whatever the working directory.
-                if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "\\belmerix.ini") == true)
+                string arquivo = Path.GetDirectoryName(Application.ExecutablePath) + "\\belmerix.ini";
+                if (File.Exists(arquivo) == true)
                 {
-                    TextReader tr1 = new StreamReader(Path.GetDirectoryName(Application.ExecutablePath) + "\\belmerix.ini");
+                    TextReader tr1 = new StreamReader(arquivo);
 
                     this.caminhobanco = tr1.ReadLine();
                     this.matriculadentista = tr1.ReadLine();
@@ -42,7 +43,7 @@ namespace Norletra
                     // When the file is missing it is created holding only the data folder line.
                     // The fields stay unset on this run, and the registration number has to be
                     // added to the file later.
-                    TextWriter tw2 = File.AppendText(Path.GetDirectoryName(Application.ExecutablePath) + "\\belmerix.ini");
+                    TextWriter tw2 = File.AppendText(arquivo);
                     tw2.WriteLine(Path.GetDirectoryName(Application.ExecutablePath) + "\\dados");
 
                  
