@@ -888,6 +888,17 @@ namespace Norletra
             return resolucoesclass[idxresolucaoatual];
         }
 
+        /// <summary>
+        /// True from the start of a video recording until filmar stops it.
+        /// </summary>
+        public bool Gravando
+        {
+            get
+            {
+                return gravando;
+            }
+        }
+
 
         public int Idxresolucaoatual
         {

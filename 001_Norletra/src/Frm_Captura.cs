@@ -232,9 +232,9 @@ namespace Norletra
         /// </summary>
         private bool verificarF5()
         {
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_PnPEntity");
-
-            foreach (ManagementObject queryObj in searcher.Get())
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_PnPEntity"))
+            using (ManagementObjectCollection entidades = searcher.Get())
+            foreach (ManagementObject queryObj in entidades)
             {
 
                 try
@@ -382,7 +382,7 @@ namespace Norletra
                     // S or Enter captures a still unless recording.
                     if (e.KeyCode == Keys.S || e.KeyCode == Keys.Enter)
                     {
-                        if (!gravando)
+                        if (!controller_capfoto.Gravando)
                         {
 
                             controller_capfoto.capturarimagemstart();

@@ -69,6 +69,7 @@ namespace Norletra
             {
                 if (service.logindentista(login, senha))
                 {
+                    service.Close();
                     Loginefetuado = true;
                     // Loginefetuado can be true while this returns false, because the credentials
                     // were accepted but the dentist is not authorized or the local save failed.
@@ -76,6 +77,7 @@ namespace Norletra
                 }
                 else
                 {
+                    service.Close();
                     Loginefetuado = false;
                     mensagemerro = "login invalido";
                     return false;

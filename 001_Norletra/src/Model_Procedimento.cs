@@ -245,6 +245,7 @@ namespace Norletra
                 response = service.enviarProcedimento(objfoto.Objdentista.Email, objfoto.Objdentista.Senha,
                                                      Objfoto.Operadora, Objfoto.Idpaciente, Objfoto.Idonline, Numeroprocedimento,
                                                      Dente, Face, Numeroguia, Tipo);
+                service.Close();
 
                 switch (response)
                 {
@@ -303,6 +304,7 @@ namespace Norletra
                 response = service.enviarProcedimentoParticular(objfoto.Objdentista.Email, objfoto.Objdentista.Senha,
                                                                 Objfoto.Idpaciente, Objfoto.Idonline, Numeroprocedimento,
                                                                 Dente, Face, Numeroguia, Tipo);
+                service.Close();
 
                 switch (response)
                 {
