@@ -103,6 +103,7 @@ namespace Norletra
                 // Index 0 is read as the online version number and index 3 as the download link.
                 // An empty index 0 skips the update check entirely.
                 var versao = soap.versaooffline(objdentista.Email, objdentista.Senha);
+                soap.Close();
                 string versaonuvem = versao[0];
                 if (versaonuvem != null && versaonuvem.Length>0) {
 

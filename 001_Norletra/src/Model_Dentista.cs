@@ -110,6 +110,7 @@ namespace Norletra
 
                 ArrayOfString array = new ArrayOfString();
                 array = service.permissaoDentistacperfil5(login, senha, 0);
+                service.Close();
 
                 // Index 10 of the service reply holds the authorization flag, and only the exact
                 // string "0" means not authorized. Any other value, including null, counts as
