@@ -82,6 +82,10 @@ namespace Tests
                 {
                     ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
                     ConfigurationFile = configuracao,
+                    // Its own copy of the program: under Mono, once another test's main window has
+                    // failed to load the capture window's class, a domain sharing the file can't
+                    // list the program's types, which WCF needs to find the contract.
+                    ShadowCopyFiles = "true",
                 };
                 dominio = AppDomain.CreateDomain("servidorforadoar", null, setup);
                 Loginremoto remoto = (Loginremoto)dominio.CreateInstanceAndUnwrap(typeof(Loginremoto).Assembly.FullName, typeof(Loginremoto).FullName);
