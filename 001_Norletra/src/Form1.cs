@@ -16,8 +16,6 @@ namespace Norletra
     public class Form1 : Form
     {
         Frm_Configuracao config = new Frm_Configuracao();
-        Model_Dentista objdentista;
-        static Model_Paciente objpaciente;
         static Model_Foto objfoto;
         Model_Operadora objoperadora = new Model_Operadora();
         Frm_marcar frm_marcar;

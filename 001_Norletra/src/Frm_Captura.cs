@@ -688,7 +688,6 @@ namespace Norletra
         #endregion
 
         #region threads
-        private static bool gravando = false;
         private static void thread_fps_ncams(ComboBox comboboxcam, Label lbfps)
         {
             
