@@ -253,7 +253,7 @@ namespace Tests
                 janela.Controls.Add(status);
                 janela.Show();
             }
-            procedimento.loadfinish += new Model_Procedimento.EventNameEventHandler(new Controller_sincronizacao(dentista, new ProgressBar(), status).fimuploadprocedimento);
+            procedimento.loadfinish += new Model_Procedimento.Eventloadfinish(new Controller_sincronizacao(dentista, new ProgressBar(), status).fimuploadprocedimento);
             procedimento.sincronizarprocedimento_particular();
             Assert.Contains("ERRO NA OPERACAO", procedimento.Erroprocedimento);
         }

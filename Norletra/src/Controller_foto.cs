@@ -140,7 +140,7 @@ namespace Norletra
         /// Model_Foto raises its events without checking for handlers, so every photo held here
         /// gets all three before any call that may raise them.
         /// </summary>
-        private void assinar(Model_Foto foto, Model_Foto.EventNameEventHandler4 fim, Model_Foto.EventNameEventHandler3 erro)
+        private void assinar(Model_Foto foto, Model_Foto.Eventfimdownloadimagem fim, Model_Foto.Eventerrodownloadimagem erro)
         {
             foto.loadfinish += inseririmglist;
             foto.fimdownloadimagem += fim;
@@ -301,7 +301,7 @@ namespace Norletra
             return Path.GetExtension(foto.Caminho).ToUpper() == ".JPG";
         }
 
-        /// <summary>Drops from the patient's folder into the list, copied on a thread.</summary>
+        /// <summary>Files dropped on the list are copied into the patient's folder, on a thread.</summary>
         public void startimportarimagens(DragEventArgs e)
         {
             Model_Paciente paciente = Objpaciente;

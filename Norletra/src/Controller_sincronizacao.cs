@@ -88,7 +88,7 @@ namespace Norletra
             { }
         }
 
-        public void fimuploadprocedimento(object sender, Model_Procedimento foto)
+        public void fimuploadprocedimento(object sender, Model_Procedimento procedimento)
         {
             Interlocked.Increment(ref sincronizados);
             Interlocked.Decrement(ref liberarproxima);
@@ -133,7 +133,7 @@ namespace Norletra
             foreach (Model_Foto foto in fotos)
             {
                 Interlocked.Increment(ref liberarproxima);
-                foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadfoto);
+                foto.loadfinish += new Model_Foto.Eventloadfinish(fimuploadfoto);
                 // Each thread captures its own foto, since a foreach variable is fresh on every
                 // iteration.
                 new Thread(() =>
@@ -161,7 +161,7 @@ namespace Norletra
             {
                 
                 Interlocked.Increment(ref liberarproxima);
-                proc.loadfinish += new Model_Procedimento.EventNameEventHandler(fimuploadprocedimento);
+                proc.loadfinish += new Model_Procedimento.Eventloadfinish(fimuploadprocedimento);
                 new Thread(() =>
                 {
                     proc.sincronizarprocedimento_operadora();
@@ -186,7 +186,7 @@ namespace Norletra
             {
                
                 Interlocked.Increment(ref liberarproxima);
-                foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadobservacao);
+                foto.loadfinish += new Model_Foto.Eventloadfinish(fimuploadobservacao);
                 new Thread(() =>
                 {
                     foto.sincronizarobservacaooperadora();
@@ -210,7 +210,7 @@ namespace Norletra
             foreach (Model_Foto foto in fotos)
             {
                 Interlocked.Increment(ref liberarproxima);
-                foto.loadfinish += new Model_Foto.EventNameEventHandler(fimexclusao);
+                foto.loadfinish += new Model_Foto.Eventloadfinish(fimexclusao);
                 // Runs on this thread, not a new one, and completion is counted by fimexclusao.
                 foto.excluirfoto();
                 while (liberarproxima > 5) //limita maxima de threads não finalizadas
@@ -256,7 +256,7 @@ namespace Norletra
             foreach (Model_Foto foto in fotos)
             {
                 Interlocked.Increment(ref liberarproxima);
-                foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadfoto);
+                foto.loadfinish += new Model_Foto.Eventloadfinish(fimuploadfoto);
                 new Thread(() =>
                 {
                     foto.sincronizarimagem();
@@ -279,7 +279,7 @@ namespace Norletra
             foreach (Model_Foto foto in fotos)
             {
                 Interlocked.Increment(ref liberarproxima);
-                foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadobservacao);
+                foto.loadfinish += new Model_Foto.Eventloadfinish(fimuploadobservacao);
                 new Thread(() =>
                 {
                     foto.sincronizarobservacaoparticular();
@@ -295,16 +295,16 @@ namespace Norletra
             // Particular procedures are sent only when the dentist has this option set.
             if (control_dentista.Objdentista.Sincronizarprocedimentoparticular)
             {
-                List<Model_Procedimento> procedimentos1 = Model_Procedimento.listarprocedimentos_particular(control_dentista.Objdentista);
+                List<Model_Procedimento> procedimentosparticular = Model_Procedimento.listarprocedimentos_particular(control_dentista.Objdentista);
                 sincronizados = 0;
                 liberarproxima = 0;
-                totalasincronizar = procedimentos1.Count();
+                totalasincronizar = procedimentosparticular.Count();
                 lbstatus.Invoke(new Action(() => lbstatus.Text = "Sincronizando Procedimentos Particular " + sincronizados + " de " + totalasincronizar));
-                foreach (Model_Procedimento proc in procedimentos1)
+                foreach (Model_Procedimento proc in procedimentosparticular)
                 {
 
                     Interlocked.Increment(ref liberarproxima);
-                    proc.loadfinish += new Model_Procedimento.EventNameEventHandler(fimuploadprocedimento);
+                    proc.loadfinish += new Model_Procedimento.Eventloadfinish(fimuploadprocedimento);
                     new Thread(() =>
                     {
                         proc.sincronizarprocedimento_particular();
@@ -380,7 +380,7 @@ namespace Norletra
             foreach (Model_Foto foto in fotos)
             {
                 Interlocked.Increment(ref liberarproxima);
-                foto.loadfinish += new Model_Foto.EventNameEventHandler(fimuploadfoto);
+                foto.loadfinish += new Model_Foto.Eventloadfinish(fimuploadfoto);
                 new Thread(() =>
                 {
                     foto.sincronizarimagem_operadora();
@@ -399,9 +399,9 @@ namespace Norletra
             // startsincronizar, and it must marshal UI work itself.
             fimsimcronismo(this, this);
         }
-        public delegate void EventNameEventHandler4(object sender, Controller_sincronizacao c);
+        public delegate void Eventfimsincronismo(object sender, Controller_sincronizacao c);
 
-        public event EventNameEventHandler4 fimsimcronismo;
+        public event Eventfimsincronismo fimsimcronismo;
 
         public void startsincronizar()
         {

@@ -18,7 +18,7 @@ namespace Norletra
             InitializeComponent();
             controlsincronizacao = new Controller_sincronizacao(dentista, pb_sincronizacao, lb_status);
             // Attached before the start: the end is raised with no null check.
-            controlsincronizacao.fimsimcronismo += new Controller_sincronizacao.EventNameEventHandler4(fimsincronismo);
+            controlsincronizacao.fimsimcronismo += new Controller_sincronizacao.Eventfimsincronismo(fimsincronismo);
         }
 
         #region eventos

@@ -50,23 +50,23 @@ namespace Norletra
         private int tipodeload;
         #endregion
         #region Eventos
-        public delegate void EventNameEventHandler(object sender, Model_Foto e);
+        public delegate void Eventloadfinish(object sender, Model_Foto e);
 
-        public delegate void EventNameEventHandler2(object sender, List<Model_Foto> e);
+        public delegate void Eventnumerodownloadfinish(object sender, List<Model_Foto> e);
 
-        public delegate void EventNameEventHandler3(object sender, Model_Foto e);
+        public delegate void Eventerrodownloadimagem(object sender, Model_Foto e);
 
-        public delegate void EventNameEventHandler4(object sender, Model_Foto e);
+        public delegate void Eventfimdownloadimagem(object sender, Model_Foto e);
 
         public delegate void EventNameEventHandler5(object sender, Model_Foto e);
 
-        public event Model_Foto.EventNameEventHandler3 errodownloadimagem;
+        public event Model_Foto.Eventerrodownloadimagem errodownloadimagem;
 
-        public event Model_Foto.EventNameEventHandler4 fimdownloadimagem;
+        public event Model_Foto.Eventfimdownloadimagem fimdownloadimagem;
 
-        public event Model_Foto.EventNameEventHandler loadfinish;
+        public event Model_Foto.Eventloadfinish loadfinish;
 
-        public event Model_Foto.EventNameEventHandler2 numerodownloadfinish;
+        public event Model_Foto.Eventnumerodownloadfinish numerodownloadfinish;
         #endregion
         #region Construtores
         public Model_Foto()
@@ -125,9 +125,9 @@ namespace Norletra
             FileInfo fileInfo;
             FileStream fileStream ;
             Bitmap bitmap;
-            double num;
-            Bitmap bitmap1;
-            bool flag;
+            double proporcao;
+            Bitmap reduzida;
+            bool sucesso;
             try
             {
                 if (File.Exists(this.caminho) && !File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome + "//" + nomedoarquivo) && this.tentativas == 0)
@@ -143,44 +143,44 @@ namespace Norletra
                     this.Fotodados = Image.FromStream(fileStream);
                     fileStream.Close();
                     bitmap = new Bitmap(160, 120);
-                    num = (double)this.fotodados.Width / (double)this.fotodados.Height;
-                    bitmap1 = new Bitmap(this.fotodados, new Size(160, (int)((double)160 / num)));
+                    proporcao = (double)this.fotodados.Width / (double)this.fotodados.Height;
+                    reduzida = new Bitmap(this.fotodados, new Size(160, (int)(160 / proporcao)));
                     using (Graphics graphic = Graphics.FromImage(bitmap))
                         {
-                          graphic.DrawImage(bitmap1, 0, (bitmap1.Height - 120) / 2 * -1, bitmap1.Width, bitmap1.Height);
+                          graphic.DrawImage(reduzida, 0, (reduzida.Height - 120) / 2 * -1, reduzida.Width, reduzida.Height);
                           graphic.FillRectangle(new SolidBrush(Color.FromArgb(50, 0xff, 0xff, 0xff)), new Rectangle(0, 0, 200, 200));
                         }
                     this.thumb = bitmap;
-                    flag = true;
+                    sucesso = true;
                 }
                 else
                 {
-                    flag = false;
+                    sucesso = false;
                 }
             }
             catch (FileLoadException fileLoadException)
             {
                 this.mensagemderro = "erro no load";
-                    flag = false;
+                    sucesso = false;
             }
             catch (IndexOutOfRangeException indexOutOfRangeException)
             {
                 this.mensagemderro = "indexerror";
-                    flag = false;
+                    sucesso = false;
             }
             catch (ArgumentException argumentException)
             {
                 this.mensagemderro = "erro de argumento";
-                    flag = false;
+                    sucesso = false;
             }
             catch (ThreadAbortException threadAbortException)
             {
-                    flag = true;
+                    sucesso = true;
             }
             catch (TimeoutException timeoutException)
             {
                 this.mensagemderro = "timeout";
-                    flag = false;
+                    sucesso = false;
             }
             catch (OleDbException oleDbException)
             {
@@ -189,32 +189,32 @@ namespace Norletra
                         if (this.tentativas >= 4)
                         {
                             this.mensagemderro = "Erro banco fechado";
-                            flag = false;
+                            sucesso = false;
                         }
                         else
                         {
                             this.tentativas++;
                             Thread.Sleep(1000);
-                            flag = this.capturarfilme(nomedoarquivo);
+                            sucesso = this.capturarfilme(nomedoarquivo);
                         }
                     }
                     else
                     {
                         this.mensagemderro = "Erro banco fechado";
-                        flag = false;
+                        sucesso = false;
                     }
             }
             catch (Exception exception)
             {
                 this.mensagemderro = exception.Message.ToString();
-                    flag = false;
+                    sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
-        public bool carimbarfotooperadora(string str)
+        public bool carimbarfotooperadora(string nomefoto)
         {
-            bool flag;
+            bool sucesso;
             try
             {
                 Bitmap imagem  = new Bitmap(fotodados);
@@ -223,40 +223,40 @@ namespace Norletra
                 graphic.DrawImage(imagem, new Rectangle(0, 0, bitmap.Width, bitmap.Height), 0, 0, imagem.Width, imagem.Height, GraphicsUnit.Pixel);
                 imagem.Dispose();
                 imagem = bitmap;
-                Graphics graphic1 = Graphics.FromImage(imagem);
+                Graphics graficotexto = Graphics.FromImage(imagem);
                 System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
                 StringFormat stringFormat = new StringFormat()
                 {
                     LineAlignment = StringAlignment.Near,
                     Alignment = StringAlignment.Far
                 };
-                float single = (float)imagem.Size.Width * 0.025f;
-                int num = ((int)Math.Round((double)single)) * 72 / 96;
-                graphic1.DrawString(string.Concat(this.datacriacao, " - ", this.objpaciente.Nome), new Font("Times New Roman", (float)num, FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(2f, 2f, imagem.Width, imagem.Height), stringFormat);
-                graphic1.DrawString(string.Concat(this.datacriacao, " - ", this.objpaciente.Nome), new Font("Times New Roman", (float)num, FontStyle.Bold), System.Drawing.Brushes.White, new RectangleF(0f, 0f, imagem.Width, imagem.Height), stringFormat);
+                float tamanhopixels = (float)imagem.Size.Width * 0.025f;
+                int tamanhofonte = ((int)Math.Round((double)tamanhopixels)) * 72 / 96;
+                graficotexto.DrawString(string.Concat(this.datacriacao, " - ", this.objpaciente.Nome), new Font("Times New Roman", (float)tamanhofonte, FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(2f, 2f, imagem.Width, imagem.Height), stringFormat);
+                graficotexto.DrawString(string.Concat(this.datacriacao, " - ", this.objpaciente.Nome), new Font("Times New Roman", (float)tamanhofonte, FontStyle.Bold), System.Drawing.Brushes.White, new RectangleF(0f, 0f, imagem.Width, imagem.Height), stringFormat);
                 using (MemoryStream memoryStream = new MemoryStream())
                 {
-                    using (FileStream fileStream = new FileStream(string.Concat(Path.GetDirectoryName(Application.ExecutablePath), "//imagens//", this.objpaciente.Nome, "//", str), FileMode.Create, FileAccess.ReadWrite))
+                    using (FileStream fileStream = new FileStream(string.Concat(Path.GetDirectoryName(Application.ExecutablePath), "//imagens//", this.objpaciente.Nome, "//", nomefoto), FileMode.Create, FileAccess.ReadWrite))
                     {
                         imagem.Save(memoryStream, ImageFormat.Jpeg);
                         byte[] array = memoryStream.ToArray();
-                        fileStream.Write(array, 0, (int)array.Length);
+                        fileStream.Write(array, 0, array.Length);
                     }
                 }
-                flag = true;
+                sucesso = true;
             }
             catch (Exception exception)
             {
-                flag = false;
+                sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public bool capturarfoto()
         {
             string nomefoto;
             CultureInfo cultureInfo;
-            bool flag;
+            bool sucesso;
             if ((this.caminho != null) && ((Path.GetExtension(this.caminho).ToUpper() == ".JPG") || (Path.GetExtension(this.caminho).ToUpper() == ".jpg")))
             {
                 cultureInfo = new CultureInfo("pt-BR");
@@ -265,7 +265,7 @@ namespace Norletra
                 if (!File.Exists(this.caminho) || File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome + "//" + nomefoto) || this.tentativas != 0)
                 {
                     this.mensagemderro = "Imagem já existente";
-                    flag = false;
+                    sucesso = false;
                 }
                 else
                 {
@@ -290,44 +290,44 @@ namespace Norletra
                         //INSERIR FOTO
                         this.conexao.Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel)values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",'", Path.GetFileName(this.caminho).ToString(), "',now(),'", length, "',1)" });
                         this.idfoto = this.conexao.rodarqueryscalar();
-                        FileStream fileStream1 = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.GetFileName(this.caminho), FileMode.Open, FileAccess.Read);
-                        this.Fotodados = Image.FromStream(fileStream1);
-                        fileStream1.Close();
+                        FileStream arquivofoto = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.GetFileName(this.caminho), FileMode.Open, FileAccess.Read);
+                        this.Fotodados = Image.FromStream(arquivofoto);
+                        arquivofoto.Close();
                         //CRIAR THUMB
                         Bitmap bitmap = new Bitmap(160, 120);
-                        double width = (double)this.fotodados.Width / (double)this.fotodados.Height;
-                        Bitmap bitmap1 = new Bitmap(this.fotodados, new Size(160, (int)((double)160 / width)));
+                        double proporcao = (double)this.fotodados.Width / (double)this.fotodados.Height;
+                        Bitmap reduzida = new Bitmap(this.fotodados, new Size(160, (int)(160 / proporcao)));
                         using (Graphics graphic = Graphics.FromImage(bitmap))
                         {
-                          graphic.DrawImage(bitmap1, 0, (bitmap1.Height - 120) / 2 * -1, bitmap1.Width, bitmap1.Height);
+                          graphic.DrawImage(reduzida, 0, (reduzida.Height - 120) / 2 * -1, reduzida.Width, reduzida.Height);
                         }
 
                         this.thumb = bitmap;
-                        flag = true;
+                        sucesso = true;
                     }
                     catch (FileLoadException fileLoadException)
                     {
                         this.mensagemderro = "erro no load";
-                        flag = false;
+                        sucesso = false;
                     }
                     catch (IndexOutOfRangeException indexOutOfRangeException)
                     {
                         this.mensagemderro = "indexerror";
-                        flag = false;
+                        sucesso = false;
                     }
                     catch (ArgumentException argumentException)
                     {
                         this.mensagemderro = "erro de argumento";
-                        flag = false;
+                        sucesso = false;
                     }
                     catch (ThreadAbortException threadAbortException)
                     {
-                        flag = true;
+                        sucesso = true;
                     }
                     catch (TimeoutException timeoutException)
                     {
                         this.mensagemderro = "timeout";
-                        flag = false;
+                        sucesso = false;
                     }
                     catch (OleDbException oleDbException)
                     {
@@ -338,47 +338,47 @@ namespace Norletra
                                 this.tentativas++;
                                 Thread.Sleep(1000);
                                 this.importarfoto();
-                                flag = false;
+                                sucesso = false;
                             }
                             else
                             {
                                 this.mensagemderro = "Erro banco fechado";
-                                flag = false;
+                                sucesso = false;
                             }
                         }
                         else
                         {
                             this.mensagemderro = "Erro banco fechado";
-                            flag = false;
+                            sucesso = false;
                         }
                     }
                     catch (Exception exception)
                     {
                         this.mensagemderro = exception.Message.ToString();
-                        flag = false;
+                        sucesso = false;
                     }
                 }
             }
             else
             {
-                flag = false;
+                sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public bool deletethumb()
         {
-            bool flag;
+            bool sucesso;
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//thumb//" + this.caminho))
             {
-                flag = false;
+                sucesso = false;
             }
             else
             {
                 File.Delete(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//thumb//" + this.caminho);
-                flag = true;
+                sucesso = true;
             }
-            return flag;
+            return sucesso;
         }
 
         public Image getthumb()
@@ -388,34 +388,33 @@ namespace Norletra
             if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//thumb//" + this.caminho))
             {
                 bitmap = new Bitmap(160, 120);
-                double width = (double)this.Fotodados.Width / (double)this.Fotodados.Height;
+                double proporcao = (double)this.Fotodados.Width / (double)this.Fotodados.Height;
                 using (Graphics graphic = Graphics.FromImage(bitmap))
                 {
                     Rectangle rectangle = new Rectangle(0, 0, 160, 120);
                     graphic.FillRectangle(System.Drawing.Brushes.White, rectangle);
-                    if ((int)((double)160 / width) < 120)
+                    if ((int)(160 / proporcao) < 120)
                     {
-                        this.thumb = new Bitmap(this.Fotodados, new Size(160, (int)((double)160 / width)));
-                        graphic.DrawImage(this.thumb, 0, (120 - (int)((double)160 / width)) / 2, this.thumb.Width, this.thumb.Height);
+                        this.thumb = new Bitmap(this.Fotodados, new Size(160, (int)(160 / proporcao)));
+                        graphic.DrawImage(this.thumb, 0, (120 - (int)(160 / proporcao)) / 2, this.thumb.Width, this.thumb.Height);
                     }
                     else
                     {
-                        this.thumb = new Bitmap(this.Fotodados, new Size((int)((double)120 * width), 120));
-                        graphic.DrawImage(this.thumb, (160 - (int)((double)120 * width)) / 2, 0, this.thumb.Width, this.thumb.Height);
+                        this.thumb = new Bitmap(this.Fotodados, new Size((int)(120 * proporcao), 120));
+                        graphic.DrawImage(this.thumb, (160 - (int)(120 * proporcao)) / 2, 0, this.thumb.Width, this.thumb.Height);
                     }
                     if (this.idonline != 0)
                     {
                         graphic.DrawImage(Resources.ok, (160 - this.thumb.Width) / 2, (120 - this.thumb.Height) / 2, 12, 12);
                     }
                 }
-                string str = Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//thumb//" + this.caminho;
                 using (MemoryStream memoryStream = new MemoryStream())
                 {
                     using (FileStream fileStream = new FileStream(string.Concat(Path.GetDirectoryName(Application.ExecutablePath), "//imagens//", this.Objpaciente.Nome.ToString().ToUpper(), "//thumb//", this.caminho), FileMode.Create, FileAccess.ReadWrite))
                     {
                         bitmap.Save(memoryStream, ImageFormat.Jpeg);
                         byte[] array = memoryStream.ToArray();
-                        fileStream.Write(array, 0, (int)array.Length);
+                        fileStream.Write(array, 0, array.Length);
                     }
                 }
                 this.thumb = bitmap;
@@ -423,11 +422,11 @@ namespace Norletra
             }
             else
             {
-                FileStream fileStream1 = new FileStream(string.Concat(Path.GetDirectoryName(Application.ExecutablePath), "//imagens//", this.Objpaciente.Nome.ToString().ToUpper(), "//thumb//", this.caminho), FileMode.Open, FileAccess.Read);
-                Image image1 = Image.FromStream(fileStream1);
-                fileStream1.Close();
-                this.thumb = image1;
-                image = image1;
+                FileStream fileStream = new FileStream(string.Concat(Path.GetDirectoryName(Application.ExecutablePath), "//imagens//", this.Objpaciente.Nome.ToString().ToUpper(), "//thumb//", this.caminho), FileMode.Open, FileAccess.Read);
+                Image miniaturasalva = Image.FromStream(fileStream);
+                fileStream.Close();
+                this.thumb = miniaturasalva;
+                image = miniaturasalva;
             }
             return image;
         }
@@ -451,7 +450,7 @@ namespace Norletra
                         this.getthumb();
                         if (!this.editar)
                         {
-                            this.loadfinish(null as Model_Foto, this);
+                            this.loadfinish(null, this);
                         }
                     }
                 }
@@ -459,32 +458,32 @@ namespace Norletra
                 {
                     if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.ChangeExtension(this.caminho, ".jpg")))
                     {
-                        Image image1;
-                        using (FileStream fileStream1 = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.ChangeExtension(this.caminho, ".jpg"), FileMode.Open, FileAccess.Read))
-                            image1 = Image.FromStream(fileStream1);
-                        this.Fotodados = image1;
+                        Image image;
+                        using (FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.ChangeExtension(this.caminho, ".jpg"), FileMode.Open, FileAccess.Read))
+                            image = Image.FromStream(fileStream);
+                        this.Fotodados = image;
                         if (this.fotodados != null)
                         {
                             Bitmap bitmap = new Bitmap(160, 120);
-                            double width = (double)image1.Width / (double)image1.Height;
-                            Bitmap bitmap1 = new Bitmap(image1, new Size(160, (int)((double)160 / width)));
+                            double proporcao = (double)image.Width / (double)image.Height;
+                            Bitmap reduzida = new Bitmap(image, new Size(160, (int)(160 / proporcao)));
                             using (Graphics graphic = Graphics.FromImage(bitmap))
                             {
-                                graphic.DrawImage(bitmap1, 0, (bitmap1.Height - 120) / 2 * -1, bitmap1.Width, bitmap1.Height);
+                                graphic.DrawImage(reduzida, 0, (reduzida.Height - 120) / 2 * -1, reduzida.Width, reduzida.Height);
                                 graphic.FillRectangle(new SolidBrush(Color.FromArgb(50, 0xff, 0xff, 0xff)), new Rectangle(0, 0, 200, 200));
                             }
                             this.thumb = bitmap;
-                            this.loadfinish(null as Model_Foto, this);
+                            this.loadfinish(null, this);
                         }
                     }
                     else
                     {
-                        Bitmap bitmap2 = new Bitmap(160, 120);
-                        using (Graphics graphic1 = Graphics.FromImage(bitmap2))
+                        Bitmap bitmap = new Bitmap(160, 120);
+                        using (Graphics graphic = Graphics.FromImage(bitmap))
                         {
                         }
-                        this.thumb = bitmap2;
-                        this.loadfinish(null as Model_Foto, this);
+                        this.thumb = bitmap;
+                        this.loadfinish(null, this);
                     }
                 }
             }
@@ -521,13 +520,12 @@ namespace Norletra
                 {
                     throw new ArgumentException("nome de arquivo inválido");
                 }
-                string str = (new DordedexSVOnline.Service1SoapClient()).baixarimagemParticular_dados(this.objdentista.Email, this.objdentista.Senha, this.objpaciente.Idonline, this.idonline);
-                if (str != "")
+                string imagembase64 = (new DordedexSVOnline.Service1SoapClient()).baixarimagemParticular_dados(this.objdentista.Email, this.objdentista.Senha, this.objpaciente.Idonline, this.idonline);
+                if (imagembase64 != "")
                 {
-                    string s = str;
-                    byte[] numArray = Convert.FromBase64String(s);
+                    byte[] bytesimagem = Convert.FromBase64String(imagembase64);
 
-                    using (MemoryStream memoryStream = new MemoryStream(numArray, 0, numArray.Length))
+                    using (MemoryStream memoryStream = new MemoryStream(bytesimagem, 0, bytesimagem.Length))
                     {
                         using (Image image = Image.FromStream(memoryStream, true))
                             this.fotodados = new Bitmap(image);
@@ -540,13 +538,11 @@ namespace Norletra
                     }
                     try
                     {
-                        DateTime dateTime = DateTime.ParseExact(this.datacriacao, "d/M/yyyy H:m:ss", CultureInfo.InvariantCulture);
-                        this.datacriacao = dateTime.ToString("dd/MM/yyyy HH:mm:ss");
+                        this.datacriacao = DateTime.ParseExact(this.datacriacao, "d/M/yyyy H:m:ss", CultureInfo.InvariantCulture).ToString("dd/MM/yyyy HH:mm:ss");
                     }
                     catch (Exception exception)
                     {
-                        DateTime dateTime1 = DateTime.ParseExact(this.datacriacao, "M/d/yyyy h:m:ss tt", CultureInfo.InvariantCulture);
-                        this.datacriacao = dateTime1.ToString("dd/MM/yyyy HH:mm:ss");
+                        this.datacriacao = DateTime.ParseExact(this.datacriacao, "M/d/yyyy h:m:ss tt", CultureInfo.InvariantCulture).ToString("dd/MM/yyyy HH:mm:ss");
                     }
 
                     if (this.tipodeload == 3)
@@ -554,14 +550,14 @@ namespace Norletra
                         this.conexao.Sql = string.Concat(new object[] { "INSERT INTO foto (idpaciente,iddentista,caminho,datacriacao,data_sincronia,sincronia,visivel,idonline) values(", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, " ,+'", this.caminho.Replace("'", "''"), "','", this.datacriacao.Replace("'", "''"), "',Now (),1,1,", this.idonline, ")" });
                         this.idfoto = this.conexao.rodarqueryscalar();
                         this.getthumb();
-                        this.fimdownloadimagem(null as Model_Foto, this);
+                        this.fimdownloadimagem(null, this);
                     }
                     else
                     {
                         this.conexao.Sql = string.Concat(new object[] { "INSERT INTO foto (idpaciente,iddentista,caminho,datacriacao,data_sincronia,sincronia,visivel,idonline) values(", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, " ,+'", this.caminho.Replace("'", "''"), "','", this.datacriacao.Replace("'", "''"), "',Now (),1,1,", idonline, ")" });
                         this.idfoto = this.conexao.rodarqueryscalar();
                         this.getthumb();
-                        this.fimdownloadimagem(null as Model_Foto, this);
+                        this.fimdownloadimagem(null, this);
                     }
                 }
             }
@@ -612,17 +608,16 @@ namespace Norletra
         public static List<Model_Foto> carregarnumeroimagemdownload(Model_Paciente paciente, Model_Dentista dentista, Model_Operadora operadora)
         {
             DordedexSVOnline.Service1SoapClient service1SoapClient = new DordedexSVOnline.Service1SoapClient();
-            XElement xElement = service1SoapClient.baixarimagemParticular_info(dentista.Email, dentista.Senha, paciente.Idonline, "0");
-            IEnumerable<XElement> xElements = from p in xElement.Elements("Foto")
+            XElement resposta = service1SoapClient.baixarimagemParticular_info(dentista.Email, dentista.Senha, paciente.Idonline, "0");
+            IEnumerable<XElement> fotosxml = from p in resposta.Elements("Foto")
                                               select p;
             List<Model_Foto> model_Fotos = new List<Model_Foto>();
-            foreach (XElement xElement1 in xElements)
+            foreach (XElement fotoxml in fotosxml)
             {
-                Model_Foto model_Foto = new Model_Foto(paciente, dentista, xElement1.Element("datacriacao").Value, xElement1.Element("nomefoto").Value, int.Parse(xElement1.Element("idfoto").Value));
+                Model_Foto model_Foto = new Model_Foto(paciente, dentista, fotoxml.Element("datacriacao").Value, fotoxml.Element("nomefoto").Value, int.Parse(fotoxml.Element("idfoto").Value));
                 model_Fotos.Add(model_Foto);
             }
-            List<Model_Foto> model_Fotos1 = model_Fotos;
-            return model_Fotos1;
+            return model_Fotos;
         }
 
         public static List<Model_Foto> carregarimagemlocal(Model_Paciente paciente, Model_Dentista dentista, Model_Operadora operadora)
@@ -652,7 +647,7 @@ namespace Norletra
 
         private byte[] convertimgtobyte()
         {
-            byte[] numArray;
+            byte[] bytesjpg;
             try
             {
                 Bitmap bitmap = new Bitmap(this.fotodados, this.fotodados.Width, this.fotodados.Height);
@@ -660,14 +655,13 @@ namespace Norletra
                 bitmap.Save(memoryStream, ImageFormat.Jpeg);
                 byte[] buffer = memoryStream.ToArray();
                 memoryStream.Close();
-                numArray = buffer;
+                bytesjpg = buffer;
             }
             catch (Exception ex)
             {
-                Exception ex1 = ex;
-                throw ex1;
+                throw ex;
             }
-            return numArray;
+            return bytesjpg;
         }
 
         public Model_Foto editarfoto()
@@ -675,35 +669,34 @@ namespace Norletra
             Model_Foto model_Foto;
             try
             {
-                string str = Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome + "//" + this.caminho;
+                string original = Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome + "//" + this.caminho;
                 CultureInfo cultureInfo = new CultureInfo("pt-BR");
-                string str1 = string.Concat(DateTime.Now.ToString("yyyyMMMdd HH-mm-ss", cultureInfo), ".jpg");
+                string nomefoto = string.Concat(DateTime.Now.ToString("yyyyMMMdd HH-mm-ss", cultureInfo), ".jpg");
                 if (!Directory.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//temporario"))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(Application.ExecutablePath) + "//temporario");
                 }
-                File.Copy(str, Path.GetDirectoryName(Application.ExecutablePath) + "\\temporario\\" + str1);
+                File.Copy(original, Path.GetDirectoryName(Application.ExecutablePath) + "\\temporario\\" + nomefoto);
                 Process process = new Process();
                 process.StartInfo.FileName = "C:\\Windows\\System32\\mspaint.exe";
-                process.StartInfo.Arguments = string.Format("\"{0}\"", Path.GetDirectoryName(Application.ExecutablePath) + "\\temporario\\" + str1);
+                process.StartInfo.Arguments = string.Format("\"{0}\"", Path.GetDirectoryName(Application.ExecutablePath) + "\\temporario\\" + nomefoto);
                 process.Start();
                 process.WaitForExit();
-                File.Move(Path.GetDirectoryName(Application.ExecutablePath) + "\\temporario\\" + str1, Path.GetDirectoryName(Application.ExecutablePath) + "\\imagens\\" + this.objpaciente.Nome + "\\" + str1);
-                Model_Foto model_Foto1 = new Model_Foto(this.objpaciente, this.objdentista, str1, 0)
+                File.Move(Path.GetDirectoryName(Application.ExecutablePath) + "\\temporario\\" + nomefoto, Path.GetDirectoryName(Application.ExecutablePath) + "\\imagens\\" + this.objpaciente.Nome + "\\" + nomefoto);
+                Model_Foto editada = new Model_Foto(this.objpaciente, this.objdentista, nomefoto, 0)
                 {
                     datacriacao = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss")
                 };
-                FileInfo fileInfo = new FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "\\imagens\\" + this.objpaciente.Nome + "\\" + str1);
+                FileInfo fileInfo = new FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "\\imagens\\" + this.objpaciente.Nome + "\\" + nomefoto);
                 float length = (float)fileInfo.Length / 1024f;
-                Model_Foto model_Foto2 = model_Foto1;
                 Conexao conexao = new Conexao()
                 {
-                    Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel) values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",'", str1, "',now(),'", length, "',1)" })
+                    Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel) values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",'", nomefoto, "',now(),'", length, "',1)" })
                 };
-                model_Foto2.idfoto = conexao.rodarqueryscalar();
-                model_Foto1.editar = true;
-                model_Foto1.carregarimagem();
-                model_Foto = model_Foto1;
+                editada.idfoto = conexao.rodarqueryscalar();
+                editada.editar = true;
+                editada.carregarimagem();
+                model_Foto = editada;
             }
             catch (Exception exception)
             {
@@ -714,7 +707,7 @@ namespace Norletra
 
         public bool excluirfotodireto()
         {
-            bool flag;
+            bool sucesso;
             try
             {
                 if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome + "//" + this.caminho))
@@ -737,18 +730,18 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag = true;
+                sucesso = true;
             }
             catch (Exception exception)
             {
-                flag = false;
+                sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public bool excluirfoto()
         {
-            bool flag;
+            bool sucesso;
             CultureInfo cultureInfo = new CultureInfo("pt-BR");
             try
             {
@@ -781,8 +774,8 @@ namespace Norletra
                 {
                     try
                     {
-                        string str = (new DordedexSVOnline.Service1SoapClient()).deletarimagem(this.objdentista.Email, this.objdentista.Senha, this.objpaciente.Idonline, this.idonline);
-                        if (str == "1")
+                        string resposta = (new DordedexSVOnline.Service1SoapClient()).deletarimagem(this.objdentista.Email, this.objdentista.Senha, this.objpaciente.Idonline, this.idonline);
+                        if (resposta == "1")
                         {
                             this.sql = string.Concat("DELETE foto_procedimento_guia.* FROM foto INNER JOIN foto_procedimento_guia ON foto.Idfoto = foto_procedimento_guia.idfoto where foto.idfoto=", this.idfoto);
                             this.selecionar();
@@ -806,9 +799,9 @@ namespace Norletra
                         {
                             this.tentativas++;
                             Thread.Sleep(300);
-                            flag = this.excluirfoto();
+                            sucesso = this.excluirfoto();
                             Controller_Log.Escreverlog(string.Concat("Exclusao:sql ", errorCode));
-                            return flag;
+                            return sucesso;
                         }
                     }
                     catch (TimeoutException timeoutException)
@@ -817,9 +810,9 @@ namespace Norletra
                         {
                             this.tentativas++;
                             Thread.Sleep(300);
-                            flag = this.excluirfoto();
+                            sucesso = this.excluirfoto();
                             Controller_Log.Escreverlog("Exclusao: timeout");
-                            return flag;
+                            return sucesso;
                         }
                     }
                     catch (Exception exception)
@@ -839,28 +832,28 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag = true;
+                sucesso = true;
             }
             catch (Exception exception)
             {
-                flag = false;
+                sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public bool excluirprocedimento(int idprocedimento)
         {
-            bool flag;
+            bool sucesso;
             try
             {
                 this.procedimentos[idprocedimento].excluirprocedimento();
-                flag = true;
+                sucesso = true;
             }
             catch (Exception exception)
             {
-                flag = false;
+                sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public void finishthread()
@@ -889,36 +882,36 @@ namespace Norletra
                         this.Fotodados = Image.FromStream(fileStream);
                         fileStream.Close();
                         Bitmap bitmap = new Bitmap(160, 120);
-                        double width = (double)this.fotodados.Width / (double)this.fotodados.Height;
-                        Bitmap bitmap1 = new Bitmap(this.fotodados, new Size(160, (int)((double)160 / width)));
+                        double proporcao = (double)this.fotodados.Width / (double)this.fotodados.Height;
+                        Bitmap reduzida = new Bitmap(this.fotodados, new Size(160, (int)(160 / proporcao)));
                         using (Graphics graphic = Graphics.FromImage(bitmap))
                         {
-                            graphic.DrawImage(bitmap1, 0, (bitmap1.Height - 120) / 2 * -1, bitmap1.Width, bitmap1.Height);
+                            graphic.DrawImage(reduzida, 0, (reduzida.Height - 120) / 2 * -1, reduzida.Width, reduzida.Height);
                         }
 
                         this.thumb = bitmap;
 
-                        this.fimdownloadimagem(null as Model_Foto, this);
+                        this.fimdownloadimagem(null, this);
                     }
                     else if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome + "//" + Path.GetFileName(this.caminho)))
                     {
-                        FileInfo fileInfo1 = new FileInfo(this.caminho);
-                        float single = (float)fileInfo1.Length / 1024f;
+                        FileInfo fileInfo = new FileInfo(this.caminho);
+                        float length = (float)fileInfo.Length / 1024f;
                         File.Copy(this.caminho, Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome + "//" + Path.GetFileName(this.caminho), false);
-                        this.conexao.Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel)values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",'", Path.GetFileName(this.caminho).ToString().Replace("'", "''"), "',now(),'", single, "',1)" });
+                        this.conexao.Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel)values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",'", Path.GetFileName(this.caminho).ToString().Replace("'", "''"), "',now(),'", length, "',1)" });
                         this.idfoto = this.conexao.rodarqueryscalar();
-                        FileStream fileStream1 = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.GetFileName(this.caminho), FileMode.Open, FileAccess.Read);
-                        this.Fotodados = Image.FromStream(fileStream1);
-                        fileStream1.Close();
-                        Bitmap bitmap1 = new Bitmap(160, 120);
-                        double num = (double)this.fotodados.Width / (double)this.fotodados.Height;
-                        Bitmap bitmap2 = new Bitmap(this.fotodados, new Size(160, (int)((double)160 / num)));
-                        using (Graphics graphic1 = Graphics.FromImage(bitmap1))
+                        FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + Path.GetFileName(this.caminho), FileMode.Open, FileAccess.Read);
+                        this.Fotodados = Image.FromStream(fileStream);
+                        fileStream.Close();
+                        Bitmap bitmap = new Bitmap(160, 120);
+                        double proporcao = (double)this.fotodados.Width / (double)this.fotodados.Height;
+                        Bitmap reduzida = new Bitmap(this.fotodados, new Size(160, (int)(160 / proporcao)));
+                        using (Graphics graphic = Graphics.FromImage(bitmap))
                         {
-                            graphic1.DrawImage(bitmap2, 0, (bitmap2.Height - 120) / 2 * -1, bitmap2.Width, bitmap2.Height);
+                            graphic.DrawImage(reduzida, 0, (reduzida.Height - 120) / 2 * -1, reduzida.Width, reduzida.Height);
                         }
-                        this.thumb = bitmap1;
-                        this.fimdownloadimagem(null as Model_Foto, this);
+                        this.thumb = bitmap;
+                        this.fimdownloadimagem(null, this);
                     }
                     else
                     {
@@ -1141,10 +1134,10 @@ namespace Norletra
             {
                 try
                 {
-                    int num = 0;
+                    int idpacienteonline = 0;
                     if (row["idpaciente"].ToString() != "")
                     {
-                        num = int.Parse(row["idpaciente"].ToString());
+                        idpacienteonline = int.Parse(row["idpaciente"].ToString());
                     }
                     Model_Foto model_Foto = new Model_Foto()
                     {
@@ -1155,7 +1148,7 @@ namespace Norletra
                         objpaciente = new Model_Paciente(),
                         Objpaciente =
                     {
-                        Idonline = num,
+                        Idonline = idpacienteonline,
                         Matricula = row["matricula"].ToString()
                     },
                         Operadora = row["numero_operadora"].ToString()
@@ -1238,10 +1231,10 @@ namespace Norletra
 
         public bool salvarobservacao(string observacao)
         {
-            bool flag;
+            bool sucesso;
             if (observacao == null)
             {
-                flag = true;
+                sucesso = true;
             }
             else
             {
@@ -1254,32 +1247,32 @@ namespace Norletra
                     this.selecionar();
                     this.observacao = observacao;
                 }
-                flag = true;
+                sucesso = true;
             }
-            return flag;
+            return sucesso;
         }
 
         public bool salvarprocedimento(string guia, string face, string dente, string tipo, string numeroprocedimento)
         {
-            bool flag;
+            bool sucesso;
             try
             {
                 Model_Procedimento model_Procedimento = Model_Procedimento.salvarprocedimento(this, guia, face, dente, tipo, numeroprocedimento);
                 if (model_Procedimento.Idfoto_Procedimento_guia == 0)
                 {
-                    flag = false;
+                    sucesso = false;
                 }
                 else
                 {
                     this.procedimentos.Add(model_Procedimento.Idfoto_Procedimento_guia, model_Procedimento);
-                    flag = true;
+                    sucesso = true;
                 }
             }
             catch (Exception exception)
             {
-                    flag = false;
+                    sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public DataTable selecionar()
@@ -1292,11 +1285,10 @@ namespace Norletra
         public static Dictionary<int, Model_Foto> selecionarfotospaciente(Model_Paciente paciente, Model_Dentista dentista, Model_Operadora operadora, string organizarpor)
         {
             Dictionary<int, Model_Foto> model_Fotos = new Dictionary<int, Model_Foto>();
-            Conexao conexao1 = new Conexao()
+            Conexao conexao = new Conexao()
             {
                 Sql = string.Concat(new object[] { "SELECT idfoto,foto.observacao,caminho,paciente.nome as nome,format([foto.datacriacao], \"dd/mm/yyyy HH:mm:ss\") as datacriacao,IIF(ISNULL(foto.idonline), '0', foto.idonline) as fotoidonline FROM foto INNER JOIN paciente on foto.idpaciente=paciente.idpaciente  where (idfoto) not in(SELECT idfoto FROM foto_Excluir_temp) and foto.visivel = 1 AND paciente.idpaciente=", paciente.Idpaciente, " ", organizarpor })
             };
-            Conexao conexao = conexao1;
             foreach (DataRow row in conexao.rodarquery().Rows)
             {
                 Model_Foto model_Foto = new Model_Foto(paciente, dentista, row["caminho"].ToString(), int.Parse(row["idfoto"].ToString()))
@@ -1313,7 +1305,7 @@ namespace Norletra
 
         public bool sincronizarimagem()
         {
-            bool flag;
+            bool sucesso;
             try
             {
                 if (this.fotodados == null)
@@ -1325,8 +1317,8 @@ namespace Norletra
                         {
                             this.loadfinish(this, this);
                         }
-                        flag = false;
-                        return flag;
+                        sucesso = false;
+                        return sucesso;
                     }
                     else
                     {
@@ -1345,30 +1337,29 @@ namespace Norletra
                         }
                     }
                 }
-                string str = (new DordedexSVOnline.Service1SoapClient()).enviarimagemParticular(this.objdentista.Email, this.objdentista.Senha, this.convertimgtobyte(), this.Objpaciente.Idonline, 0, this.datacriacao);
-                string str1 = str;
-                if (str1 != null)
+                string resposta = (new DordedexSVOnline.Service1SoapClient()).enviarimagemParticular(this.objdentista.Email, this.objdentista.Senha, this.convertimgtobyte(), this.Objpaciente.Idonline, 0, this.datacriacao);
+                if (resposta != null)
                 {
-                    if (str1 == "DENTISTA NAO AUTORIZADO")
+                    if (resposta == "DENTISTA NAO AUTORIZADO")
                     {
                         this.mensagemderro = string.Concat(new object[] { "Idfoto =", this.Idfoto, " Paciente:", this.objpaciente.Nome, "Erro: DENTISTA NAO AUTORIZADO " });
                         this.loadfinish(this, this);
-                        flag = false;
-                        return flag;
+                        sucesso = false;
+                        return sucesso;
                     }
-                    else if (str1 == "PACIENTE INACESSIVEL")
+                    else if (resposta == "PACIENTE INACESSIVEL")
                     {
                         this.mensagemderro = string.Concat(new object[] { "Idfoto =", this.Idfoto, " Paciente:", this.objpaciente.Nome, "Erro: Paciente Inacessivel" });
                         this.loadfinish(this, this);
-                        flag = false;
-                        return flag;
+                        sucesso = false;
+                        return sucesso;
                     }
                 }
-                if (int.TryParse(str, out this.idonline))
+                if (int.TryParse(resposta, out this.idonline))
                 {
-                    this.idonline = int.Parse(str);
+                    this.idonline = int.Parse(resposta);
                     this.conexao = new Conexao();
-                    this.conexao.Sql = string.Concat(new object[] { "UPDATE foto SET idonline=", str, " , data_sincronia = now() WHERE idfoto=", this.Idfoto });
+                    this.conexao.Sql = string.Concat(new object[] { "UPDATE foto SET idonline=", resposta, " , data_sincronia = now() WHERE idfoto=", this.Idfoto });
                     this.conexao.rodarquery();
 
                     this.deletethumb();
@@ -1377,17 +1368,17 @@ namespace Norletra
                     if (this.tipodeload != 3)
                     {
                         this.loadfinish(this, this);
-                        flag = true;
+                        sucesso = true;
                     }
                     else
                     {
-                        flag = true;
+                        sucesso = true;
                     }
                 }
                 else
                 {
                     this.loadfinish(this, this);
-                    flag = false;
+                    sucesso = false;
                 }
             }
             catch (OleDbException oleDbException)
@@ -1400,14 +1391,14 @@ namespace Norletra
                     {
                         this.loadfinish(this, this);
                     }
-                    flag = false;
+                    sucesso = false;
                 }
                 else
                 {
                     this.tentativas++;
                     Thread.Sleep(1000);
                     this.sincronizarimagem();
-                    flag = false;
+                    sucesso = false;
                 }
             }
             catch (TimeoutException timeoutException)
@@ -1418,7 +1409,7 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag = false;
+                sucesso = false;
             }
             catch (Exception exception)
             {
@@ -1427,15 +1418,14 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag = false;
+                sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public bool sincronizarimagem_operadora()
         {
-            bool flag;
-            bool flag1;
+            bool sucesso;
             try
             {
                 if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.objpaciente.Nome.ToUpper() + "//" + this.caminho))
@@ -1445,9 +1435,8 @@ namespace Norletra
                     {
                         this.loadfinish(this, this);
                     }
-                    flag1 = false;
-                    flag = flag1;
-                    return flag;
+                    sucesso = false;
+                    return sucesso;
                 }
                 else
                 {
@@ -1464,36 +1453,33 @@ namespace Norletra
                     {
                         this.Irregularidade = 1;
                     }
-                    string str = "";
+                    string matricula = "";
                     if (this.objoperadora.Tipoperfil == 3)
                     {
-                        str = string.Concat(this.Objpaciente.Nome, " ", this.Objpaciente.Matricula);
+                        matricula = string.Concat(this.Objpaciente.Nome, " ", this.Objpaciente.Matricula);
                     }
                     if (this.objoperadora.Tipoperfil == 2)
                     {
-                        str = this.objpaciente.Matricula;
+                        matricula = this.objpaciente.Matricula;
                     }
-                    string str1 = (new DordedexSVOnline.Service1SoapClient()).enviarimagem_4(this.objdentista.Email, this.objdentista.Senha, this.convertimgtobyte(), str, this.Objpaciente.Operadora, this.Objpaciente.Idonline, this.Irregularidade, this.datacriacao, this.observacao);
-                    string str2 = str1;
-                    if (str2 != null)
+                    string resposta = (new DordedexSVOnline.Service1SoapClient()).enviarimagem_4(this.objdentista.Email, this.objdentista.Senha, this.convertimgtobyte(), matricula, this.Objpaciente.Operadora, this.Objpaciente.Idonline, this.Irregularidade, this.datacriacao, this.observacao);
+                    if (resposta != null)
                     {
-                        if (str2 == "DENTISTA NAO AUTORIZADO")
+                        if (resposta == "DENTISTA NAO AUTORIZADO")
                         {
                             this.mensagemderro = string.Concat(new object[] { "Idfoto =", this.Idfoto, " Paciente:", this.objpaciente.Nome, "Erro: DENTISTA NAO AUTORIZADO " });
                             this.loadfinish(this, this);
-                            flag1 = false;
-                            flag = flag1;
-                            return flag;
+                            sucesso = false;
+                            return sucesso;
                         }
-                        else if (str2 == "PACIENTE INACESSIVEL")
+                        else if (resposta == "PACIENTE INACESSIVEL")
                         {
                             this.mensagemderro = string.Concat(new object[] { "Idfoto =", this.Idfoto, " Paciente:", this.objpaciente.Nome, "Erro: Paciente Inacessivel" });
                             this.loadfinish(this, this);
-                            flag1 = false;
-                            flag = flag1;
-                            return flag;
+                            sucesso = false;
+                            return sucesso;
                         }
-                        else if (str2 == "OK")
+                        else if (resposta == "OK")
                         {
                             this.conexao = new Conexao();
                             this.conexao.Sql = string.Concat(new object[] { "UPDATE foto SET idonline=", this.idfoto, " , data_sincronia = now() WHERE idfoto=", this.Idfoto });
@@ -1503,35 +1489,34 @@ namespace Norletra
                             this.deletethumb();
                             this.getthumb();
                             this.loadfinish(this, this);
-                            flag1 = true;
-                            flag = flag1;
-                            return flag;
+                            sucesso = true;
+                            return sucesso;
                         }
                     }
-                    if (int.TryParse(str1, out this.idonline))
+                    if (int.TryParse(resposta, out this.idonline))
                     {
                         this.conexao = new Conexao();
-                        this.conexao.Sql = string.Concat(new object[] { "UPDATE foto SET idonline=", str1, " , data_sincronia = now() WHERE idfoto=", this.Idfoto });
+                        this.conexao.Sql = string.Concat(new object[] { "UPDATE foto SET idonline=", resposta, " , data_sincronia = now() WHERE idfoto=", this.Idfoto });
                         this.conexao.rodarquery();
 
                         if (this.tipodeload != 3)
                         {
                             this.loadfinish(this, this);
-                            flag1 = true;
+                            sucesso = true;
                         }
                         else
                         {
                             using (Graphics.FromImage(this.thumb))
                             {
                             }
-                            flag1 = true;
+                            sucesso = true;
                         }
                     }
                     else
                     {
                         this.mensagemderro = string.Concat(new object[] { "Idfoto =", this.Idfoto, " Paciente:", this.objpaciente.Nome, "Erro: ", this.idonline });
                         this.loadfinish(this, this);
-                        flag1 = false;
+                        sucesso = false;
                     }
                 }
             }
@@ -1544,14 +1529,14 @@ namespace Norletra
                     {
                         this.loadfinish(this, this);
                     }
-                    flag1 = false;
+                    sucesso = false;
                 }
                 else
                 {
                     this.tentativas++;
                     Thread.Sleep(1000);
                     this.sincronizarimagem_operadora();
-                    flag1 = false;
+                    sucesso = false;
                 }
             }
             catch (TimeoutException timeoutException)
@@ -1561,7 +1546,7 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag1 = false;
+                sucesso = false;
             }
             catch (Exception exception)
             {
@@ -1570,45 +1555,44 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag1 = false;
+                sucesso = false;
             }
-            return flag1;
+            return sucesso;
         }
 
         public bool sincronizarobservacaooperadora()
         {
-            bool flag;
+            bool sucesso;
             try
             {
-                string str = (new DordedexSVOnline.Service1SoapClient()).enviarObservacao(this.objdentista.Email, this.objdentista.Senha, this.Operadora, this.objpaciente.Idonline, this.Idonline, this.Observacao);
-                string str1 = str;
-                if (str1 != null)
+                string resposta = (new DordedexSVOnline.Service1SoapClient()).enviarObservacao(this.objdentista.Email, this.objdentista.Senha, this.Operadora, this.objpaciente.Idonline, this.Idonline, this.Observacao);
+                if (resposta != null)
                 {
-                    if (str1 == "FOTO NAO AUTORIZADA")
+                    if (resposta == "FOTO NAO AUTORIZADA")
                     {
                         this.mensagemderro = "Processo : observacaoparticular : FOTO NÃO AUTORIZADA: observacao:";
                     }
-                    else if (str1 == "DENTISTA NAO AUTORIZADO")
+                    else if (resposta == "DENTISTA NAO AUTORIZADO")
                     {
                         this.mensagemderro = "Processo : observacaoparticular : DENTISTA NAO AUTORIZADO  observacao";
                     }
-                    else if (str1 == "OPERADORA NAO AUTORIZADO")
+                    else if (resposta == "OPERADORA NAO AUTORIZADO")
                     {
                         this.mensagemderro = "Processo : observacaoparticular : OPERADORA NAO AUTORIZADO: Observacao:";
                     }
                 }
-                if (int.TryParse(str, out this.idonline))
+                if (int.TryParse(resposta, out this.idonline))
                 {
                     this.conexao = new Conexao();
                     this.conexao.Sql = string.Concat("UPDATE foto SET sincronizarobs = null , data_sincronia = now() WHERE idfoto=", this.idfoto);
                     this.conexao.rodarquery();
                     this.loadfinish(this, this);
-                    flag = true;
+                    sucesso = true;
                 }
                 else
                 {
                     this.loadfinish(this, this);
-                    flag = false;
+                    sucesso = false;
                 }
             }
             catch (OleDbException oleDbException)
@@ -1620,14 +1604,14 @@ namespace Norletra
                     {
                         this.loadfinish(this, this);
                     }
-                    flag = false;
+                    sucesso = false;
                 }
                 else
                 {
                     this.tentativas++;
                     Thread.Sleep(1000);
                     this.sincronizarobservacaooperadora();
-                    flag = false;
+                    sucesso = false;
                 }
             }
             catch (TimeoutException timeoutException)
@@ -1637,7 +1621,7 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag = false;
+                sucesso = false;
             }
             catch (Exception exception)
             {
@@ -1646,45 +1630,44 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag = false;
+                sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public bool sincronizarobservacaoparticular()
         {
-            bool flag;
+            bool sucesso;
             try
             {
-                string str = (new DordedexSVOnline.Service1SoapClient()).enviarObservacaoParticular(this.objdentista.Email, this.objdentista.Senha, this.objpaciente.Idonline, this.idonline, this.observacao);
-                string str1 = str;
-                if (str1 != null)
+                string resposta = (new DordedexSVOnline.Service1SoapClient()).enviarObservacaoParticular(this.objdentista.Email, this.objdentista.Senha, this.objpaciente.Idonline, this.idonline, this.observacao);
+                if (resposta != null)
                 {
-                    if (str1 == "FOTO NÃO AUTORIZADA")
+                    if (resposta == "FOTO NÃO AUTORIZADA")
                     {
                         this.mensagemderro = "Processo : observacaoparticular : FOTO NÃO AUTORIZADA: observacao:";
                     }
-                    else if (str1 == "DENTISTA NAO AUTORIZADO")
+                    else if (resposta == "DENTISTA NAO AUTORIZADO")
                     {
                         this.mensagemderro = "Processo : observacaoparticular : DENTISTA NAO AUTORIZADO  observacao";
                     }
-                    else if (str1 == "OPERADORA NAO AUTORIZADO")
+                    else if (resposta == "OPERADORA NAO AUTORIZADO")
                     {
                         this.mensagemderro = "Processo : observacaoparticular : OPERADORA NAO AUTORIZADO: Observacao:";
                     }
                 }
-                if (int.TryParse(str, out this.idonline))
+                if (int.TryParse(resposta, out this.idonline))
                 {
                     this.conexao = new Conexao();
                     this.conexao.Sql = string.Concat("UPDATE foto SET sincronizarobs = null, data_sincronia = now() WHERE idfoto=", this.idfoto);
                     this.conexao.rodarquery();
                     this.loadfinish(this, this);
-                    flag = true;
+                    sucesso = true;
                 }
                 else
                 {
                     this.loadfinish(this, this);
-                    flag = false;
+                    sucesso = false;
                 }
             }
             catch (OleDbException oleDbException)
@@ -1696,14 +1679,14 @@ namespace Norletra
                     {
                         this.loadfinish(this, this);
                     }
-                    flag = false;
+                    sucesso = false;
                 }
                 else
                 {
                     this.tentativas++;
                     Thread.Sleep(1000);
                     this.sincronizarobservacaoparticular();
-                    flag = false;
+                    sucesso = false;
                 }
             }
             catch (TimeoutException timeoutException)
@@ -1713,7 +1696,7 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag = false;
+                sucesso = false;
             }
             catch (Exception exception)
             {
@@ -1722,21 +1705,20 @@ namespace Norletra
                 {
                     this.loadfinish(this, this);
                 }
-                flag = false;
+                sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
 
         public static bool transportarfotoeditar(Model_Paciente paciente, string nometemp)
         {
-            bool flag;
+            bool sucesso;
             try
             {
-                Conexao conexao1 = new Conexao()
+                Conexao conexao = new Conexao()
                 {
                     Sql = string.Concat("SELECT idfoto,caminho FROM foto WHERE idpaciente=", paciente.Idpaciente)
                 };
-                Conexao conexao = conexao1;
                 foreach (DataRow row in conexao.rodarquery().Rows)
                 {
                     Model_Foto model_Foto = new Model_Foto(paciente, null, row["caminho"].ToString(), int.Parse(row["idfoto"].ToString()));
@@ -1745,13 +1727,13 @@ namespace Norletra
                         File.Move(string.Concat(new object[] { Path.GetDirectoryName(Application.ExecutablePath), "//imagens//", paciente.Nome, "//", row["caminho"] }), Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + nometemp + "//" + row["caminho"].ToString());
                     }
                 }
-                flag = true;
+                sucesso = true;
             }
             catch (Exception exception)
             {
-                    flag = false;
+                    sucesso = false;
             }
-            return flag;
+            return sucesso;
         }
         public string RemoveSpecialChars(string str)
         {
@@ -1781,7 +1763,7 @@ namespace Norletra
                         Bitmap bitmap = new Bitmap(this.fotodados);
                         bitmap.Save(memoryStream, ImageFormat.Jpeg);
                         byte[] array = memoryStream.ToArray();
-                        fileStream.Write(array, 0, (int)array.Length);
+                        fileStream.Write(array, 0, array.Length);
                     }
                 }
                 return true;
@@ -1807,7 +1789,7 @@ namespace Norletra
                 {
                     bitmap.Save(memoryStream, ImageFormat.Jpeg);
                     byte[] array = memoryStream.ToArray();
-                    fileStream.Write(array, 0, (int)array.Length);
+                    fileStream.Write(array, 0, array.Length);
                 }
             }
             this.fotodados = bitmap;
@@ -1821,43 +1803,42 @@ namespace Norletra
         public Model_Foto carimbarfoto()
         {
             Bitmap bitmap = new Bitmap(this.fotodados);
-            Bitmap bitmap1 = new Bitmap(bitmap.Width, bitmap.Height);
-            Graphics graphic = Graphics.FromImage(bitmap1);
-            graphic.DrawImage(bitmap, new Rectangle(0, 0, bitmap1.Width, bitmap1.Height), 0, 0, bitmap.Width, bitmap.Height, GraphicsUnit.Pixel);
+            Bitmap copia = new Bitmap(bitmap.Width, bitmap.Height);
+            Graphics graphic = Graphics.FromImage(copia);
+            graphic.DrawImage(bitmap, new Rectangle(0, 0, copia.Width, copia.Height), 0, 0, bitmap.Width, bitmap.Height, GraphicsUnit.Pixel);
             bitmap.Dispose();
-            bitmap = bitmap1;
-            Graphics graphic1 = Graphics.FromImage(bitmap);
+            bitmap = copia;
+            Graphics graficotexto = Graphics.FromImage(bitmap);
             System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
             StringFormat stringFormat = new StringFormat()
             {
                 LineAlignment = StringAlignment.Near,
                 Alignment = StringAlignment.Far
             };
-            graphic1.DrawString(this.objdentista.Carimbo, new Font("Times New Roman", 20f, FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(2f, 2f, bitmap.Width, bitmap.Height), stringFormat);
-            graphic1.DrawString(this.objdentista.Carimbo, new Font("Times New Roman", 20f, FontStyle.Bold), System.Drawing.Brushes.White, new RectangleF(0f, 0f, bitmap.Width, bitmap.Height), stringFormat);
+            graficotexto.DrawString(this.objdentista.Carimbo, new Font("Times New Roman", 20f, FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(2f, 2f, bitmap.Width, bitmap.Height), stringFormat);
+            graficotexto.DrawString(this.objdentista.Carimbo, new Font("Times New Roman", 20f, FontStyle.Bold), System.Drawing.Brushes.White, new RectangleF(0f, 0f, bitmap.Width, bitmap.Height), stringFormat);
             CultureInfo cultureInfo = new CultureInfo("pt-BR");
-            string str = string.Concat(DateTime.Now.ToString("yyyyMMMdd HH-mm-ss", cultureInfo), ".jpg");
+            string nomefoto = string.Concat(DateTime.Now.ToString("yyyyMMMdd HH-mm-ss", cultureInfo), ".jpg");
             using (MemoryStream memoryStream = new MemoryStream())
             {
-                using (FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + str, FileMode.Create, FileAccess.ReadWrite))
+                using (FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "//imagens//" + this.Objpaciente.Nome.ToString().ToUpper() + "//" + nomefoto, FileMode.Create, FileAccess.ReadWrite))
                 {
                     bitmap.Save(memoryStream, ImageFormat.Jpeg);
                     byte[] array = memoryStream.ToArray();
-                    fileStream.Write(array, 0, (int)array.Length);
+                    fileStream.Write(array, 0, array.Length);
                 }
             }
-            Model_Foto model_Foto1 = new Model_Foto(this.objpaciente, this.objdentista, str, 0);
-            FileInfo fileInfo = new FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "\\imagens\\" + this.objpaciente.Nome + "\\" + str);
+            Model_Foto carimbada = new Model_Foto(this.objpaciente, this.objdentista, nomefoto, 0);
+            FileInfo fileInfo = new FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "\\imagens\\" + this.objpaciente.Nome + "\\" + nomefoto);
             float length = (float)fileInfo.Length / 1024f;
-            Model_Foto model_Foto2 = model_Foto1;
             Conexao conexao = new Conexao()
             {
-                Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel) values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",'", str, "',now(),'", length, "',1)" })
+                Sql = string.Concat(new object[] { "INSERT INTO foto(idPaciente,iddentista,caminho,datacriacao,tamanho,visivel) values (", this.objpaciente.Idpaciente, ",", this.objdentista.Iddentista, ",'", nomefoto, "',now(),'", length, "',1)" })
             };
-            model_Foto2.idfoto = conexao.rodarqueryscalar();
-            model_Foto1.editar = true;
-            model_Foto1.carregarimagem();
-            return model_Foto1;
+            carimbada.idfoto = conexao.rodarqueryscalar();
+            carimbada.editar = true;
+            carimbada.carregarimagem();
+            return carimbada;
         }
         #endregion
      

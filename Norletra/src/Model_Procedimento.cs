@@ -21,7 +21,7 @@ namespace Norletra
         private string tipo;
         private string tituloprocedimento;
 
-        public event EventNameEventHandler loadfinish;
+        public event Eventloadfinish loadfinish;
 
         public Model_Procedimento()
         {
@@ -144,7 +144,7 @@ namespace Norletra
         public static Model_Procedimento salvarprocedimento(Model_Foto foto, string guia, string face, string dente,
                                                             string tipo, string numeroprocedimento)
         {
-            string p = numeroprocedimento.Split(new[] {' '})[0];
+            string numero = numeroprocedimento.Split(new[] {' '})[0];
             Model_Procedimento objprocedimetno = new Model_Procedimento();
             Conexao conexao = new Conexao();
             if (guia != "" && guia != null)
@@ -169,7 +169,7 @@ namespace Norletra
                 foto.Idfoto + ", idprocedimento ," + objprocedimetno.Idguia + ",'" + escaparsql(face) + "','" +
                 escaparsql(dente) + "','" + escaparsql(tipo) + "','" + DateTime.Now +
                 "',1 FROM procedimento where numeroprocedimento='" +
-                escaparsql(p) + "'";
+                escaparsql(numero) + "'";
 
             objprocedimetno.idfoto_Procedimento_guia = conexao.rodarqueryscalar();
             return objprocedimetno;
@@ -445,7 +445,7 @@ namespace Norletra
             set { tituloprocedimento = value; }
         }
 
-        public delegate void EventNameEventHandler(object sender, Model_Procedimento e);
+        public delegate void Eventloadfinish(object sender, Model_Procedimento e);
 
         private Conexao conexao = new Conexao();
         private DataTable tabela = new DataTable();
