@@ -31,7 +31,7 @@ namespace Norletra
         HidStream hidstreamwrith;
         HidStream stream;
 
-        int num2;
+        int lidos;
 
         byte[] buffer;
 
@@ -62,8 +62,7 @@ namespace Norletra
                 //hidDeviceLoader
                 loader = new HidDeviceLoader();
 
-                var dd =  loader.GetDevices(); 
-                HidDevice[] hidDeviceList = dd.ToArray();
+                HidDevice[] hidDeviceList = loader.GetDevices().ToArray();
 
 
                 //Conectando no dispositivo
@@ -151,27 +150,25 @@ namespace Norletra
 
                             // A packet is two header bytes plus one byte per character. For "AB"
                             // it is 4 bytes: 0x3f, 2, 'A', 'B'.
-                            byte[] buffalo = new byte[comandos[0].Length + 2];
+                            byte[] pacote = new byte[comandos[0].Length + 2];
 
-                            buffalo[0] = 0x3f;
+                            pacote[0] = 0x3f;
                             // The length must fit in one byte, from 0 to 255. Byte.Parse throws
                             // for longer commands, which are then dropped.
-                            buffalo[1] = Byte.Parse(comandos[0].Length.ToString());
+                            pacote[1] = Byte.Parse(comandos[0].Length.ToString());
                             int a = 2;
-                            byte[] _myByteArray;
                             // ASCII gives one byte per character, so the header length matches the
                             // payload. Non-ASCII characters are sent as '?'.
-                            _myByteArray = System.Text.Encoding.ASCII.GetBytes(comandos[0]);
-                            foreach (Byte num in _myByteArray)
+                            foreach (Byte letra in System.Text.Encoding.ASCII.GetBytes(comandos[0]))
                             {
-                                buffalo[a] = num;
+                                pacote[a] = letra;
                                 a++;
                             }
 
-                            hidstreamwrith.Write(buffalo);
+                            hidstreamwrith.Write(pacote);
 
                            
-                            buffalo = null;
+                            pacote = null;
                             lock (comandos) comandos.RemoveAt(0);
                             
 
@@ -238,15 +235,15 @@ namespace Norletra
                         using (stream)
                         {
                            
-                            // -1 means no timeout, so Read blocks until a report arrives.
-                            stream.ReadTimeout = -1;
+                            // No timeout, so Read blocks until a report arrives.
+                            stream.ReadTimeout = Timeout.Infinite;
 
 
 
                             buffer = new byte[device.MaxInputReportLength];
                             // Parsing drops the first byte. The next byte L counts itself plus the
                             // text, so a report of 0, 4, 'O', 'K', '!' gives "OK!".
-                            num2 = stream.Read(buffer, 0, buffer.Length);
+                            lidos = stream.Read(buffer, 0, buffer.Length);
 
                             //primeiro byte é recebido vazio DDLL LLLL
                             //busco primeiros LLLL

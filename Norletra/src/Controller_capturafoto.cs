@@ -64,7 +64,7 @@ namespace Norletra
             CharSet = System.Runtime.InteropServices.CharSet.Unicode,
             CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "SMI_SetPicturePath")]
-        private static extern void SMI_SetPicturePath(string text);
+        private static extern void SMI_SetPicturePath(string caminho);
 
         /// <summary>
         /// This overload binds to the same native entry point as the one-argument form.
@@ -73,7 +73,7 @@ namespace Norletra
             CharSet = System.Runtime.InteropServices.CharSet.Unicode,
             CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "SMI_SetPicturePath")]
-        private static extern void SMI_SetPicturePath(string text, string text2);
+        private static extern void SMI_SetPicturePath(string caminho, string text2);
 
         [System.Runtime.InteropServices.DllImport("SMIUtility.dll")]
         public static extern void SMI_CreateDeviceObject();
@@ -100,7 +100,7 @@ namespace Norletra
 
         [System.Runtime.InteropServices.DllImport("SMIUtility.dll",
             CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static extern void SMI_GetVIDPIDByIdx(IntPtr[] a, IntPtr[] b, int c);
+        public static extern void SMI_GetVIDPIDByIdx(IntPtr[] vid, IntPtr[] pid, int idx);
 
         [System.Runtime.InteropServices.DllImport("SMIUtility.dll")]
         public static extern void SMI_ChangePreviewFormatByIdx(int idx);
@@ -112,7 +112,7 @@ namespace Norletra
         public static extern void SMI_StopCapture();
 
         [System.Runtime.InteropServices.DllImport("SMIUtility.dll")]
-        public static extern void SMI_CountFPS(bool b);
+        public static extern void SMI_CountFPS(bool ligar);
 
         [System.Runtime.InteropServices.DllImport("SMIUtility.dll")]
         public static extern void SMI_QueryFPSInformation(IntPtr[] iFps);
@@ -141,7 +141,7 @@ namespace Norletra
         private static extern void SMI_SnapshotCurrentResolution();
 
         [System.Runtime.InteropServices.DllImport("SMIUtility.dll")]
-        public static extern void SMI_SnapshotDisablePopUpImage(bool d);
+        public static extern void SMI_SnapshotDisablePopUpImage(bool desabilitar);
 
         [System.Runtime.InteropServices.DllImport("SMIUtility.dll",
             CharSet = System.Runtime.InteropServices.CharSet.Unicode,
@@ -299,10 +299,9 @@ namespace Norletra
 
             if (sender != null)
             {
-                 var auto = (RadioButton)sender;
                  // Radio names must be "rd_" followed by digits; "rd_3".Substring(3) gives "3",
                  // which is the index into resolucoesclass.
-                 idxresolucaoatual = int.Parse(auto.Name.Substring(3));
+                 idxresolucaoatual = int.Parse(((RadioButton)sender).Name.Substring(3));
                 new Thread(alterarresolucaoth).Start();
                 // The format change runs on its own thread; this 200 ms pause comes before the
                 // ajustarresolucao subscribers are raised.
@@ -399,11 +398,10 @@ namespace Norletra
                         }
 
 
-                        var bi2 = new System.Drawing.Size(elementhost.Width, elementhost.Height);
                         // The frozen preview is scaled to the element host's size, not the
                         // PictureBox's own size.
                         if (freezeimg.Image != null) freezeimg.Image.Dispose();
-                        freezeimg.Image = new System.Drawing.Bitmap(foto.Fotodados, bi2); //resize maximage to size of picturebox
+                        freezeimg.Image = new System.Drawing.Bitmap(foto.Fotodados, new System.Drawing.Size(elementhost.Width, elementhost.Height)); //resize maximage to size of picturebox
                         freezeimg.Show();
 
                     }));
@@ -458,21 +456,21 @@ namespace Norletra
                 comboboxcam.Invoke(new Action(() =>
                 {
                     itemselecionado = (Controller_capturafoto.ComboboxItem)comboboxcam.SelectedItem;
-                    wpfHandle = (HwndSource)PresentationSource.FromVisual((System.Windows.Media.Visual)elementhost.Child);
+                    wpfHandle = (HwndSource)PresentationSource.FromVisual(elementhost.Child);
                 }));
 
                 
-                IntPtr[] vidonum = new IntPtr[2];
+                IntPtr[] stillidx = new IntPtr[2];
+                IntPtr[] videonum = new IntPtr[2];
                 IntPtr[] audionum = new IntPtr[2];
-                IntPtr[] prenum = new IntPtr[2];
                 IntPtr[] stinum = new IntPtr[2];
-                IntPtr[] b = new IntPtr[2];
+                IntPtr[] previewnum = new IntPtr[2];
 
                 
-                // Argument order matters: b sits in the iPreviewNum slot, so b[0] is read as the
-                // number of preview formats looped over below.
-                SMI_CreateVideoRenderByIndex((int)itemselecionado.Value, 0, 0, vidonum, audionum, prenum, b, stinum, wpfHandle.Handle);
-                int le = (int)b[0];
+                // Argument order matters: previewnum sits in the iPreviewNum slot, so previewnum[0] is
+                // read as the number of preview formats looped over below.
+                SMI_CreateVideoRenderByIndex((int)itemselecionado.Value, 0, 0, stillidx, videonum, audionum, previewnum, stinum, wpfHandle.Handle);
+                int nformatos = (int)previewnum[0];
 
                 // Only the HD camera builds its resolution list from the device; the 3.1MP list is
                 // the fixed table set in pesquisacam.
@@ -484,7 +482,7 @@ namespace Norletra
 
 
                     int posicaoarrayclass = 0;
-                    for (int i = 0; i < le; i++)
+                    for (int i = 0; i < nformatos; i++)
                     {
                         SMI_QueryPreviewFormatInfo(i, width, height, iformato);
 
@@ -560,18 +558,18 @@ namespace Norletra
                 // Polling loops until an exception or a thread abort ends it.
                 while (true)
                 {
-                    byte b = 2; //2 = 0000 0010, máscara do segundo bit
+                    byte mascara = 2; //2 = 0000 0010, máscara do segundo bit
 
-                    IntPtr[] timeOut_ms = new IntPtr[2];
+                    IntPtr[] valorgpio = new IntPtr[2];
 
-                    SMI_GetGPIOValueByVidPidIdx(0, timeOut_ms, this.vid, this.pid, this.idx);
+                    SMI_GetGPIOValueByVidPidIdx(0, valorgpio, this.vid, this.pid, this.idx);
 
                     // Only the second bit is tested: a raw value of 0xFD gives 0xFD & 2 = 0, which
                     // counts as a press. Values above 255 make Convert.ToByte throw OverflowException,
                     // and the catch then ends polling.
-                    int i = Convert.ToByte(timeOut_ms[0].ToInt32()) & b;
+                    int bit = Convert.ToByte(valorgpio[0].ToInt32()) & mascara;
 
-                    if (i == 0) //bit zerado: botão pressionado
+                    if (bit == 0) //bit zerado: botão pressionado
                     {
                         capturarimagemstart();
                         // After a press the wait is 1700 ms instead of 1200, so one press is not read
@@ -599,9 +597,7 @@ namespace Norletra
             byte[] bytes = new byte[4];
             foreach (IntPtr p in pointers)
             {
-                int valor = (int)p;
-
-                bytes = BitConverter.GetBytes(valor);
+                bytes = BitConverter.GetBytes((int)p);
 
                 char[] chars = Encoding.UTF7.GetString(bytes).ToCharArray();
                 s = s + new string(chars);
@@ -702,9 +698,8 @@ namespace Norletra
                         }
 
 
-                        var bi2 = new System.Drawing.Size(elementhost.Width, elementhost.Height);
                         if (freezeimg.Image != null) freezeimg.Image.Dispose();
-                        freezeimg.Image = new System.Drawing.Bitmap(foto.Fotodados, bi2); //resize maximage to size of picturebox
+                        freezeimg.Image = new System.Drawing.Bitmap(foto.Fotodados, new System.Drawing.Size(elementhost.Width, elementhost.Height)); //resize maximage to size of picturebox
                         freezeimg.Show();
 
 
@@ -843,11 +838,11 @@ namespace Norletra
                             // Index holds the preview-format index given to
                             // SMI_ChangePreviewFormatByIdx, not the radio number; radio rd_N maps to
                             // resolucoesclass[N], so rd_1 selects format 2.
-                            resolucoesclass[0] = new Resolucoes(0, (640), (480));
-                            resolucoesclass[1] = new Resolucoes(2, (1024), (768));
-                            resolucoesclass[2] = new Resolucoes(4, (1280), (1024));
-                            resolucoesclass[3] = new Resolucoes(6, (320), (240));
-                            resolucoesclass[4] = new Resolucoes(8, (1600), (1200));
+                            resolucoesclass[0] = new Resolucoes(0, 640, 480);
+                            resolucoesclass[1] = new Resolucoes(2, 1024, 768);
+                            resolucoesclass[2] = new Resolucoes(4, 1280, 1024);
+                            resolucoesclass[3] = new Resolucoes(6, 320, 240);
+                            resolucoesclass[4] = new Resolucoes(8, 1600, 1200);
 
                             // This runs inside the UI Invoke, so if both camera kinds are present,
                             // whichever is probed last decides whether chamarcam rebuilds the

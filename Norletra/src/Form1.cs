@@ -254,7 +254,7 @@ namespace Norletra
         {
             if (captura != null)
             {
-                captura.Form1_KeyDown(this, new KeyEventArgs(Keys.S));
+                captura.Frm_Captura_KeyDown(this, new KeyEventArgs(Keys.S));
             }
         }
 
@@ -478,7 +478,7 @@ namespace Norletra
                 // A patient without a name counts as none selected and is not removed.
                 if (controllerpaciente.Objpaciente.Nome != "" && controllerpaciente.Objpaciente.Nome != null)
                 {                    
-                    bool resultado = controllerpaciente.moverpacientexclusao();
+                    controllerpaciente.moverpacientexclusao();
                     limpaform();
                     // The image buttons stay off until another patient is loaded.
                     groupBox2.Enabled = false;
@@ -645,11 +645,11 @@ namespace Norletra
                         return;
                     }
                 }
-                frm_PacienteOperadora frmteste = new frm_PacienteOperadora();
-                frmteste.Operadora = objoperadora;
-                frmteste.Dentista = controldentista;
-                frmteste.Paciente = controllerpaciente;
-                frmteste.ShowDialog();
+                frm_PacienteOperadora frmpacienteoperadora = new frm_PacienteOperadora();
+                frmpacienteoperadora.Operadora = objoperadora;
+                frmpacienteoperadora.Dentista = controldentista;
+                frmpacienteoperadora.Paciente = controllerpaciente;
+                frmpacienteoperadora.ShowDialog();
             }
             else
             {
@@ -768,8 +768,7 @@ namespace Norletra
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right && listViewImg.SelectedItems.Count > 0)
             {
-                Point posicao = listViewImg.PointToScreen(e.Location);
-                contextMenuStrip1.Show(posicao);
+                contextMenuStrip1.Show(listViewImg.PointToScreen(e.Location));
             }
         }
 
@@ -779,7 +778,7 @@ namespace Norletra
             controlerfoto.startimportarimagens(e);
         }
 
-        private void listViewImg_DragOver_1(object sender, DragEventArgs e)
+        private void listViewImg_DragOver(object sender, DragEventArgs e)
         {
             // Only file drops are accepted; anything else is refused.
             if (!e.Data.GetDataPresent(DataFormats.FileDrop))
@@ -833,12 +832,10 @@ namespace Norletra
 
         private void bt_Novo_MouseEnter(object sender, EventArgs e)
         {
-            Button b = ((Button)sender);
         }
 
         private void bt_Novo_MouseLeave(object sender, EventArgs e)
         {
-            Button b = ((Button)sender);
         }
 
         /// <summary>
@@ -1252,7 +1249,7 @@ namespace Norletra
 
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void girarToolStripMenuItem_Click(object sender, EventArgs e)
         {
             controlerfoto.virarimagem();
         }
@@ -1282,7 +1279,7 @@ namespace Norletra
         /// The save icon stores nothing itself. Saving happens in tx_Nome_Leave when the name box
         /// loses focus.
         /// </summary>
-        void bt_enfeitesave_Click_1(object sender, EventArgs e)
+        void bt_enfeitesave_Click(object sender, EventArgs e)
         {
             lb_Celular.Focus();
         }
@@ -1424,7 +1421,7 @@ namespace Norletra
             controlerfoto.carimbarimagem();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void bt_operadora_Click(object sender, EventArgs e)
         {
             bt_ChamaExe.Enabled = false;
             bt_AwShow.Enabled = false;
@@ -1462,7 +1459,7 @@ namespace Norletra
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.removerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.girarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.carimboToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.adicionarProcedimentoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1496,9 +1493,9 @@ namespace Norletra
             this.lb_Telefone = new System.Windows.Forms.Label();
             this.tx_endereco = new System.Windows.Forms.TextBox();
             this.tx_Email_Paciente = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lb_nascimento = new System.Windows.Forms.Label();
             this.lb_matricula = new System.Windows.Forms.Label();
-            this.lb_datanasc = new System.Windows.Forms.Label();
+            this.lb_cpf = new System.Windows.Forms.Label();
             this.tx_datanasc = new System.Windows.Forms.MaskedTextBox();
             this.tx_matricula = new System.Windows.Forms.MaskedTextBox();
             this.tx_cpf = new System.Windows.Forms.MaskedTextBox();
@@ -1578,7 +1575,7 @@ namespace Norletra
             // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.removerToolStripMenuItem,
-            this.toolStripMenuItem1,
+            this.girarToolStripMenuItem,
             this.carimboToolStripMenuItem,
             this.adicionarProcedimentoToolStripMenuItem,
             this.exportarToolStripMenuItem});
@@ -1593,12 +1590,12 @@ namespace Norletra
             this.removerToolStripMenuItem.Text = "Remover";
             this.removerToolStripMenuItem.Click += new System.EventHandler(this.removerToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // girarToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(203, 22);
-            this.toolStripMenuItem1.Text = "Girar 90º";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.girarToolStripMenuItem.Name = "girarToolStripMenuItem";
+            this.girarToolStripMenuItem.Size = new System.Drawing.Size(203, 22);
+            this.girarToolStripMenuItem.Text = "Girar 90º";
+            this.girarToolStripMenuItem.Click += new System.EventHandler(this.girarToolStripMenuItem_Click);
             // 
             // carimboToolStripMenuItem
             // 
@@ -1793,7 +1790,7 @@ namespace Norletra
             this.bt_operadora.Size = new System.Drawing.Size(64, 64);
             this.bt_operadora.TabIndex = 36;
             this.bt_operadora.UseVisualStyleBackColor = false;
-            this.bt_operadora.Click += new System.EventHandler(this.button1_Click);
+            this.bt_operadora.Click += new System.EventHandler(this.bt_operadora_Click);
             this.bt_operadora.MouseEnter += new System.EventHandler(this.bt_Novo_MouseEnter);
             this.bt_operadora.MouseLeave += new System.EventHandler(this.bt_Novo_MouseLeave);
             // 
@@ -1894,7 +1891,7 @@ namespace Norletra
             this.bt_enfeitesave.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.bt_enfeitesave.TabIndex = 25;
             this.bt_enfeitesave.TabStop = false;
-            this.bt_enfeitesave.Click += new System.EventHandler(this.bt_enfeitesave_Click_1);
+            this.bt_enfeitesave.Click += new System.EventHandler(this.bt_enfeitesave_Click);
             // 
             // bt_edit
             // 
@@ -1945,9 +1942,9 @@ namespace Norletra
             this.pn_txts.Controls.Add(this.lb_Telefone);
             this.pn_txts.Controls.Add(this.tx_endereco);
             this.pn_txts.Controls.Add(this.tx_Email_Paciente);
-            this.pn_txts.Controls.Add(this.label1);
+            this.pn_txts.Controls.Add(this.lb_nascimento);
             this.pn_txts.Controls.Add(this.lb_matricula);
-            this.pn_txts.Controls.Add(this.lb_datanasc);
+            this.pn_txts.Controls.Add(this.lb_cpf);
             this.pn_txts.Controls.Add(this.tx_datanasc);
             this.pn_txts.Controls.Add(this.tx_matricula);
             this.pn_txts.Controls.Add(this.tx_cpf);
@@ -2031,14 +2028,14 @@ namespace Norletra
             this.tx_Email_Paciente.TabIndex = 5;
             this.tx_Email_Paciente.Leave += new System.EventHandler(this.tx_matricula_Leave);
             // 
-            // label1
+            // lb_nascimento
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(273, 7);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(83, 16);
-            this.label1.TabIndex = 4;
-            this.label1.Text = "Nascimento:";
+            this.lb_nascimento.AutoSize = true;
+            this.lb_nascimento.Location = new System.Drawing.Point(273, 7);
+            this.lb_nascimento.Name = "lb_nascimento";
+            this.lb_nascimento.Size = new System.Drawing.Size(83, 16);
+            this.lb_nascimento.TabIndex = 4;
+            this.lb_nascimento.Text = "Nascimento:";
             // 
             // lb_matricula
             // 
@@ -2049,14 +2046,14 @@ namespace Norletra
             this.lb_matricula.TabIndex = 4;
             this.lb_matricula.Text = "Cartão:";
             // 
-            // lb_datanasc
+            // lb_cpf
             // 
-            this.lb_datanasc.AutoSize = true;
-            this.lb_datanasc.Location = new System.Drawing.Point(8, 33);
-            this.lb_datanasc.Name = "lb_datanasc";
-            this.lb_datanasc.Size = new System.Drawing.Size(37, 16);
-            this.lb_datanasc.TabIndex = 4;
-            this.lb_datanasc.Text = "CPF:";
+            this.lb_cpf.AutoSize = true;
+            this.lb_cpf.Location = new System.Drawing.Point(8, 33);
+            this.lb_cpf.Name = "lb_cpf";
+            this.lb_cpf.Size = new System.Drawing.Size(37, 16);
+            this.lb_cpf.TabIndex = 4;
+            this.lb_cpf.Text = "CPF:";
             // 
             // tx_datanasc
             // 
@@ -2349,7 +2346,7 @@ namespace Norletra
             this.listViewImg.ItemDrag += new System.Windows.Forms.ItemDragEventHandler(this.listViewImg_ItemDrag);
             this.listViewImg.SelectedIndexChanged += new System.EventHandler(this.listViewImg_SelectedIndexChanged_1);
             this.listViewImg.DragDrop += new System.Windows.Forms.DragEventHandler(this.listViewImg_DragDrop);
-            this.listViewImg.DragOver += new System.Windows.Forms.DragEventHandler(this.listViewImg_DragOver_1);
+            this.listViewImg.DragOver += new System.Windows.Forms.DragEventHandler(this.listViewImg_DragOver);
             this.listViewImg.MouseClick += new System.Windows.Forms.MouseEventHandler(this.listViewImg_MouseClick);
             this.listViewImg.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listViewImg_MouseDoubleClick);
             this.listViewImg.MouseMove += new System.Windows.Forms.MouseEventHandler(this.listViewImg_MouseMove);
@@ -2411,8 +2408,8 @@ namespace Norletra
         private System.Windows.Forms.Button bt_Excluir;
         private System.Windows.Forms.Button bt_Novo;
         private System.Windows.Forms.TextBox tx_cep;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label lb_datanasc;
+        private System.Windows.Forms.Label lb_nascimento;
+        private System.Windows.Forms.Label lb_cpf;
         private System.Windows.Forms.MaskedTextBox tx_datanasc;
         private System.Windows.Forms.MaskedTextBox tx_cpf;
         private System.Windows.Forms.Label lb_matricula;
@@ -2438,7 +2435,7 @@ namespace Norletra
         private System.Windows.Forms.Button bt_Editarfoto;
         private System.Windows.Forms.Label lb_statusimagemdownload;
         private System.Windows.Forms.ProgressBar pbar_fotosonline;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem girarToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem carimboToolStripMenuItem;
         private System.Windows.Forms.DataGridViewImageColumn Image;
         private System.Windows.Forms.DataGridViewTextBoxColumn idpaciente;

@@ -84,8 +84,8 @@ namespace Norletra
             }
             public int Compare(object x, object y)
             {
-                DateTime A = System.IO.File.GetCreationTimeUtc(((ListViewItem)x).Name.ToString());
-                DateTime B = System.IO.File.GetCreationTimeUtc(((ListViewItem)y).Name.ToString());
+                DateTime A = System.IO.File.GetCreationTimeUtc(((ListViewItem)x).Name);
+                DateTime B = System.IO.File.GetCreationTimeUtc(((ListViewItem)y).Name);
                 return DateTime.Compare(B, A);
             }
         }
@@ -158,7 +158,7 @@ namespace Norletra
         {
             try{
             this.controldentista = controldentista;
-            // Set so the form sees keys before the focused control does. Form1_KeyDown relies on
+            // Set so the form sees keys before the focused control does. Frm_Captura_KeyDown relies on
             // this.
             KeyPreview = true;
             InitializeComponent();
@@ -190,10 +190,10 @@ namespace Norletra
             if (verificarF5())
             {
                 //executar configuração
-                System.Diagnostics.Process removed;
+                System.Diagnostics.Process processo;
                 // Started by file name alone, so the executable must be found from the process's
                 // working directory or the search path.
-                removed = System.Diagnostics.Process.Start("Configuracao Belmerix.exe");
+                processo = System.Diagnostics.Process.Start("Configuracao Belmerix.exe");
             }
             else
             {
@@ -255,8 +255,8 @@ namespace Norletra
                         string pid = startingAtPid.Substring(0, 4);
                         Console.WriteLine("PID: " + pid);
 
-                        string cidade = ((string)queryObj["Caption"]).Substring(((string)queryObj["Caption"]).IndexOf("COM"));
-                        cidade = cidade.Substring(0, cidade.IndexOf(")"));
+                        string porta = ((string)queryObj["Caption"]).Substring(((string)queryObj["Caption"]).IndexOf("COM"));
+                        porta = porta.Substring(0, porta.IndexOf(")"));
                         if (vid.ToUpper() == "03B4")
                         {
                             if (pid.ToUpper() == "0002")
@@ -346,7 +346,7 @@ namespace Norletra
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void Form1_KeyDown(object sender, KeyEventArgs e)
+        public void Frm_Captura_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {
@@ -398,7 +398,7 @@ namespace Norletra
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Frm_Captura_Load(object sender, EventArgs e)
         {
             // The WPF view must be hosted before inicializa starts the capture.
             elementHost1.Child = mw;
@@ -1120,10 +1120,10 @@ namespace Norletra
             this.Activated += new EventHandler(this.Frm_Captura_Activated);
             this.Deactivate += new EventHandler(this.Frm_Captura_Deactivate);
             this.FormClosed += new FormClosedEventHandler(this.Frm_Captura_FormClosed);
-            this.Load += new EventHandler(this.Form1_Load);
+            this.Load += new EventHandler(this.Frm_Captura_Load);
             this.ResizeEnd += new EventHandler(this.Frm_Captura_ResizeEnd);
             this.SizeChanged += new EventHandler(this.Frm_Captura_SizeChanged);
-            this.KeyDown += new KeyEventHandler(this.Form1_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.Frm_Captura_KeyDown);
             this.Leave += new EventHandler(this.Frm_Captura_Leave);
             this.panel1.ResumeLayout(false);
             this.pn_menutop.ResumeLayout(false);

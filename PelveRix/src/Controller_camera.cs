@@ -19,7 +19,7 @@ namespace PelveRix
         HidStream hidstreamread;
         HidStream hidstreamwrith;
         HidStream stream;
-        int  num2;
+        int  lidos;
         byte [] buffer;
         public string Serialcamera
         {
@@ -208,7 +208,7 @@ namespace PelveRix
 
                         buffer = new byte[device.MaxInputReportLength];
 
-                        num2 = stream.Read(buffer, 0, buffer.Length);
+                        lidos = stream.Read(buffer, 0, buffer.Length);
 
                         // Drops the first byte of the report before the length byte is read.
                         buffer = buffer.Skip(1).ToArray();
@@ -218,7 +218,7 @@ namespace PelveRix
                         // reply is "OK".
                         buffer = buffer.Take(buffer[0]).ToArray().Skip(1).ToArray();
 
-                        resultado = UTF8Encoding.UTF8.GetString(buffer).ToString();
+                        resultado = UTF8Encoding.UTF8.GetString(buffer);
 
                         // Raised on the reading thread; handlers that touch controls must marshal
                         // to the UI thread. With no subscriber this throws and the general catch
