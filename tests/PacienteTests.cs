@@ -220,7 +220,7 @@ namespace Tests
 
             controle = new Controller_paciente(dentista, operadora, grade, null);
             Assert.Equal("OK", controle.listarpacienteperfil2("10010001"));
-            Assert.Equal(new[] { "CARLOS PEREIRA", "MARINA PEREIRA" }, controle.Pacientesoperadora1.Select(p => p.Nome));
+            Assert.Equal(new[] { "CARLOS PEREIRA", "MARINA PEREIRA" }, controle.Pacientesoperadora.Select(p => p.Nome));
             Assert.Equal("OK", controle.cadastrarpacienteperfil2(1));
             Assert.Equal(new[] { "MARINA PEREIRA" }, grade.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value));
             grade.Rows[0].Cells[1].Selected = true;

@@ -30,24 +30,24 @@ namespace Norletra
                 string arquivo = Path.GetDirectoryName(Application.ExecutablePath) + "\\belmerix.ini";
                 if (File.Exists(arquivo) == true)
                 {
-                    TextReader tr1 = new StreamReader(arquivo);
+                    TextReader leitor = new StreamReader(arquivo);
 
-                    this.caminhobanco = tr1.ReadLine();
-                    this.matriculadentista = tr1.ReadLine();
+                    this.caminhobanco = leitor.ReadLine();
+                    this.matriculadentista = leitor.ReadLine();
 
 
-                    tr1.Close();
+                    leitor.Close();
                 }
                 else
                 {
                     // When the file is missing it is created holding only the data folder line.
                     // The fields stay unset on this run, and the registration number has to be
                     // added to the file later.
-                    TextWriter tw2 = File.AppendText(arquivo);
-                    tw2.WriteLine(Path.GetDirectoryName(Application.ExecutablePath) + "\\dados");
+                    TextWriter escritor = File.AppendText(arquivo);
+                    escritor.WriteLine(Path.GetDirectoryName(Application.ExecutablePath) + "\\dados");
 
                  
-                    tw2.Close();
+                    escritor.Close();
                 }
             }
             catch (Exception ex)

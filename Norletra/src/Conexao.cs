@@ -20,7 +20,7 @@ namespace Norletra
         private OleDbConnection olecon;
         private string sql;
         private List<object> parametros = new List<object>();
-        public Conexao() { OleDbConnection olecon = new OleDbConnection(conString); this.olecon = olecon; }
+        public Conexao() { olecon = new OleDbConnection(conString); }
         /// <summary>
         /// Leaves the connection open on success; fechabanco must be called to close it.
         /// </summary>
@@ -72,8 +72,7 @@ namespace Norletra
                 if (olecon.State != System.Data.ConnectionState.Open) { olecon.Open(); }
                 // Lists every table in the database file, including system tables, one row per
                 // table.
-                DataTable schemaTable = olecon.GetSchema("tables");
-                return schemaTable;
+                return olecon.GetSchema("tables");
             }
             catch (OleDbException oleEx) { throw oleEx; }
             catch (Exception x) { throw x; }
@@ -88,8 +87,7 @@ namespace Norletra
                 anexarparametros(oleCommand);
                 OleDbDataReader oleReader = oleCommand.ExecuteReader();
                 // Only the column layout is read, so the query's rows are never fetched.
-                DataTable schema = oleReader.GetSchemaTable();
-                return schema;
+                return oleReader.GetSchemaTable();
 
             }
             catch (OleDbException oleEx) { throw oleEx; }

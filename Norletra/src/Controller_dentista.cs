@@ -226,9 +226,7 @@ public Model_Dentista Objdentista {
 
 
     public static List<Model_Dentista> listardentista() {
-        List<Model_Dentista> lista = new List<Model_Dentista>();
-        lista = Model_Dentista.listardentista();
-        return lista;
+        return Model_Dentista.listardentista();
     }
 
     }

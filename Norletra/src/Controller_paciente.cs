@@ -26,7 +26,7 @@ namespace Norletra
         Model_Operadora objoperadora;
         Model_Paciente objpaciente;
         Thread cadastraronline;
-        List<Model_Paciente> Pacientesoperadora;
+        List<Model_Paciente> pacientesoperadora;
         public Controller_paciente(Controller_dentista control_dentista, Model_Operadora operadora, DataGridView listp, Controller_foto controlfoto)
         {
             listviewpaciente = listp;
@@ -221,7 +221,7 @@ namespace Norletra
             else
             {
                 // Kept so that cadastrarpacienteperfil2 can register by index from this result.
-                Pacientesoperadora = resultado.Item2;
+                pacientesoperadora = resultado.Item2;
                 return "OK";
             }
         }
@@ -230,14 +230,14 @@ namespace Norletra
         {
             // idx must index the list from the last successful listarpacienteperfil2. An
             // out-of-range idx gives "Erro", and a null list throws.
-            if (Pacientesoperadora.ElementAtOrDefault(idx)!=null)
+            if (pacientesoperadora.ElementAtOrDefault(idx)!=null)
             {
                 // A registered patient reloads the grid, filtered by its name; a failed
                 // registration is an error for the caller too.
-                if (Pacientesoperadora[idx].cadastrarPacienteOperadora()=="OK")
+                if (pacientesoperadora[idx].cadastrarPacienteOperadora()=="OK")
                 {
                     listviewpaciente.Rows.Clear();
-                    listarpaciente(objoperadora, Pacientesoperadora[idx].Nome, "Order by paciente.nome asc");
+                    listarpaciente(objoperadora, pacientesoperadora[idx].Nome, "Order by paciente.nome asc");
 
                 }
                 else
@@ -277,7 +277,7 @@ namespace Norletra
             set { objpaciente = value; }
         }
 
-        internal List<Model_Paciente> Pacientesoperadora1 { get => Pacientesoperadora; set => Pacientesoperadora = value; }
+        internal List<Model_Paciente> Pacientesoperadora { get => pacientesoperadora; set => pacientesoperadora = value; }
         #endregion
     }
 }

@@ -54,9 +54,8 @@ namespace Norletra
 
             objoperadora = new Model_Operadora();
             objoperadora.Sql = "SELECT * FROM Operadora";
-            DataTable tabela = objoperadora.selecionar();
+            objoperadora.selecionar();
 
-            int linha = 1;
             // The checkbox shows the dentist's stored sync flag, and Save writes it back unchanged
             // unless the user toggles it.
             ch_procedimentos.Checked = this.control_dentista.Objdentista.Sincronizarprocedimentoparticular;

@@ -14,23 +14,23 @@ namespace Norletra
     {
         private Controller_foto controlfoto;
 
-        public Frm_LadoaLado(Controller_foto controlfoto1)
+        public Frm_LadoaLado(Controller_foto controlfoto)
         {
             InitializeComponent();
-            controlfoto = controlfoto1;
+            this.controlfoto = controlfoto;
         }
 
         private void abririmagens()
         {
-            foreach (var x in Fotos) {
+            foreach (var foto in Fotos) {
                 try {
-                    var child = new Frm_LadoaLadochild(x);
+                    var child = new Frm_LadoaLadochild(foto);
                     child.MdiParent = this;
                     // Fotodados is passed on as the child's image.
-                    child.Imagemoriginal = x.Fotodados;
-                    child.Text = $"{x.Observacao} - {x.Datacriacao}";
+                    child.Imagemoriginal = foto.Fotodados;
+                    child.Text = $"{foto.Observacao} - {foto.Datacriacao}";
                     // The window name carries the photo id.
-                    child.Name = x.Idfoto.ToString();
+                    child.Name = foto.Idfoto.ToString();
                     child.eventDelete += Deletefoto;
                     child.Show();
                 } catch (Exception) {
@@ -43,7 +43,7 @@ namespace Norletra
 		{
 						// Re-tiles only when no child is maximized, so a photo the user has
 						// maximized stays full size.
-						if(MdiChildren.Where(cust => cust.WindowState == FormWindowState.Maximized).Count() == 0) {
+						if(MdiChildren.Where(janela => janela.WindowState == FormWindowState.Maximized).Count() == 0) {
 							foreach(Frm_LadoaLadochild c in MdiChildren) {
 								// The closing child is hidden first so that tiling gives its space
 								// to the remaining windows.
@@ -87,7 +87,7 @@ namespace Norletra
 
         private void Frm_LadoaLado_SizeChanged(object sender, EventArgs e)
         {
-            if (MdiChildren.Where(cust => cust.WindowState == FormWindowState.Maximized).Count() == 0) {
+            if (MdiChildren.Where(janela => janela.WindowState == FormWindowState.Maximized).Count() == 0) {
                 this.LayoutMdi(MdiLayout.TileVertical);
             }
         }

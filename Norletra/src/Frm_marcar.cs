@@ -16,12 +16,12 @@ namespace Norletra
         Controller_foto controlfoto;
         Model_Foto foto;
 
-        public Frm_marcar(Controller_dentista dentista, Controller_foto foto)
+        public Frm_marcar(Controller_dentista dentista, Controller_foto controlfoto)
         {
             InitializeComponent();
             this.controldentista = dentista;
-            this.controlfoto = foto;
-            this.foto = foto.fotoselecionada();
+            this.controlfoto = controlfoto;
+            this.foto = controlfoto.fotoselecionada();
         }
 
         private void Frm_marcar_Load(object sender, EventArgs e)

@@ -51,7 +51,7 @@ namespace Norletra
             Service1SoapClient service = new Service1SoapClient();
             try
             {
-                string teste = service.testarconexao();
+                service.testarconexao();
             }
             catch (TimeoutException)
             {
